@@ -1,0 +1,250 @@
+namespace Allemex.Dodatki.pl.allemex.klient {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Web.Services;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ZgloszenieSoap", Namespace="http://allemex.pl/")]
+    public class Zgloszenie : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback WyslijOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OstatniaWiadomoscOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PobierzSzkoleniaOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        public Zgloszenie() {
+        }
+        
+        public string Url { get; set; }
+        
+        public bool UseDefaultCredentials { get; set; }
+        
+        public event WyslijCompletedEventHandler WyslijCompleted;
+        
+        public event OstatniaWiadomoscCompletedEventHandler OstatniaWiadomoscCompleted;
+        
+        public event PobierzSzkoleniaCompletedEventHandler PobierzSzkoleniaCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://allemex.pl/Wyslij", RequestNamespace="http://allemex.pl/", ResponseNamespace="http://allemex.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Wyslij(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token) {
+        }
+        
+        public void WyslijAsync(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token) {
+        }
+        
+        public void WyslijAsync(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token, object userState) {
+        }
+        
+        private void OnWyslijOperationCompleted(object arg) {
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://allemex.pl/OstatniaWiadomosc", RequestNamespace="http://allemex.pl/", ResponseNamespace="http://allemex.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Wiadomosc_ViewModel OstatniaWiadomosc(bool Komercyjne) {
+            return null;
+        }
+        
+        public void OstatniaWiadomoscAsync(bool Komercyjne) {
+        }
+        
+        public void OstatniaWiadomoscAsync(bool Komercyjne, object userState) {
+        }
+        
+        private void OnOstatniaWiadomoscOperationCompleted(object arg) {
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://allemex.pl/PobierzSzkolenia", RequestNamespace="http://allemex.pl/", ResponseNamespace="http://allemex.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Szkolenie_ViewModel[] PobierzSzkolenia(System.DateTime Data, string Token) {
+            return null;
+        }
+        
+        public void PobierzSzkoleniaAsync(System.DateTime Data, string Token) {
+        }
+        
+        public void PobierzSzkoleniaAsync(System.DateTime Data, string Token, object userState) {
+        }
+        
+        private void OnPobierzSzkoleniaOperationCompleted(object arg) {
+        }
+        
+        public new void CancelAsync(object userState) {
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            return true;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://allemex.pl/")]
+    public class Wiadomosc_ViewModel {
+        
+        private System.DateTime dataPublikacjiField;
+        
+        private string oidField;
+        
+        private string tematField;
+        
+        private string trescField;
+        
+        private string trescPelnaField;
+        
+        private string linkField;
+        
+        private bool komercyjneField;
+        
+        public System.DateTime DataPublikacji {
+            get {
+                return this.dataPublikacjiField;
+            }
+            set {
+                this.dataPublikacjiField = value;
+            }
+        }
+        
+        public string Oid {
+            get {
+                return this.oidField;
+            }
+            set {
+                this.oidField = value;
+            }
+        }
+        
+        public string Temat {
+            get {
+                return this.tematField;
+            }
+            set {
+                this.tematField = value;
+            }
+        }
+        
+        public string Tresc {
+            get {
+                return this.trescField;
+            }
+            set {
+                this.trescField = value;
+            }
+        }
+        
+        public string TrescPelna {
+            get {
+                return this.trescPelnaField;
+            }
+            set {
+                this.trescPelnaField = value;
+            }
+        }
+        
+        public string Link {
+            get {
+                return this.linkField;
+            }
+            set {
+                this.linkField = value;
+            }
+        }
+        
+        public bool Komercyjne {
+            get {
+                return this.komercyjneField;
+            }
+            set {
+                this.komercyjneField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://allemex.pl/")]
+    public class Szkolenie_ViewModel {
+        
+        private System.DateTime terminSzkoleniaField;
+        
+        private string tematField;
+        
+        private string trescField;
+        
+        private string linkField;
+        
+        public System.DateTime TerminSzkolenia {
+            get {
+                return this.terminSzkoleniaField;
+            }
+            set {
+                this.terminSzkoleniaField = value;
+            }
+        }
+        
+        public string Temat {
+            get {
+                return this.tematField;
+            }
+            set {
+                this.tematField = value;
+            }
+        }
+        
+        public string Tresc {
+            get {
+                return this.trescField;
+            }
+            set {
+                this.trescField = value;
+            }
+        }
+        
+        public string Link {
+            get {
+                return this.linkField;
+            }
+            set {
+                this.linkField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class OstatniaWiadomoscCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public Wiadomosc_ViewModel Result {
+            get {
+                return null;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PobierzSzkoleniaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public Szkolenie_ViewModel[] Result {
+            get {
+                return null;
+            }
+        }
+    }
+}
