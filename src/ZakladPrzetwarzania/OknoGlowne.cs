@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
@@ -7,7 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraLayout.Utils;
 
 using Newtonsoft.Json;
 
@@ -36,6 +36,57 @@ namespace ZakladPrzetwarzania
 
         private List<Allemex.Dodatki.pl.allemex.klient.Szkolenie_ViewModel> NajblizszeSzkolenia = null;
         #endregion
+
+        public OknoGlowne()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Uruchamianie programu: parametry, klucz licencyjny, baza danych, drzewo raportów i wątki
+        /// </summary>
+        private void OknoGlowne_Load(object sender, EventArgs e)
+        {
+            okno_ladowanie.Show();
+            Application.DoEvents();
+
+            Allemex.Komunikacja.Parametry.Wczytaj(ConfigurationManager.AppSettings);
+
+            klucz = new Allemex.KluczLicencyjny.KluczLicencyjny(Ustawienia.Domyslne.PlikKluczaLicencyjnego);
+            demo = !klucz.Poprawny;
+            if (demo)
+                Wiadomosci = klucz.Komunikat;
+
+            BazaDanych = new SqlConnection(ConfigurationManager.ConnectionStrings["BazaDanych"].ConnectionString);
+
+            UtworzDrzewoRaportow();
+
+            OdbieranieWiadomosci.RunWorkerAsync();
+            OdswiezanieTokenow.RunWorkerAsync();
+
+            okno_ladowanie.Close();
+        }
+
+        private void OknoGlowne_Shown(object sender, EventArgs e)
+        {
+            PokazWiadomosc();
+        }
+
+        /// <summary>
+        /// Tekst pokazywany użytkownikowi
+        /// </summary>
+        public String S(String tekst)
+        {
+            return tekst;
+        }
+
+        /// <summary>
+        /// Odnośniki paska bocznego otwierają okna tak samo jak elementy menu o tej samej nazwie
+        /// </summary>
+        private void BocznyPasekNarzedzi_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            ElementMenu_ItemClick(sender, new ItemClickEventArgs(new BarButtonItem() { Name = e.Link.ItemName }, null));
+        }
 
         /// <summary>
         /// Zdarzenie występuje podczas kliknięcia na menu
@@ -261,7 +312,7 @@ namespace ZakladPrzetwarzania
             if (element != null)
             {
                 Taskbar_Alert formularz = new Allemex.Dodatki.Taskbar_Alert();
-                formularz.Message = element.Opis;
+                formularz.Message = element.Tresc;
                 formularz.Subject = element.Temat;
                 formularz.Show();
             }
@@ -314,7 +365,7 @@ namespace ZakladPrzetwarzania
                         {
                             if (przefiltrowane == 0)
                             {
-                                Alert_Powiadomienia.AlertElement element = new Alert_Powiadomienia.AlertElement(NajblizszeSzkolenia[i].DisplayName, NajblizszeSzkolenia[i].Description, global::ZakladPrzetwarzania.Properties.Resources.Informacja12, null, null, NajblizszeSzkolenia[i], true);
+                                Alert_Powiadomienia.AlertElement element = new Alert_Powiadomienia.AlertElement(NajblizszeSzkolenia[i].Temat, NajblizszeSzkolenia[i].Tresc, global::ZakladPrzetwarzania.Properties.Resources.Informacja12, null, null, NajblizszeSzkolenia[i], true);
                                 Powiadomienia.Show(this, element);
 
                                 przefiltrowane++;

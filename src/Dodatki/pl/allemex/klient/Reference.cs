@@ -221,11 +221,22 @@ namespace Allemex.Dodatki.pl.allemex.klient {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void WyslijCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void OstatniaWiadomoscCompletedEventHandler(object sender, OstatniaWiadomoscCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class OstatniaWiadomoscCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal OstatniaWiadomoscCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public Wiadomosc_ViewModel Result {
             get {
@@ -235,11 +246,19 @@ namespace Allemex.Dodatki.pl.allemex.klient {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void PobierzSzkoleniaCompletedEventHandler(object sender, PobierzSzkoleniaCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PobierzSzkoleniaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal PobierzSzkoleniaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public Szkolenie_ViewModel[] Result {
             get {

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// Mapa nazw elementów menu i paska bocznego na typy okien, które otwierają
+    /// </summary>
+    public static class NazwaOkna
+    {
+        private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
+        {
+        };
+
+        /// <summary>
+        /// Zwraca typ okna dla nazwy elementu menu albo null, gdy nazwa nie ma okna
+        /// </summary>
+        public static Type ZwrocOkno(String nazwa)
+        {
+            Type typ;
+            Okna.TryGetValue(nazwa, out typ);
+            return typ;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Configuration;
+using System.IO;
+
+namespace ZakladPrzetwarzania
+{
+    /// <summary>
+    /// Ustawienia programu z pliku konfiguracyjnego (appSettings)
+    /// </summary>
+    public sealed class Ustawienia
+    {
+        public static readonly Ustawienia Domyslne = new Ustawienia();
+
+        private static String Wartosc(String nazwa)
+        {
+            return ConfigurationManager.AppSettings[nazwa];
+        }
+
+        public Int32 TrinityRodzajKomunikatu
+        {
+            get { return Convert.ToInt32(Wartosc("TrinityRodzajKomunikatu")); }
+        }
+
+        /// <summary>
+        /// Plik klucza licencyjnego; ścieżka względna liczona od katalogu programu
+        /// </summary>
+        public String PlikKluczaLicencyjnego
+        {
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Wartosc("PlikKluczaLicencyjnego")); }
+        }
+
+        public String AdresSerweraLicencji
+        {
+            get { return Wartosc("AdresSerweraLicencji"); }
+        }
+
+        public String AdresUslugiKlient
+        {
+            get { return Wartosc("AdresUslugiKlient"); }
+        }
+
+        /// <summary>
+        /// Adres dokumentów z informacjami producenta; na końcu dopisywany jest numer dokumentu
+        /// </summary>
+        public String AdresWiadomosci
+        {
+            get { return Wartosc("AdresWiadomosci"); }
+        }
+
+        public String AdresTrinity
+        {
+            get { return Wartosc("AdresTrinity"); }
+        }
+
+        /// <summary>
+        /// Plik XML z loginem i hasłem do usługi Trinity; ścieżka względna liczona od katalogu programu
+        /// </summary>
+        public String TrinityPlikXML
+        {
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Wartosc("TrinityPlikXML")); }
+        }
+    }
+}

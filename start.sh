@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Builds and starts the program with the stand-ins (stubs/) of the services it calls, on 127.0.0.1.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build src/ZakladPrzetwarzania.csproj -nologo -v q
+python3 stubs/SerwerLicencji/serwer_licencji.py 18081 &
+serwery="$!"
+trap 'kill $serwery 2>/dev/null' EXIT
+cd src/bin/Debug/net48
+MONO_IOMAP=all mono ZakladPrzetwarzania.exe

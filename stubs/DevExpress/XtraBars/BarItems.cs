@@ -1,0 +1,206 @@
+// Stand-in for DevExpress XtraBars (bar items): each item becomes tool strip items and raises ItemClick.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars
+{
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        {
+            Item = item;
+            Link = link;
+        }
+
+        public BarItem Item { get; }
+
+        public BarItemLink Link { get; }
+    }
+
+    /// <summary>One place where an item is shown (a menu entry, a tool strip button, ...).</summary>
+    public class BarItemLink
+    {
+        internal BarItemLink(BarItem item)
+        {
+            Item = item;
+        }
+
+        public BarItem Item { get; }
+    }
+
+    public abstract class BarItem
+    {
+        private readonly List<ToolStripItem> created = new List<ToolStripItem>();
+        private string caption;
+        private bool enabled = true;
+
+        public event ItemClickEventHandler ItemClick;
+
+        public string Name { get; set; }
+
+        public int Id { get; set; }
+
+        public object Tag { get; set; }
+
+        /// <summary>The text of every strip item made for this item; may be set from any thread.</summary>
+        public string Caption
+        {
+            get { return caption; }
+            set
+            {
+                if (caption == value)
+                {
+                    return;
+                }
+                caption = value;
+                UpdateCreated(t => t.Text = value);
+            }
+        }
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                UpdateCreated(t => t.Enabled = value);
+            }
+        }
+
+        internal BarManager Manager { get; set; }
+
+        /// <summary>Makes a strip item for one link of this item, in a menu, on the status bar or on a tool bar.</summary>
+        internal ToolStripItem CreateToolStripItem(bool inMenu, bool onStatusBar)
+        {
+            ToolStripItem strip = CreateStripItem(inMenu, onStatusBar);
+            strip.Name = Name;
+            strip.Text = caption;
+            strip.Enabled = enabled;
+            BarItemLink link = new BarItemLink(this);
+            strip.Click += (sender, e) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+            created.Add(strip);
+            return strip;
+        }
+
+        protected abstract ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar);
+
+        /// <summary>Applies a change to the created strip items on the form's UI thread.</summary>
+        protected void UpdateCreated(Action<ToolStripItem> change)
+        {
+            Action apply = () =>
+            {
+                foreach (ToolStripItem strip in created)
+                {
+                    change(strip);
+                }
+            };
+            Control ui = Manager?.Form;
+            if (ui != null && ui.IsHandleCreated && ui.InvokeRequired)
+            {
+                ui.BeginInvoke(apply);
+            }
+            else
+            {
+                apply();
+            }
+        }
+    }
+
+    public class BarButtonItem : BarItem
+    {
+        protected override ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar)
+        {
+            return inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
+        }
+    }
+
+    /// <summary>A sub-menu: its links become the drop-down items.</summary>
+    public class BarSubItem : BarItem
+    {
+        public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
+
+        protected override ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar)
+        {
+            ToolStripDropDownItem menu = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            foreach (LinkPersistInfo link in LinksPersistInfo)
+            {
+                link.Item.Manager = Manager;
+                menu.DropDownItems.Add(link.Item.CreateToolStripItem(true, false));
+            }
+            return menu;
+        }
+    }
+
+    public class BarStaticItem : BarItem
+    {
+        protected override ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar)
+        {
+            return onStatusBar ? new ToolStripStatusLabel() : new ToolStripLabel();
+        }
+    }
+
+    public class BarCheckItem : BarItem
+    {
+        protected override ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar)
+        {
+            if (inMenu)
+            {
+                return new ToolStripMenuItem { CheckOnClick = true };
+            }
+            return new ToolStripButton { CheckOnClick = true };
+        }
+    }
+
+    /// <summary>An item with an editor: a check edit becomes a checkable menu item, other editors a text box.</summary>
+    public class BarEditItem : BarItem
+    {
+        private object editValue;
+
+        public RepositoryItem Edit { get; set; }
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                editValue = value;
+                UpdateCreated(ShowValue);
+            }
+        }
+
+        protected override ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar)
+        {
+            ToolStripItem strip;
+            if (Edit is RepositoryItemCheckEdit)
+            {
+                ToolStripMenuItem check = new ToolStripMenuItem { CheckOnClick = true };
+                check.CheckedChanged += (sender, e) => editValue = check.Checked;
+                strip = check;
+            }
+            else
+            {
+                ToolStripTextBox box = new ToolStripTextBox();
+                box.TextChanged += (sender, e) => editValue = box.Text;
+                strip = box;
+            }
+            ShowValue(strip);
+            return strip;
+        }
+
+        private void ShowValue(ToolStripItem strip)
+        {
+            if (strip is ToolStripMenuItem check)
+            {
+                check.Checked = editValue is bool on && on;
+            }
+            else if (strip is ToolStripTextBox box)
+            {
+                box.Text = editValue?.ToString() ?? string.Empty;
+            }
+        }
+    }
+}
