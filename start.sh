@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 dotnet build src/ZakladPrzetwarzania.csproj -nologo -v q
 python3 stubs/SerwerLicencji/serwer_licencji.py 18081 &
 serwery="$!"
+python3 stubs/NBP/serwer_nbp.py 18082 &
+serwery="$serwery $!"
 trap 'kill $serwery 2>/dev/null' EXIT
 cd src/bin/Debug/net48
 MONO_IOMAP=all mono ZakladPrzetwarzania.exe

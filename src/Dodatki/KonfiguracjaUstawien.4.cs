@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using System.Data.SQLite;
 using System.Drawing;
 
 namespace Allemex.Dodatki

@@ -1,6 +1,5 @@
 #region Using directives
 
-using System.Data.SQLite;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 

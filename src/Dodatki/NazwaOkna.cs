@@ -10,6 +10,7 @@ namespace Allemex.Dodatki
     {
         private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
         {
+            { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
         };
 
         /// <summary>

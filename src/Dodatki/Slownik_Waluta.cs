@@ -264,7 +264,7 @@ namespace Allemex.Dodatki
                       // NBP table A 'last' returns the most recent published mid rate under
                       // Rates/Rate/Mid. InvariantCulture reads the '.' separator, so '4.3210'
                       // parses the same under any Windows locale.
-                      wynik = client.DownloadString("https://api.nbp.pl/api/exchangerates/rates/a/eur/last/?format=xml");
+                      wynik = client.DownloadString(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP + "/api/exchangerates/rates/a/eur/last/?format=xml");
                       var xmlReader = System.Xml.XmlReader.Create(new StringReader(wynik), new System.Xml.XmlReaderSettings() { IgnoreWhitespace = true });
                       var xDoc = XDocument.Load(xmlReader);
                       var p2 = from p in xDoc.Descendants("Rates") select p.Element("Rate").Element("Mid");
@@ -280,7 +280,7 @@ namespace Allemex.Dodatki
                     //Kurs USD
                     try
                     {
-                        wynik = client.DownloadString("https://api.nbp.pl/api/exchangerates/rates/a/usd/last/?format=xml");
+                        wynik = client.DownloadString(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP + "/api/exchangerates/rates/a/usd/last/?format=xml");
                         var xmlReader = System.Xml.XmlReader.Create(new StringReader(wynik), new System.Xml.XmlReaderSettings() { IgnoreWhitespace = true });
                         var xDoc = XDocument.Load(xmlReader);
                         var p2 = from p in xDoc.Descendants("Rates") select p.Element("Rate").Element("Mid");
@@ -384,7 +384,7 @@ namespace Allemex.Dodatki
                 try
                 {
                     XmlDocument doc = new XmlDocument();
-                    doc.Load(@"https://api.nbp.pl/api/exchangerates/rates/a/eur/" + Data.ToString("yyyy-MM-dd") + @"/?format=xml");
+                    doc.Load(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP + @"/api/exchangerates/rates/a/eur/" + Data.ToString("yyyy-MM-dd") + @"/?format=xml");
 
                     // Stores nothing if an entry for that day already exists, and the loop
                     // condition then stops at once.

@@ -15,6 +15,12 @@ namespace Allemex.Dokumenty
 	[DevExpress.Xpo.Persistent("dokumenty_uwn")]
 	public partial class UmowaWywozuNieczystosci : XPBaseObject
 	{
+		private DateTime data_wystawienia;
+		private DateTime data_zakonczenia;
+		private decimal zaleglosc;
+		private decimal stawka_vat;
+		private decimal cena_netto;
+
 		public UmowaWywozuNieczystosci()
 		{
 		}
@@ -278,6 +284,9 @@ namespace Allemex.Dokumenty
 	[DevExpress.Xpo.Persistent("pozycje_uwz")]
 	public partial class UmowaWywozuNieczystosciPozycja : XPBaseObject
 	{
+		private DateTime data_wystawienia;
+		private DateTime termin_platnosci;
+
 		[Persistent("id"), Key(AutoGenerate = true)]
 		public int Id
 		{

@@ -58,6 +58,7 @@ namespace ZakladPrzetwarzania
                 Wiadomosci = klucz.Komunikat;
 
             BazaDanych = new SqlConnection(ConfigurationManager.ConnectionStrings["BazaDanych"].ConnectionString);
+            Aplikacja.OtworzBaze(ConfigurationManager.ConnectionStrings["Xpo"].ConnectionString);
 
             UtworzDrzewoRaportow();
 

@@ -47,6 +47,22 @@ namespace ZakladPrzetwarzania
             get { return Wartosc("AdresWiadomosci"); }
         }
 
+        /// <summary>
+        /// Czy kursy walut pobierać z API NBP (1 - tak)
+        /// </summary>
+        public Int32 SlownikWaluta_Api_NBP
+        {
+            get { return Convert.ToInt32(Wartosc("SlownikWaluta_Api_NBP")); }
+        }
+
+        /// <summary>
+        /// Schemat i host API kursów walut NBP
+        /// </summary>
+        public String SlownikWaluta_Adres_Api_NBP
+        {
+            get { return Wartosc("SlownikWaluta_Adres_Api_NBP"); }
+        }
+
         public String AdresTrinity
         {
             get { return Wartosc("AdresTrinity"); }

@@ -57,7 +57,7 @@ namespace DevExpress.XtraBars
                     return;
                 }
                 caption = value;
-                UpdateCreated(t => t.Text = value);
+                UpdateCreated(t => ShowCaption(t, value));
             }
         }
 
@@ -78,7 +78,7 @@ namespace DevExpress.XtraBars
         {
             ToolStripItem strip = CreateStripItem(inMenu, onStatusBar);
             strip.Name = Name;
-            strip.Text = caption;
+            ShowCaption(strip, caption);
             strip.Enabled = enabled;
             BarItemLink link = new BarItemLink(this);
             strip.Click += (sender, e) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
@@ -87,6 +87,12 @@ namespace DevExpress.XtraBars
         }
 
         protected abstract ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar);
+
+        /// <summary>Shows the caption on a strip item made for this item (as its text).</summary>
+        protected virtual void ShowCaption(ToolStripItem strip, string text)
+        {
+            strip.Text = text;
+        }
 
         /// <summary>Applies a change to the created strip items on the form's UI thread.</summary>
         protected void UpdateCreated(Action<ToolStripItem> change)
@@ -155,12 +161,18 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>An item with an editor: a check edit becomes a checkable menu item, other editors a text box.</summary>
+    /// <summary>
+    /// An item with an editor: a check edit becomes a checkable menu item, a date edit a date picker, other editors
+    /// a text box (EditWidth wide). The caption of an editor is its tool tip. EditValue is the edited value (a bool,
+    /// a DateTime, a string); it may be set from any thread.
+    /// </summary>
     public class BarEditItem : BarItem
     {
         private object editValue;
 
         public RepositoryItem Edit { get; set; }
+
+        public int EditWidth { get; set; } = 100;
 
         public object EditValue
         {
@@ -181,9 +193,15 @@ namespace DevExpress.XtraBars
                 check.CheckedChanged += (sender, e) => editValue = check.Checked;
                 strip = check;
             }
+            else if (Edit is RepositoryItemDateEdit)
+            {
+                DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Short, Width = EditWidth };
+                picker.ValueChanged += (sender, e) => editValue = picker.Value;
+                strip = new ToolStripControlHost(picker) { AutoSize = false, Width = EditWidth };
+            }
             else
             {
-                ToolStripTextBox box = new ToolStripTextBox();
+                ToolStripTextBox box = new ToolStripTextBox { AutoSize = false, Width = EditWidth };
                 box.TextChanged += (sender, e) => editValue = box.Text;
                 strip = box;
             }
@@ -191,16 +209,39 @@ namespace DevExpress.XtraBars
             return strip;
         }
 
+        protected override void ShowCaption(ToolStripItem strip, string text)
+        {
+            if (strip is ToolStripMenuItem)
+            {
+                strip.Text = text;
+            }
+            else
+            {
+                strip.ToolTipText = text;
+            }
+        }
+
+        /// <summary>Shows EditValue in a strip item; the value itself is kept as it was given.</summary>
         private void ShowValue(ToolStripItem strip)
         {
+            object kept = editValue;
             if (strip is ToolStripMenuItem check)
             {
                 check.Checked = editValue is bool on && on;
+            }
+            else if (strip is ToolStripControlHost host && host.Control is DateTimePicker picker)
+            {
+                if (editValue != null && editValue != DBNull.Value)
+                {
+                    DateTime date = Convert.ToDateTime(editValue);
+                    picker.Value = date < picker.MinDate ? picker.MinDate : date > picker.MaxDate ? picker.MaxDate : date;
+                }
             }
             else if (strip is ToolStripTextBox box)
             {
                 box.Text = editValue?.ToString() ?? string.Empty;
             }
+            editValue = kept;
         }
     }
 }

@@ -9,13 +9,27 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    public abstract class BaseLayoutItem
+    public abstract class BaseLayoutItem : ISupportInitialize
     {
         public string Name { get; set; }
 
         public string Text { get; set; }
 
         public bool TextVisible { get; set; } = true;
+
+        /// <summary>The designer's place: only its height is used, to put items at the same height in one row.</summary>
+        public Point Location { get; set; }
+
+        /// <summary>The designer's size: only the widths are used, to share a row's width.</summary>
+        public Size Size { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     public class LayoutControlItem : BaseLayoutItem
@@ -45,14 +59,46 @@ namespace DevExpress.XtraLayout
         internal GroupBox Box { get; set; }
     }
 
+    /// <summary>Groups shown as the pages of a tab control, one page per group of TabPages.</summary>
+    public class TabbedControlGroup : BaseLayoutItem
+    {
+        private int selectedTabPageIndex;
+
+        public List<LayoutControlGroup> TabPages { get; } = new List<LayoutControlGroup>();
+
+        public LayoutControlGroup SelectedTabPage
+        {
+            get { return selectedTabPageIndex >= 0 && selectedTabPageIndex < TabPages.Count ? TabPages[selectedTabPageIndex] : null; }
+            set { SelectedTabPageIndex = TabPages.IndexOf(value); }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get { return selectedTabPageIndex; }
+            set
+            {
+                selectedTabPageIndex = value;
+                if (Tabs != null && value >= 0 && value < Tabs.TabPages.Count)
+                {
+                    Tabs.SelectedIndex = value;
+                }
+            }
+        }
+
+        /// <summary>The tab control, made when the layout is built.</summary>
+        internal TabControl Tabs { get; set; }
+    }
+
     /// <summary>
-    /// Stacks the items of Root from top to bottom at full width: buttons, labels and one-line text boxes keep
-    /// their own height, other controls (lists, trees, charts) share the height that is left.
+    /// Stacks the items of Root from top to bottom (items the designer put side by side share a row): buttons,
+    /// labels and one-line editors keep their own height, other controls (lists, trees, charts) share the height
+    /// that is left. A tabbed group shows its groups as tab pages.
     /// </summary>
     public class LayoutControl : Panel, ISupportInitialize
     {
         private const int Gap = 4;
         private const int EmptySpace = 8;
+        private const int TabFrame = 30;
         private int initializing;
         private bool built;
         private bool arranging;
@@ -123,44 +169,99 @@ namespace DevExpress.XtraLayout
                     }
                     Build(inner, innerParent);
                 }
+                else if (item is TabbedControlGroup tabbed)
+                {
+                    tabbed.Tabs = new TabControl();
+                    foreach (LayoutControlGroup page in tabbed.TabPages)
+                    {
+                        TabPage tab = new TabPage(page.Text);
+                        tabbed.Tabs.TabPages.Add(tab);
+                        Build(page, tab);
+                    }
+                    parent.Controls.Add(tabbed.Tabs);
+                    tabbed.SelectedTabPageIndex = tabbed.SelectedTabPageIndex;
+                    tabbed.Tabs.SelectedIndexChanged += (sender, e) => tabbed.SelectedTabPageIndex = tabbed.Tabs.SelectedIndex;
+                }
             }
+        }
+
+        /// <summary>
+        /// The items row by row: when every item has its designer size, items placed at the same height share a row
+        /// (in their designer widths' proportions); otherwise each item has a row of its own, in order.
+        /// </summary>
+        private static List<List<BaseLayoutItem>> Rows(List<BaseLayoutItem> items)
+        {
+            if (items.Any(i => i.Size.Width <= 0))
+            {
+                return items.Select(i => new List<BaseLayoutItem> { i }).ToList();
+            }
+            return items.OrderBy(i => i.Location.Y).ThenBy(i => i.Location.X).GroupBy(i => i.Location.Y).Select(g => g.ToList()).ToList();
         }
 
         private void Arrange(List<BaseLayoutItem> items, Rectangle area)
         {
-            int stretchers = items.Sum(Stretchers);
-            int share = stretchers == 0 ? 0 : Math.Max(0, area.Height - items.Sum(FixedHeight)) / stretchers;
+            List<List<BaseLayoutItem>> rows = Rows(items);
+            int stretchers = rows.Sum(r => r.Max(Stretchers));
+            int share = stretchers == 0 ? 0 : Math.Max(0, area.Height - rows.Sum(r => r.Max(FixedHeight))) / stretchers;
             int y = area.Top;
-            foreach (BaseLayoutItem item in items)
+            foreach (List<BaseLayoutItem> row in rows)
             {
-                int height = FixedHeight(item) + Stretchers(item) * share;
-                Rectangle bounds = new Rectangle(area.Left, y, area.Width, Math.Max(0, height - Gap));
-                if (item is LayoutControlItem controlItem && controlItem.Control != null)
+                int height = row.Max(FixedHeight) + row.Max(Stretchers) * share;
+                int total = row.Sum(i => Math.Max(1, i.Size.Width));
+                int x = area.Left;
+                for (int k = 0; k < row.Count; k++)
                 {
-                    if (controlItem.Caption != null)
-                    {
-                        controlItem.Caption.Location = bounds.Location;
-                        bounds.Y += controlItem.Caption.PreferredHeight;
-                        bounds.Height -= controlItem.Caption.PreferredHeight;
-                    }
-                    controlItem.Control.Bounds = bounds;
-                }
-                else if (item is LayoutControlGroup group)
-                {
-                    if (group.Box != null)
-                    {
-                        group.Box.Bounds = bounds;
-                        bounds = new Rectangle(Gap, 18, bounds.Width - 2 * Gap, bounds.Height - 18 - Gap);
-                    }
-                    Arrange(group.Items, bounds);
+                    bool last = k == row.Count - 1;
+                    int width = last ? area.Right - x : area.Width * Math.Max(1, row[k].Size.Width) / total;
+                    Place(row[k], new Rectangle(x, y, Math.Max(0, last ? width : width - Gap), Math.Max(0, height - Gap)));
+                    x += width;
                 }
                 y += height;
             }
         }
 
+        private void Place(BaseLayoutItem item, Rectangle bounds)
+        {
+            if (item is LayoutControlItem controlItem && controlItem.Control != null)
+            {
+                if (controlItem.Caption != null)
+                {
+                    controlItem.Caption.Location = bounds.Location;
+                    bounds.Y += controlItem.Caption.PreferredHeight;
+                    bounds.Height -= controlItem.Caption.PreferredHeight;
+                }
+                Control control = controlItem.Control;
+                if (KeepsHeight(control))
+                {
+                    bounds.Height = Math.Min(bounds.Height, Math.Max(control.PreferredSize.Height, control.Height));
+                }
+                control.Bounds = bounds;
+            }
+            else if (item is LayoutControlGroup group)
+            {
+                if (group.Box != null)
+                {
+                    group.Box.Bounds = bounds;
+                    bounds = new Rectangle(Gap, 18, bounds.Width - 2 * Gap, bounds.Height - 18 - Gap);
+                }
+                Arrange(group.Items, bounds);
+            }
+            else if (item is TabbedControlGroup tabbed && tabbed.Tabs != null)
+            {
+                tabbed.Tabs.Bounds = bounds;
+                Rectangle page = new Rectangle(Point.Empty, tabbed.Tabs.DisplayRectangle.Size);
+                page.Inflate(-Gap, -Gap);
+                foreach (LayoutControlGroup tabPage in tabbed.TabPages)
+                {
+                    Arrange(tabPage.Items, page);
+                }
+            }
+        }
+
         private static bool KeepsHeight(Control control)
         {
-            return control is ButtonBase || control is Label || (control is TextBoxBase box && !box.Multiline);
+            return control is ButtonBase || control is Label || (control is TextBoxBase box && !box.Multiline)
+                || control is ComboBox || control is UpDownBase || control is DateTimePicker;
         }
 
         private static int Stretchers(BaseLayoutItem item)
@@ -169,7 +270,11 @@ namespace DevExpress.XtraLayout
             {
                 return controlItem.Control == null || KeepsHeight(controlItem.Control) ? 0 : 1;
             }
-            return item is LayoutControlGroup group ? group.Items.Sum(Stretchers) : 0;
+            if (item is TabbedControlGroup tabbed)
+            {
+                return tabbed.TabPages.Select(Stretchers).DefaultIfEmpty(0).Max();
+            }
+            return item is LayoutControlGroup group ? Rows(group.Items).Sum(r => r.Max(Stretchers)) : 0;
         }
 
         private static int FixedHeight(BaseLayoutItem item)
@@ -188,7 +293,11 @@ namespace DevExpress.XtraLayout
             if (item is LayoutControlGroup group)
             {
                 int frame = group.Box != null ? 18 + 2 * Gap : 0;
-                return frame + group.Items.Sum(FixedHeight);
+                return frame + Rows(group.Items).Sum(r => r.Max(FixedHeight));
+            }
+            if (item is TabbedControlGroup tabbed)
+            {
+                return TabFrame + 2 * Gap + tabbed.TabPages.Select(FixedHeight).DefaultIfEmpty(0).Max();
             }
             return EmptySpace;
         }

@@ -1,6 +1,10 @@
 // Stand-in for DevExpress XtraGrid (GridColumn): a column shown by a GridView.
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+
 namespace DevExpress.XtraGrid.Columns
 {
+    /// <summary>Shows the property FieldName (a dotted path may go through references) of each row's object.</summary>
     public class GridColumn
     {
         public string Name { get; set; }
@@ -12,5 +16,24 @@ namespace DevExpress.XtraGrid.Columns
         public bool Visible { get; set; }
 
         public int VisibleIndex { get; set; } = -1;
+
+        /// <summary>The share of the grid's width the column takes (0: an equal share).</summary>
+        public int Width { get; set; }
+
+        /// <summary>The format of the shown values.</summary>
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+
+        /// <summary>The cell editor: a check edit shows check boxes; other editors edit the text.</summary>
+        public RepositoryItem ColumnEdit { get; set; }
+
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+    }
+
+    /// <summary>Whether the column's cells may be edited (also needs the view's OptionsBehavior.Editable).</summary>
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
     }
 }

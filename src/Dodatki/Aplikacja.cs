@@ -1,0 +1,65 @@
+using System;
+using System.Linq;
+
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// Wspólne dane programu: nazwa, data systemowa, sesja bazy danych, dane klienta i jego ustawienia
+    /// </summary>
+    public static class Aplikacja
+    {
+        public static String Nazwa = "Zakład przetwarzania";
+
+        /// <summary>
+        /// Bieżący dzień, bez godziny
+        /// </summary>
+        public static DateTime DataSystemowa
+        {
+            get { return DateTime.Today; }
+        }
+
+        public static Session Sesja;
+
+        public static DaneKlienta Klient = new DaneKlienta();
+
+        public static ZakladPrzetwarzania.Ustawienia UstawieniaUzytkownika
+        {
+            get { return ZakladPrzetwarzania.Ustawienia.Domyslne; }
+        }
+
+        public class DaneKlienta
+        {
+            /// <summary>
+            /// Waluta (EUR), do której zapisywane są kursy pobierane z NBP
+            /// </summary>
+            public Slownik_Waluta SlownikWaluta { get; set; }
+        }
+
+        /// <summary>
+        /// Otwiera bazę danych, ustawia wspólną sesję i tworzy domyślne waluty z kursami na dziś
+        /// </summary>
+        /// <param name="polaczenie">Ciąg połączenia z bazą danych</param>
+        public static void OtworzBaze(String polaczenie)
+        {
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(polaczenie, AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            Sesja = XpoDefault.Session;
+            DataLayerModule.Demo = XpoDefault.Session;
+
+            Slownik_Waluta euro = Slownik_Waluta.GenerujListe(Sesja).FirstOrDefault(p => p.Skrot == "EUR");
+            if (euro == null)
+            {
+                euro = new Slownik_Waluta(Sesja);
+                euro.Skrot = "EUR";
+                euro.Nazwa = "Euro";
+                euro.Save();
+            }
+            Klient.SlownikWaluta = euro;
+
+            Slownik_Waluta.UtworzDomyslne();
+        }
+    }
+}
