@@ -7,6 +7,8 @@ python3 stubs/SerwerLicencji/serwer_licencji.py 18081 &
 serwery="$!"
 python3 stubs/NBP/serwer_nbp.py 18082 &
 serwery="$serwery $!"
+python3 stubs/UslugiProducenta/serwer_uslug.py 18080 &
+serwery="$serwery $!"
 trap 'kill $serwery 2>/dev/null' EXIT
 cd src/bin/Debug/net48
 MONO_IOMAP=all mono ZakladPrzetwarzania.exe

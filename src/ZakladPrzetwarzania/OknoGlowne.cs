@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
@@ -50,17 +49,26 @@ namespace ZakladPrzetwarzania
             okno_ladowanie.Show();
             Application.DoEvents();
 
-            Allemex.Komunikacja.Parametry.Wczytaj(ConfigurationManager.AppSettings);
+            Allemex.Komunikacja.Parametry.Wczytaj(Ustawienia.Domyslne.Wartosci);
 
             klucz = new Allemex.KluczLicencyjny.KluczLicencyjny(Ustawienia.Domyslne.PlikKluczaLicencyjnego);
             demo = !klucz.Poprawny;
             if (demo)
                 Wiadomosci = klucz.Komunikat;
 
-            BazaDanych = new SqlConnection(ConfigurationManager.ConnectionStrings["BazaDanych"].ConnectionString);
-            Aplikacja.OtworzBaze(ConfigurationManager.ConnectionStrings["Xpo"].ConnectionString);
+            BazaDanych = new SqlConnection(Ustawienia.Domyslne.Polaczenie("BazaDanych"));
+            Aplikacja.OtworzBaze(Ustawienia.Domyslne.Polaczenie("Xpo"));
 
             UtworzDrzewoRaportow();
+
+            try
+            {
+                Przycisk_Wiadomosci.Tag = Convert.ToInt32(new Zgloszenie().OstatniaWiadomosc(false).Oid);
+            }
+            catch (Exception ex)
+            {
+                Logi.DodajWpis("Pobieranie ostatniej wiadomości: " + ex.ToString());
+            }
 
             OdbieranieWiadomosci.RunWorkerAsync();
             OdswiezanieTokenow.RunWorkerAsync();

@@ -24,10 +24,7 @@ namespace ZakladPrzetwarzania
         /// </summary>
         public static List<Szkolenie_ViewModel> PobierzNajblizszeSzkolenia()
         {
-            Zgloszenie usluga = new Zgloszenie();
-            usluga.Url = Ustawienia.Domyslne.AdresUslugiKlient;
-
-            return new List<Szkolenie_ViewModel>(usluga.PobierzSzkolenia(DateTime.Now, String.Empty));
+            return new List<Szkolenie_ViewModel>(new Zgloszenie().PobierzSzkolenia(DateTime.Now, String.Empty));
         }
     }
 }

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 
 namespace ZakladPrzetwarzania
 {
@@ -11,9 +14,25 @@ namespace ZakladPrzetwarzania
     {
         public static readonly Ustawienia Domyslne = new Ustawienia();
 
-        private static String Wartosc(String nazwa)
+        /// <summary>
+        /// Ustawienia odczytane raz, przy pierwszym użyciu: pod Mono ConfigurationManager przestaje
+        /// je zwracać, gdy klient usługi SOAP uruchomi konfigurację System.Web
+        /// </summary>
+        public readonly NameValueCollection Wartosci = new NameValueCollection(ConfigurationManager.AppSettings);
+
+        private readonly Dictionary<String, String> Polaczenia = ConfigurationManager.ConnectionStrings.Cast<ConnectionStringSettings>().ToDictionary(p => p.Name, p => p.ConnectionString);
+
+        private String Wartosc(String nazwa)
         {
-            return ConfigurationManager.AppSettings[nazwa];
+            return Wartosci[nazwa];
+        }
+
+        /// <summary>
+        /// Ciąg połączenia z bazą danych o podanej nazwie
+        /// </summary>
+        public String Polaczenie(String nazwa)
+        {
+            return Polaczenia[nazwa];
         }
 
         public Int32 TrinityRodzajKomunikatu

@@ -1,8 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Text;
-using System.Threading.Tasks;
 using Allemex.KluczLicencyjny;
 using Xunit;
 
@@ -30,20 +27,9 @@ namespace ZakladPrzetwarzania.Tests
         {
             Assert.StartsWith("Brak połączenia z serwerem licencji", OknoKupLicencje.Aktywuj("1234567890", "KOD"));
 
-            using (HttpListener serwer = new HttpListener())
+            using (new Serwer(Ustawienia.Domyslne.AdresSerweraLicencji, 1, (sciezka, tresc) => Tuple.Create(403, "Odmowa")))
             {
-                serwer.Prefixes.Add(Ustawienia.Domyslne.AdresSerweraLicencji + "/");
-                serwer.Start();
-                Task odpowiedz = serwer.GetContextAsync().ContinueWith(t =>
-                {
-                    Byte[] tresc = Encoding.UTF8.GetBytes("Odmowa");
-                    t.Result.Response.StatusCode = 403;
-                    t.Result.Response.OutputStream.Write(tresc, 0, tresc.Length);
-                    t.Result.Response.Close();
-                });
-
                 Assert.Equal("Serwer licencji odrzucił aktywację: Odmowa", OknoKupLicencje.Aktywuj("1234567890", "KOD"));
-                odpowiedz.Wait();
             }
         }
     }

@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Text;
-using System.Threading.Tasks;
 using Allemex.Dodatki;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
@@ -81,27 +78,11 @@ namespace ZakladPrzetwarzania.Tests
         {
             Baza.Nowa();
 
-            using (HttpListener nbp = new HttpListener())
+            using (new Serwer(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP, 3, (sciezka, tresc) => sciezka == "/api/exchangerates/rates/a/eur/2026-03-06/"
+                ? Tuple.Create(200, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ExchangeRatesSeries><Rates><Rate><Mid>4.2875</Mid></Rate></Rates></ExchangeRatesSeries>")
+                : Tuple.Create(404, "404 NotFound - Not Found - Brak danych")))
             {
-                nbp.Prefixes.Add(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP + "/");
-                nbp.Start();
-                Task serwer = Task.Run(() =>
-                {
-                    for (int i = 0; i < 3; i++)
-                    {
-                        HttpListenerContext zapytanie = nbp.GetContext();
-                        Boolean piatek = zapytanie.Request.Url.AbsolutePath == "/api/exchangerates/rates/a/eur/2026-03-06/";
-                        Byte[] tresc = Encoding.UTF8.GetBytes(piatek
-                            ? "<?xml version=\"1.0\" encoding=\"utf-8\"?><ExchangeRatesSeries><Rates><Rate><Mid>4.2875</Mid></Rate></Rates></ExchangeRatesSeries>"
-                            : "404 NotFound - Not Found - Brak danych");
-                        zapytanie.Response.StatusCode = piatek ? 200 : 404;
-                        zapytanie.Response.OutputStream.Write(tresc, 0, tresc.Length);
-                        zapytanie.Response.Close();
-                    }
-                });
-
                 Slownik_Waluta.PobierzKurs(new DateTime(2026, 3, 8));
-                serwer.Wait();
             }
 
             Assert.Equal(4.2875m, Aplikacja.Klient.SlownikWaluta.Pozycje.Single(p => p.DataKursu == new DateTime(2026, 3, 6)).Kurs);

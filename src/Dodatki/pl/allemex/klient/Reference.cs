@@ -22,11 +22,39 @@ namespace Allemex.Dodatki.pl.allemex.klient {
         private bool useDefaultCredentialsSetExplicitly;
         
         public Zgloszenie() {
+            this.Url = global::ZakladPrzetwarzania.Ustawienia.Domyslne.AdresUslugiKlient;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
         }
         
-        public string Url { get; set; }
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
         
-        public bool UseDefaultCredentials { get; set; }
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
         
         public event WyslijCompletedEventHandler WyslijCompleted;
         
@@ -36,50 +64,110 @@ namespace Allemex.Dodatki.pl.allemex.klient {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://allemex.pl/Wyslij", RequestNamespace="http://allemex.pl/", ResponseNamespace="http://allemex.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Wyslij(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token) {
+            this.Invoke("Wyslij", new object[] {
+                        Data,
+                        Kontrahent,
+                        Telefon,
+                        AdresEmail,
+                        Grupa,
+                        Opis,
+                        Token});
         }
         
         public void WyslijAsync(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token) {
+            this.WyslijAsync(Data, Kontrahent, Telefon, AdresEmail, Grupa, Opis, Token, null);
         }
         
         public void WyslijAsync(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token, object userState) {
+            if ((this.WyslijOperationCompleted == null)) {
+                this.WyslijOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWyslijOperationCompleted);
+            }
+            this.InvokeAsync("Wyslij", new object[] {
+                        Data,
+                        Kontrahent,
+                        Telefon,
+                        AdresEmail,
+                        Grupa,
+                        Opis,
+                        Token}, this.WyslijOperationCompleted, userState);
         }
         
         private void OnWyslijOperationCompleted(object arg) {
+            if ((this.WyslijCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.WyslijCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://allemex.pl/OstatniaWiadomosc", RequestNamespace="http://allemex.pl/", ResponseNamespace="http://allemex.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Wiadomosc_ViewModel OstatniaWiadomosc(bool Komercyjne) {
-            return null;
+            object[] results = this.Invoke("OstatniaWiadomosc", new object[] {
+                        Komercyjne});
+            return ((Wiadomosc_ViewModel)(results[0]));
         }
         
         public void OstatniaWiadomoscAsync(bool Komercyjne) {
+            this.OstatniaWiadomoscAsync(Komercyjne, null);
         }
         
         public void OstatniaWiadomoscAsync(bool Komercyjne, object userState) {
+            if ((this.OstatniaWiadomoscOperationCompleted == null)) {
+                this.OstatniaWiadomoscOperationCompleted = new System.Threading.SendOrPostCallback(this.OnOstatniaWiadomoscOperationCompleted);
+            }
+            this.InvokeAsync("OstatniaWiadomosc", new object[] {
+                        Komercyjne}, this.OstatniaWiadomoscOperationCompleted, userState);
         }
         
         private void OnOstatniaWiadomoscOperationCompleted(object arg) {
+            if ((this.OstatniaWiadomoscCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.OstatniaWiadomoscCompleted(this, new OstatniaWiadomoscCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://allemex.pl/PobierzSzkolenia", RequestNamespace="http://allemex.pl/", ResponseNamespace="http://allemex.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Szkolenie_ViewModel[] PobierzSzkolenia(System.DateTime Data, string Token) {
-            return null;
+            object[] results = this.Invoke("PobierzSzkolenia", new object[] {
+                        Data,
+                        Token});
+            return ((Szkolenie_ViewModel[])(results[0]));
         }
         
         public void PobierzSzkoleniaAsync(System.DateTime Data, string Token) {
+            this.PobierzSzkoleniaAsync(Data, Token, null);
         }
         
         public void PobierzSzkoleniaAsync(System.DateTime Data, string Token, object userState) {
+            if ((this.PobierzSzkoleniaOperationCompleted == null)) {
+                this.PobierzSzkoleniaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzSzkoleniaOperationCompleted);
+            }
+            this.InvokeAsync("PobierzSzkolenia", new object[] {
+                        Data,
+                        Token}, this.PobierzSzkoleniaOperationCompleted, userState);
         }
         
         private void OnPobierzSzkoleniaOperationCompleted(object arg) {
+            if ((this.PobierzSzkoleniaCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PobierzSzkoleniaCompleted(this, new PobierzSzkoleniaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
         }
         
         private bool IsLocalFileSystemWebService(string url) {
-            return true;
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
     
@@ -240,7 +328,8 @@ namespace Allemex.Dodatki.pl.allemex.klient {
         
         public Wiadomosc_ViewModel Result {
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((Wiadomosc_ViewModel)(this.results[0]));
             }
         }
     }
@@ -262,7 +351,8 @@ namespace Allemex.Dodatki.pl.allemex.klient {
         
         public Szkolenie_ViewModel[] Result {
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((Szkolenie_ViewModel[])(this.results[0]));
             }
         }
     }
