@@ -39,6 +39,35 @@ namespace Allemex.Dodatki
         }
 
         /// <summary>
+        /// Silnik programu
+        /// </summary>
+        public static class Silnik
+        {
+            /// <summary>
+            /// Ustawienia połączenia programu z serwerem SQL
+            /// </summary>
+            public static class UstawieniaProgramu
+            {
+                /// <summary>
+                /// Nazwa bieżącego profilu SQL w nawiasach, np. "[Biuro]"
+                /// </summary>
+                public static String SQL_ProfilAktualny = "";
+
+                public static String BazaDanych = "";
+
+                public static class PostgreSQL
+                {
+                    public static String CiagPolaczenia = "";
+                }
+
+                public static class PostgreSQLOpcje
+                {
+                    public static Int32 Port = 5432;
+                }
+            }
+        }
+
+        /// <summary>
         /// Otwiera bazę danych, ustawia wspólną sesję i tworzy domyślne waluty z kursami na dziś
         /// </summary>
         /// <param name="polaczenie">Ciąg połączenia z bazą danych</param>

@@ -5,8 +5,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 
 //Tablele uzywane w calym programie
-using Allemex.Towary;
-using Allemex.Konta;
 using System.Data.Common;
 using System.Xml.Linq;
 

@@ -1,0 +1,9 @@
+namespace Allemex.Dodatki.ViewModel
+{
+    /// <summary>
+    /// Wynik operacji, która mogła się nie udać
+    /// </summary>
+    public class Blad_ViewModel
+    {
+    }
+}
