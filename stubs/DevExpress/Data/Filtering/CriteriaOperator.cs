@@ -56,14 +56,7 @@ namespace DevExpress.Data.Filtering
         LessOrEqual,
         GreaterOrEqual,
         Like,
-        BitwiseAnd,
-        BitwiseOr,
-        BitwiseXor,
-        Divide,
-        Modulo,
-        Multiply,
-        Plus,
-        Minus
+        BitwiseAnd
     }
 
     public enum GroupOperatorType
@@ -74,9 +67,6 @@ namespace DevExpress.Data.Filtering
 
     public enum UnaryOperatorType
     {
-        BitwiseNot,
-        Plus,
-        Minus,
         Not,
         IsNull
     }
@@ -214,13 +204,13 @@ namespace DevExpress.Data.Filtering
                 case BinaryOperatorType.Like:
                     return Values.Like(left, right);
                 default:
-                    return Values.Arithmetic(OperatorType, left, right);
+                    return Values.BitwiseAnd(left, right);
             }
         }
 
         public override string ToString()
         {
-            string[] symbols = { "=", "<>", ">", "<", "<=", ">=", "Like", "&", "|", "^", "/", "%", "*", "+", "-" };
+            string[] symbols = { "=", "<>", ">", "<", "<=", ">=", "Like", "&" };
             return "(" + LeftOperand + " " + symbols[(int)OperatorType] + " " + RightOperand + ")";
         }
     }
@@ -301,10 +291,6 @@ namespace DevExpress.Data.Filtering
                     return !Values.Truth(value);
                 case UnaryOperatorType.IsNull:
                     return value == null;
-                case UnaryOperatorType.Minus:
-                    return Values.Arithmetic(BinaryOperatorType.Minus, 0, value);
-                case UnaryOperatorType.BitwiseNot:
-                    return value == null ? null : (object)~Convert.ToInt64(value, CultureInfo.InvariantCulture);
                 default:
                     return value;
             }
@@ -368,29 +354,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class BetweenOperator : CriteriaOperator
-    {
-        public BetweenOperator(CriteriaOperator testExpression, CriteriaOperator beginExpression, CriteriaOperator endExpression)
-        {
-            TestExpression = testExpression;
-            BeginExpression = beginExpression;
-            EndExpression = endExpression;
-        }
-
-        public CriteriaOperator TestExpression { get; set; }
-
-        public CriteriaOperator BeginExpression { get; set; }
-
-        public CriteriaOperator EndExpression { get; set; }
-
-        internal override object Evaluate(object target)
-        {
-            object value = TestExpression?.Evaluate(target);
-            return Values.Compare(value, BeginExpression?.Evaluate(target)) >= 0 && Values.Compare(value, EndExpression?.Evaluate(target)) <= 0;
-        }
-    }
-
-    /// <summary>Comparison and arithmetic over the values criteria meet: numbers of any type, enums, bools, strings, dates, references.</summary>
+    /// <summary>Comparison over the values criteria meet: numbers of any type, enums, bools, strings, dates, references.</summary>
     internal static class Values
     {
         private static readonly ConcurrentDictionary<string, Regex> likes = new ConcurrentDictionary<string, Regex>();
@@ -509,62 +473,14 @@ namespace DevExpress.Data.Filtering
             return regex.IsMatch(Convert.ToString(value, CultureInfo.InvariantCulture));
         }
 
-        /// <summary>Arithmetic; &amp; and | on two truth values are logical and/or, on numbers bitwise.</summary>
-        public static object Arithmetic(BinaryOperatorType type, object a, object b)
+        /// <summary>&amp; on two truth values (or with null) is logical and, on numbers bitwise and.</summary>
+        public static object BitwiseAnd(object a, object b)
         {
-            if ((type == BinaryOperatorType.BitwiseAnd || type == BinaryOperatorType.BitwiseOr) && (a is bool || b is bool || a == null || b == null))
+            if (a is bool || b is bool || a == null || b == null)
             {
-                return type == BinaryOperatorType.BitwiseAnd ? Truth(a) && Truth(b) : Truth(a) || Truth(b);
+                return Truth(a) && Truth(b);
             }
-            if (a == null || b == null)
-            {
-                return null;
-            }
-            if (type == BinaryOperatorType.Plus && (a is string || b is string))
-            {
-                return Convert.ToString(a, CultureInfo.InvariantCulture) + Convert.ToString(b, CultureInfo.InvariantCulture);
-            }
-            var inv = CultureInfo.InvariantCulture;
-            switch (type)
-            {
-                case BinaryOperatorType.BitwiseAnd:
-                    return Convert.ToInt64(a, inv) & Convert.ToInt64(b, inv);
-                case BinaryOperatorType.BitwiseOr:
-                    return Convert.ToInt64(a, inv) | Convert.ToInt64(b, inv);
-                case BinaryOperatorType.BitwiseXor:
-                    return Convert.ToInt64(a, inv) ^ Convert.ToInt64(b, inv);
-            }
-            if (IsFloating(a) || IsFloating(b))
-            {
-                double x = Convert.ToDouble(a, inv), y = Convert.ToDouble(b, inv);
-                switch (type)
-                {
-                    case BinaryOperatorType.Plus:
-                        return x + y;
-                    case BinaryOperatorType.Minus:
-                        return x - y;
-                    case BinaryOperatorType.Multiply:
-                        return x * y;
-                    case BinaryOperatorType.Divide:
-                        return x / y;
-                    default:
-                        return x % y;
-                }
-            }
-            decimal m = Convert.ToDecimal(a, inv), n = Convert.ToDecimal(b, inv);
-            switch (type)
-            {
-                case BinaryOperatorType.Plus:
-                    return m + n;
-                case BinaryOperatorType.Minus:
-                    return m - n;
-                case BinaryOperatorType.Multiply:
-                    return m * n;
-                case BinaryOperatorType.Divide:
-                    return m / n;
-                default:
-                    return m % n;
-            }
+            return Convert.ToInt64(a, CultureInfo.InvariantCulture) & Convert.ToInt64(b, CultureInfo.InvariantCulture);
         }
     }
 }

@@ -15,8 +15,8 @@ namespace DevExpress.Data.Filtering
     }
 
     /// <summary>
-    /// Grammar, lowest precedence first: or (|| |), and (&amp;&amp; &amp;), not (!), comparisons (= == &lt;&gt; != &lt; &gt; &lt;= &gt;=,
-    /// like, is [not] null, [not] in (...), between (a, b)), + -, * / %, unary -, and operands: property names
+    /// Grammar, lowest precedence first: or (||), and (&amp;&amp; &amp;), not (!), comparisons (= == &lt;&gt; != &lt; &gt; &lt;= &gt;=,
+    /// [not] like, is [not] null), and operands: property names
     /// (dotted, or in [brackets]), numbers, 'strings', #dates#, true, false, null and ? parameters.
     /// </summary>
     internal class CriteriaParser
@@ -179,7 +179,7 @@ namespace DevExpress.Data.Filtering
                         Add(Kind.Symbol, two);
                         i += 2;
                     }
-                    else if ("=<>()!&|,+-*/%~".IndexOf(c) >= 0)
+                    else if ("=<>()!&,".IndexOf(c) >= 0)
                     {
                         Add(Kind.Symbol, c.ToString());
                         i++;
@@ -239,10 +239,6 @@ namespace DevExpress.Data.Filtering
                 {
                     left = Group(GroupOperatorType.Or, left, ParseAnd());
                 }
-                else if (Accept("|"))
-                {
-                    left = new BinaryOperator(left, ParseAnd(), BinaryOperatorType.BitwiseOr);
-                }
                 else
                 {
                     return left;
@@ -292,7 +288,7 @@ namespace DevExpress.Data.Filtering
 
         private CriteriaOperator ParseComparison()
         {
-            var left = ParseAdditive();
+            var left = ParsePrimary();
             string[] symbols = { "=", "==", "<>", "!=", "<", ">", "<=", ">=" };
             BinaryOperatorType[] types =
             {
@@ -305,7 +301,7 @@ namespace DevExpress.Data.Filtering
                 if (index >= 0)
                 {
                     position++;
-                    return new BinaryOperator(left, ParseAdditive(), types[index]);
+                    return new BinaryOperator(left, ParsePrimary(), types[index]);
                 }
             }
             if (Accept("is"))
@@ -316,114 +312,17 @@ namespace DevExpress.Data.Filtering
                 return negate ? new UnaryOperator(UnaryOperatorType.Not, isNull) : (CriteriaOperator)isNull;
             }
             bool not = false;
-            if (IsKeyword(Peek, "not") && (IsKeyword(tokens[position + 1], "like") || IsKeyword(tokens[position + 1], "in")))
+            if (IsKeyword(Peek, "not") && IsKeyword(tokens[position + 1], "like"))
             {
                 position++;
                 not = true;
             }
-            CriteriaOperator result = null;
-            if (Accept("like"))
-            {
-                result = new BinaryOperator(left, ParseAdditive(), BinaryOperatorType.Like);
-            }
-            else if (Accept("in"))
-            {
-                Expect("(");
-                var list = new InOperator { LeftOperand = left };
-                do
-                {
-                    list.Operands.Add(ParseAdditive());
-                }
-                while (Accept(","));
-                Expect(")");
-                result = list;
-            }
-            else if (Accept("between"))
-            {
-                Expect("(");
-                var begin = ParseAdditive();
-                Expect(",");
-                var end = ParseAdditive();
-                Expect(")");
-                result = new BetweenOperator(left, begin, end);
-            }
-            if (result == null)
+            if (!Accept("like"))
             {
                 return left;
             }
-            return not ? new UnaryOperator(UnaryOperatorType.Not, result) : result;
-        }
-
-        private CriteriaOperator ParseAdditive()
-        {
-            var left = ParseMultiplicative();
-            while (true)
-            {
-                if (Accept("+"))
-                {
-                    left = new BinaryOperator(left, ParseMultiplicative(), BinaryOperatorType.Plus);
-                }
-                else if (Accept("-"))
-                {
-                    left = new BinaryOperator(left, ParseMultiplicative(), BinaryOperatorType.Minus);
-                }
-                else
-                {
-                    return left;
-                }
-            }
-        }
-
-        private CriteriaOperator ParseMultiplicative()
-        {
-            var left = ParseUnary();
-            while (true)
-            {
-                if (Accept("*"))
-                {
-                    left = new BinaryOperator(left, ParseUnary(), BinaryOperatorType.Multiply);
-                }
-                else if (Accept("/"))
-                {
-                    left = new BinaryOperator(left, ParseUnary(), BinaryOperatorType.Divide);
-                }
-                else if (Accept("%"))
-                {
-                    left = new BinaryOperator(left, ParseUnary(), BinaryOperatorType.Modulo);
-                }
-                else
-                {
-                    return left;
-                }
-            }
-        }
-
-        private CriteriaOperator ParseUnary()
-        {
-            if (Accept("-"))
-            {
-                var operand = ParseUnary();
-                if (operand is OperandValue literal)
-                {
-                    switch (literal.Value)
-                    {
-                        case int i:
-                            return new OperandValue(-i);
-                        case long l:
-                            return new OperandValue(-l);
-                        case decimal m:
-                            return new OperandValue(-m);
-                        case double d:
-                            return new OperandValue(-d);
-                    }
-                }
-                return new UnaryOperator(UnaryOperatorType.Minus, operand);
-            }
-            if (Accept("~"))
-            {
-                return new UnaryOperator(UnaryOperatorType.BitwiseNot, ParseUnary());
-            }
-            return ParsePrimary();
+            var like = new BinaryOperator(left, ParsePrimary(), BinaryOperatorType.Like);
+            return not ? new UnaryOperator(UnaryOperatorType.Not, like) : (CriteriaOperator)like;
         }
 
         private CriteriaOperator ParsePrimary()
