@@ -68,7 +68,8 @@ namespace Allemex.Dodatki
         }
 
         /// <summary>
-        /// Otwiera bazę danych, ustawia wspólną sesję i tworzy domyślne waluty z kursami na dziś
+        /// Otwiera bazę danych, ustawia wspólną sesję i tworzy domyślne waluty z kursami na dziś,
+        /// domyślny magazyn i domyślne serie dokumentów PPO, PZ, PZS i WKPO
         /// </summary>
         /// <param name="polaczenie">Ciąg połączenia z bazą danych</param>
         public static void OtworzBaze(String polaczenie)
@@ -89,6 +90,13 @@ namespace Allemex.Dodatki
             Klient.SlownikWaluta = euro;
 
             Slownik_Waluta.UtworzDomyslne();
+
+            Odpady.Magazyn.UtworzDomyslne();
+            Odpady.DaneWspolne.Sesja.CommitChanges();
+            Odpady.PPO_SeriaDokumentow.UtworzDomyslne();
+            Odpady.PZOdpady_SeriaDokumentow.UtworzDomyslne();
+            Odpady.PZS_SeriaDokumentow.UtworzDomyslne();
+            Odpady.xWKPO_Sprzet_SeriaDokumentow.UtworzDomyslne();
         }
     }
 }

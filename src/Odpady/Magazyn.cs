@@ -4,7 +4,6 @@ using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraEditors;
-using Allemex.Narzedzia;
 
 namespace Allemex.Odpady
 {

@@ -209,7 +209,7 @@ namespace Allemex.Odpady
                 // not match and the fallback below is used.
                 for (int i = 0; i < Lista.Properties.Items.Count; i++)
                 {
-                    if (ReferenceEquals(Lista.Properties.Items[i].Value, Seria))
+                    if (ReferenceEquals(Lista.Properties.Items[i], Seria))
                     {
                         Lista.SelectedIndex = i;
                         return;

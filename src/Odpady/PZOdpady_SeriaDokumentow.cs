@@ -191,7 +191,7 @@ namespace Allemex.Odpady
                 {
                     // The cast assumes every item value is PZOdpady_SeriaDokumentow; any other
                     // value in the list throws.
-                    if (((PZOdpady_SeriaDokumentow)Lista.Properties.Items[i].Value).Id == seria.Id)
+                    if (((PZOdpady_SeriaDokumentow)Lista.Properties.Items[i]).Id == seria.Id)
                     {
                         Lista.SelectedIndex = i;
                         return;
@@ -231,7 +231,7 @@ namespace Allemex.Odpady
                 zm_seriadokumentow.Nazwa = "Domyślna";
                 zm_seriadokumentow.Domyslna = true;
                 zm_seriadokumentow.Save();
-                sesja.CommitChanges();
+                (sesja as UnitOfWork)?.CommitChanges();
             }
             return zm_seriadokumentow;
 

@@ -1,20 +1,11 @@
 using System;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using HTOZ;
-using HTOZaklady;
 using System.Drawing;
 using System.Windows.Forms;
-using Utils;
 using DevExpress.XtraEditors;
-using Allemex.API;
-using HTOZDodatki;
-using Allemex.IDSession;
-using Allemex.Handel;
 using DevExpress.Xpo.DB;
 
 namespace Allemex.Odpady

@@ -4,20 +4,11 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Allemex.Kontrahenci;
-using Allemex.Pracownicy;
-using Allemex.Magazyny.Model;
 using Allemex.Odpady.ViewModel;
-using Allemex.Magazyny.ViewModel;
-using Allemex.Odpady.OKZ_2014_MS;
-using Allemex.Odpady.OKZ_2015;
 using DevExpress.Xpo.DB;
-using Allemex.Magazyny;
 using System.ComponentModel;
-using Allemex.Odpady.Dialog;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using Allemex.Odpady.Model.Klasy;
-using Allemex.Odpady.KPOT;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady

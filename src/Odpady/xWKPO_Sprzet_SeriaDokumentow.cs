@@ -89,7 +89,7 @@ namespace Allemex.Odpady
                 for (int i = 0; i < Lista.Properties.Items.Count; i++)
                 {
                     // Every item value is cast to this type, so a foreign item in the list throws.
-                    if (((xWKPO_Sprzet_SeriaDokumentow)Lista.Properties.Items[i].Value).Id == Seria.Id)
+                    if (((xWKPO_Sprzet_SeriaDokumentow)Lista.Properties.Items[i]).Id == Seria.Id)
                     {
                         Lista.SelectedIndex = i;
                         return;

@@ -19,14 +19,14 @@ namespace Allemex.Dodatki.TrinityKomunikacja
         /// </summary>
         public String Logowanie()
         {
-            XElement dane = XDocument.Load(Ustawienia.Domyslne.TrinityPlikXML).Root;
+            XElement dane = XDocument.Load(ZakladPrzetwarzania.Ustawienia.Domyslne.TrinityPlikXML).Root;
 
             using (WebClient klient = new WebClient())
             {
                 klient.Encoding = Encoding.UTF8;
                 klient.Headers[HttpRequestHeader.ContentType] = "application/json";
 
-                return klient.UploadString(Ustawienia.Domyslne.AdresTrinity, JsonConvert.SerializeObject(new { login = (String)dane.Element("Login"), password = (String)dane.Element("Haslo") }));
+                return klient.UploadString(ZakladPrzetwarzania.Ustawienia.Domyslne.AdresTrinity, JsonConvert.SerializeObject(new { login = (String)dane.Element("Login"), password = (String)dane.Element("Haslo") }));
             }
         }
     }

@@ -52,6 +52,9 @@ namespace DevExpress.Xpo
 
         public static Session DefaultSession => XpoDefault.Session;
 
+        /// <summary>Any object the program hangs on the session; the store does not read it.</summary>
+        public object Tag { get; set; }
+
         /// <summary>The data layer given to the constructor, else XpoDefault.DataLayer.</summary>
         public IDataLayer DataLayer => dataLayer ?? (dataLayer = XpoDefault.ResolveDataLayer());
 
@@ -611,6 +614,11 @@ namespace DevExpress.Xpo
         {
             DeleteCore(o, false);
             Notify(null);
+        }
+
+        public void CommitTransaction()
+        {
+            CommitChanges();
         }
 
         /// <summary>Writes every new, changed or saved object and runs the pending deletes, in one transaction.</summary>

@@ -62,6 +62,10 @@ namespace DevExpress.Xpo
         [Browsable(false)]
         public bool IsLoading => Loading;
 
+        /// <summary>Any object the program hangs on this object; not stored.</summary>
+        [Browsable(false)]
+        public object Tag { get; set; }
+
         [Browsable(false)]
         public bool IsDeleted
         {
@@ -87,6 +91,25 @@ namespace DevExpress.Xpo
         public virtual void Delete()
         {
             session.DeleteObject(this);
+        }
+
+        private Dictionary<string, object> delayed;
+
+        /// <summary>A [Delayed] member's value, kept by the object itself (the stand-in loads it with the row).</summary>
+        protected T GetDelayedPropertyValue<T>(string propertyName)
+        {
+            return delayed != null && delayed.TryGetValue(propertyName, out var value) ? (T)value : default(T);
+        }
+
+        protected void SetDelayedPropertyValue<T>(string propertyName, T value)
+        {
+            if (delayed == null)
+            {
+                delayed = new Dictionary<string, object>();
+            }
+            object old = GetDelayedPropertyValue<T>(propertyName);
+            delayed[propertyName] = value;
+            OnChanged(propertyName, old, value);
         }
 
         protected bool SetPropertyValue<T>(string propertyName, ref T propertyValueHolder, T newValue)
@@ -143,6 +166,11 @@ namespace DevExpress.Xpo
         }
 
         public XPLiteObject(Session session)
+            : base(session)
+        {
+        }
+
+        protected XPLiteObject(Session session, XPClassInfo classInfo)
             : base(session)
         {
         }

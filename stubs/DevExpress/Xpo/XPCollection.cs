@@ -53,6 +53,19 @@ namespace DevExpress.Xpo
             }
         }
 
+        private CriteriaOperator filter;
+
+        /// <summary>Narrows the objects that Criteria selects, evaluated over the loaded objects.</summary>
+        public CriteriaOperator Filter
+        {
+            get { return filter; }
+            set
+            {
+                filter = value;
+                Reload();
+            }
+        }
+
         public int Count => Current.Count;
 
         public bool IsLoaded => loaded;
@@ -98,7 +111,7 @@ namespace DevExpress.Xpo
 
         private bool Fits(object o)
         {
-            return CriteriaOperator.Fit(criteria, o);
+            return CriteriaOperator.Fit(criteria, o) && CriteriaOperator.Fit(filter, o);
         }
 
         /// <summary>Brings the list up to date with the session; true if its content changed.</summary>

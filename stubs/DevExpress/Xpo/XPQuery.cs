@@ -24,7 +24,7 @@ namespace DevExpress.Xpo
 
         public Expression Expression => inner.Expression;
 
-        public IQueryProvider Provider => inner.Provider;
+        public IQueryProvider Provider => new KeyQueryProvider(inner.Provider);
 
         public IEnumerator<T> GetEnumerator()
         {

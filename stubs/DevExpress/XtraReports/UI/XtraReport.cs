@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : Component
+    public partial class XtraReport : Component
     {
     }
 }

@@ -24,7 +24,7 @@ namespace Allemex.Dodatki.pl.allemex.wiadomoscgeneratorinformacja
                     klient.Encoding = Encoding.UTF8;
 
                     Taskbar_Alert okno = new Taskbar_Alert();
-                    okno.Message = klient.DownloadString(Ustawienia.Domyslne.AdresWiadomosci + id);
+                    okno.Message = klient.DownloadString(ZakladPrzetwarzania.Ustawienia.Domyslne.AdresWiadomosci + id);
                     okno.Subject = "Informacja producenta nr " + id;
                     okno.Show(wlasciciel);
                 }

@@ -1,0 +1,11 @@
+using System;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// Rodzaj dokumentu źródłowego pozycji
+    /// </summary>
+    public enum TypDokumentu
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress XtraGrid (BandedGridView): a grid view with bands, here a plain GridView.
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class BandedGridView : Grid.GridView
+    {
+    }
+}
