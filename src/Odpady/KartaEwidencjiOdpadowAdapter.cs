@@ -51,7 +51,7 @@ namespace Allemex.Odpady
             public KartaEwidencjiOdpadowAdapter.TabelaKEODataTable GetData()
             {
                 var Tabela = new KartaEwidencjiOdpadowAdapter.TabelaKEODataTable();
-                using (var Polaczenie = new SqliteConnection("Data Source=" + ((DevExpress.Xpo.DB.SQLiteConnectionProvider)DaneWspolne.ConnectionProvider).DataSource))
+                using (var Polaczenie = new SqliteConnection("Data Source=" + ((DevExpress.Xpo.DB.SQLiteConnectionProvider)((DevExpress.Xpo.SimpleDataLayer)Aplikacja.Sesja.DataLayer).ConnectionProvider).DataSource))
                 using (var Adapter = new SqliteDataAdapter("select * from TabelaKEO", Polaczenie))
                     Adapter.Fill(Tabela);
                 return Tabela;

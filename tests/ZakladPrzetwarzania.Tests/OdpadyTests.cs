@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Allemex.Dodatki;
@@ -165,12 +166,27 @@ namespace ZakladPrzetwarzania.Tests
         [Fact]
         public void Zamowienie_UmowaIKartaOlejowWedlugUstawienSerwera()
         {
-            Baza.Nowa();
+            String baza = Baza.Nowa();
             var zamowienie = new Zamowienie(Aplikacja.Sesja) { UUID = "Z1", Numer = "12/2020", DataZgloszenia = new DateTime(2020, 3, 5), Kontrahent = new xKontrahent(Aplikacja.Sesja) { Nazwa = "Eko sp. z o.o." } };
             zamowienie.Save();
-            UstawieniaSerwera.Pobierz().UTIL__AutoDruk_Umowy = false;
-            UstawieniaSerwera.Pobierz().UTIL__AutoDruk_KPO = false;
+            // Na pytanie o umowy "Tak", o KPO "Nie": zostaje tylko drukowanie umów
+            var odpowiedzi = new Queue<String>(new[] { "Yes", "No" });
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (o, e) =>
+            {
+                Button przycisk = Application.OpenForms.Cast<Form>().Where(f => f.Text == "Pytanie").SelectMany(f => f.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == odpowiedzi.Peek());
+                if (przycisk != null)
+                {
+                    odpowiedzi.Dequeue();
+                    przycisk.PerformClick();
+                }
+            };
+            timer.Start();
             Zamowienie.SprawdzWydruki();
+            timer.Stop();
+            Aplikacja.OtworzBaze(baza);
+            Assert.True(UstawieniaSerwera.Pobierz().UTIL__AutoDruk_Umowy);
+            Assert.False(UstawieniaSerwera.Pobierz().UTIL__AutoDruk_KPO);
 
             zamowienie.Drukuj(true, "Z1");
             Form umowa = Application.OpenForms["PrintPreview"];
