@@ -5,11 +5,8 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo.DB;
-using DevExpress.Data.Linq.Helpers;
 
-using DevExpress.Xpo.DB.Helpers;
 
-using DevExpress.Xpo.Providers;
 using DevExpress.XtraEditors;
 
 

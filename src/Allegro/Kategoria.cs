@@ -2,12 +2,10 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo.DB;
-using DevExpress.Data.Linq.Helpers;
 
-using DevExpress.Xpo.DB.Helpers;
 
-using DevExpress.Xpo.Providers;
 using DevExpress.XtraEditors;
+using System.Linq;
 
 
 namespace Allemex.Allegro {
@@ -65,6 +63,32 @@ namespace Allemex.Allegro {
 			base.AfterConstruction();
 		}
 
+		/// <summary>
+		/// Podkategorie (dzieci w drzewie kategorii)
+		/// </summary>
+		[NonPersistent]
+		public System.Collections.Generic.List<Kategoria> Kategorie {
+			get { return new XPCollection<Kategoria>(Session, new BinaryOperator("Nadrzedna", this)).ToList(); }
+		}
+
+		/// <summary>
+		/// Poziom kategorii liczony przy kopiowaniu ścieżki (0 - wybrana kategoria)
+		/// </summary>
+		[NonPersistent]
+		public int IloscPodkategorii { get; set; }
+
+		/// <summary>
+		/// Kategorie ścieżki od korzenia do tej kategorii
+		/// </summary>
+		[NonPersistent]
+		public System.Collections.Generic.IEnumerable<Kategoria> CategoryPathLv {
+			get {
+				var Sciezka = new System.Collections.Generic.List<Kategoria>();
+				for (Kategoria Kat = this; Kat != null; Kat = Kat.Nadrzedna) Sciezka.Insert(0, Kat);
+				return Sciezka;
+			}
+		}
+
 		public static string PobierzDane(Session Sesja, int Identyfikator) {
 		  return null;
 		}
@@ -83,7 +107,7 @@ namespace Allemex.Allegro {
 		}
 
 		public string Lokalizacja() {
-	  return null;
+			return string.Join(" > ", CategoryPathLv.Select(p => p.Nazwa));
 		}
 	}
 }

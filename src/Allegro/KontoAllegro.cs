@@ -340,7 +340,7 @@ namespace Allemex.Allegro
                 {
                     Serwer.Encoding = System.Text.Encoding.UTF8;
                     Serwer.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                    var Odpowiedz = Serwer.UploadString("https://ssl.allegro.pl/login/auth", Parametry);
+                    var Odpowiedz = Serwer.UploadString(ZakladPrzetwarzania.Ustawienia.Domyslne.Wartosci["AdresAllegroLogowanie"], Parametry);
                     // Only the four listed statuses are handled. Any other value leaves sesja
                     // null, and the method then returns at the null check below without showing a
                     // message.

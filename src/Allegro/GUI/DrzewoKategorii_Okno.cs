@@ -94,7 +94,7 @@ namespace Allemex.Allegro.GUI
             // before the data source is replaced.
             xModel = (xModel == null && DrzewoKategori.Selection.Count > 0) ? (Kategoria)DrzewoKategori.GetDataRecordByNode(DrzewoKategori.Selection[0]) : xModel;
             // Only categories without a parent are loaded as tree roots.
-            CriteriaOperator filtr = new NullOperator("Parent");
+            CriteriaOperator filtr = new NullOperator("Nadrzedna");
             Dane = new XPCollection(AllemexAllegro.XpoSesja, typeof(Kategoria), filtr);
             DrzewoKategori.BeginUpdate();
             DrzewoKategori.DataSource = Dane;
@@ -102,7 +102,7 @@ namespace Allemex.Allegro.GUI
 
             if (xModel != null)
             {
-                DrzewoKategori.SetFocusedNode(DrzewoKategori.FindNodeByKeyID(xModel));
+                DrzewoKategori.SetFocusedNode(DrzewoKategori.FindNodeByKeyID(xModel.Id));
                 // Reads the node through Selection[0], which is expected to be the node just
                 // focused.
                 TreeListNode Wezel = DrzewoKategori.GetNodeByVisibleIndex(DrzewoKategori.Selection[0].VisibleIndex);
@@ -133,7 +133,7 @@ namespace Allemex.Allegro.GUI
             {
                 Postep.ShowWaitForm();
                 AllemexAllegro.Nadrzedna.AktualizacjaDrzewaKategorii();
-                CriteriaOperator filtr = new NullOperator("Parent");
+                CriteriaOperator filtr = new NullOperator("Nadrzedna");
                 // Reassigning Criteria reloads the collection, picking up the categories just
                 // stored.
                 Dane.Criteria = filtr;
@@ -205,7 +205,7 @@ namespace Allemex.Allegro.GUI
             if (xModel == null) return;
             // Semicolon-separated key:value pairs; for CategoryId 123 the last pair is
             // "IdentyfikatorKategorii:123". Option update is off, category update is on.
-            string xParametry = $"AktualizacjaOpcji:0;AktualizacjaKategorii:1;IdentyfikatorKategorii:{ xModel.CategoryId }";
+            string xParametry = $"AktualizacjaOpcji:0;AktualizacjaKategorii:1;IdentyfikatorKategorii:{ xModel.Identyfikator }";
             ZmianaOferty xModul = new ZmianaOferty(xModel.Id, -1, Parametry.SlownikFormZParametrami(xParametry), "Serwis aukcyjny - Allegro - aktualizcja danych kategorii");
             xModul.PokazOkno();
         }
@@ -226,7 +226,7 @@ namespace Allemex.Allegro.GUI
             {
                 TreeListNode Wezel = DrzewoKategori.Nodes[i];
                 if (Wezel == null) continue;
-                Kategoria xWezelModel = (Kategoria)Wezel.GetValue("Kategoria");
+                Kategoria xWezelModel = (Kategoria)DrzewoKategori.GetDataRecordByNode(Wezel);
                 if (xWezelModel.Kategorie.FindIndex((p) => p.Id == xModel.Id) >= 0)
                 {
                     Wezel.ExpandAll();
@@ -248,12 +248,12 @@ namespace Allemex.Allegro.GUI
             Przycisk_Ulubione_Usun.Enabled = czyUlubione;
             // "n0" groups thousands by the current culture, so 12345 shows as "12 345" under
             // Polish settings and "12,345" under en-US.
-            Wybrana_Info.Text = (xModel != null) ? "Wybrano kategorię ID: " + xModel.CategoryId.ToString("n0") + " - " + xModel.Nazwa : "Nie wybrano kategorii";
+            Wybrana_Info.Text = (xModel != null) ? "Wybrano kategorię ID: " + xModel.Identyfikator.ToString("n0") + " - " + xModel.Nazwa : "Nie wybrano kategorii";
         }
 
         /// <summary>
-        /// Walks up from the selected category through Parent until a root is reached, storing a
-        /// count in IloscPodkategorii for each step's category.
+        /// Walks up from the selected category through Nadrzedna until a root is reached, storing
+        /// each step's level in IloscPodkategorii.
         /// </summary>
         private void Przycisk_KopiujNazwy_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -263,12 +263,11 @@ namespace Allemex.Allegro.GUI
             Kategoria KategoriaRodzic = xModel;
             xLista.Add(KategoriaRodzic);
 
+            int Poziom = 0;
             while (KategoriaRodzic != null)
             {
-                int Identyfikator = KategoriaRodzic.CategoryId;
-                KategoriaRodzic = KategoriaRodzic.Parent;
-                Kategoria Kat = AllemexAllegro.XpoSesja.GetObjectByKey<Kategoria>(Identyfikator);
-                Kat.IloscPodkategorii = xLista.Where((p) => p.Kategorie.Exists((k) => k.CategoryId == Identyfikator)).Count();
+                KategoriaRodzic.IloscPodkategorii = Poziom++;
+                KategoriaRodzic = KategoriaRodzic.Nadrzedna;
             }
 
             // Keeps one name per distinct IloscPodkategorii value, highest value first, and joins
@@ -276,7 +275,7 @@ namespace Allemex.Allegro.GUI
             var Lista = xLista.SelectMany((x) => x.CategoryPathLv)
                 .GroupBy((x) =>x.IloscPodkategorii)
                 .OrderByDescending((x) => x.Key)
-                .Select((x) => x.First().CategoryName)
+                .Select((x) => x.First().Nazwa)
                 .ToList();
 
             string xLista2 = string.Join("\r\n", Lista);

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Allemex.Allegro.ViewModel;

@@ -101,6 +101,26 @@ namespace DevExpress.Xpo
             return true;
         }
 
+        /// <summary>A [Delayed] property's value: the stand-in loads it with the object and keeps it here.</summary>
+        protected T GetDelayedPropertyValue<T>(string propertyName)
+        {
+            return delayed != null && delayed.TryGetValue(propertyName, out var value) ? (T)value : default(T);
+        }
+
+        protected bool SetDelayedPropertyValue<T>(string propertyName, T newValue)
+        {
+            T oldValue = GetDelayedPropertyValue<T>(propertyName);
+            if (EqualityComparer<T>.Default.Equals(oldValue, newValue))
+            {
+                return false;
+            }
+            (delayed ?? (delayed = new Dictionary<string, object>()))[propertyName] = newValue;
+            OnChanged(propertyName, oldValue, newValue);
+            return true;
+        }
+
+        private Dictionary<string, object> delayed;
+
         /// <summary>Marks the object modified (unless it is being loaded) and raises PropertyChanged.</summary>
         protected virtual void OnChanged(string propertyName, object oldValue, object newValue)
         {

@@ -81,6 +81,23 @@ namespace DevExpress.XtraBars
             Build();
         }
 
+        /// <summary>Shows the popup menu's items as the control's context menu.</summary>
+        public void SetPopupContextMenu(Control control, PopupMenu menu)
+        {
+            ContextMenuStrip strip = new ContextMenuStrip();
+            control.ContextMenuStrip = strip;
+            strip.Opening += (sender, e) =>
+            {
+                strip.Items.Clear();
+                foreach (LinkPersistInfo link in menu.LinksPersistInfo)
+                {
+                    link.Item.Manager = this;
+                    strip.Items.Add(link.Item.CreateToolStripItem(true, false));
+                }
+                e.Cancel = strip.Items.Count == 0;
+            };
+        }
+
         private void Form_HandleCreated(object sender, EventArgs e)
         {
             Build();

@@ -8,7 +8,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : Panel, ISupportInitialize
+    public partial class TreeList : Panel, ISupportInitialize
     {
         private readonly Dictionary<int, TreeListNode> nodesById = new Dictionary<int, TreeListNode>();
 

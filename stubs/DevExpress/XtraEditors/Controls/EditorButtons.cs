@@ -65,6 +65,12 @@ namespace DevExpress.XtraEditors.Controls
             OnChanged();
         }
 
+        /// <summary>Adds the objects of a collection (e.g. an XPCollection).</summary>
+        public void AddRange(System.Collections.ICollection items)
+        {
+            AddRange(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>(items)));
+        }
+
         protected override void InsertItem(int index, object item)
         {
             base.InsertItem(index, item);

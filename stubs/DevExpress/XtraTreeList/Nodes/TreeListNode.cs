@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public class TreeListNode
+    public partial class TreeListNode
     {
         private readonly TreeList tree;
         private object[] values;
@@ -71,6 +71,11 @@ namespace DevExpress.XtraTreeList.Nodes
         internal void Add(TreeListNode node)
         {
             nodes.Add(node);
+        }
+
+        internal void Clear()
+        {
+            nodes.Clear();
         }
 
         public IEnumerator<TreeListNode> GetEnumerator()
