@@ -93,25 +93,6 @@ namespace DevExpress.Xpo
             session.DeleteObject(this);
         }
 
-        private Dictionary<string, object> delayed;
-
-        /// <summary>A [Delayed] member's value, kept by the object itself (the stand-in loads it with the row).</summary>
-        protected T GetDelayedPropertyValue<T>(string propertyName)
-        {
-            return delayed != null && delayed.TryGetValue(propertyName, out var value) ? (T)value : default(T);
-        }
-
-        protected void SetDelayedPropertyValue<T>(string propertyName, T value)
-        {
-            if (delayed == null)
-            {
-                delayed = new Dictionary<string, object>();
-            }
-            object old = GetDelayedPropertyValue<T>(propertyName);
-            delayed[propertyName] = value;
-            OnChanged(propertyName, old, value);
-        }
-
         protected bool SetPropertyValue<T>(string propertyName, ref T propertyValueHolder, T newValue)
         {
             if (EqualityComparer<T>.Default.Equals(propertyValueHolder, newValue))
