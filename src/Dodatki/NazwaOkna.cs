@@ -11,6 +11,9 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
         {
             { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
+            { "MenuSlowniki_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
+            { "MenuCRM_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
+            { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
         };
 
         /// <summary>

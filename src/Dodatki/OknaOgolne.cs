@@ -31,6 +31,8 @@ namespace Allemex.Dodatki
             this.Text = Okno.Text;
             this.ClientSize = Okno.ClientSize;
             this.Controls.Add(Okno);
+            // Okno z publicznym Otworz() wczytuje przy otwarciu swoje dane
+            typ.GetMethod("Otworz", Type.EmptyTypes)?.Invoke(Okno, null);
             Okno.Show();
         }
     }

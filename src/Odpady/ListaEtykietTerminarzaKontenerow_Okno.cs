@@ -38,9 +38,7 @@ namespace Allemex.Odpady
             if (lista_obiektow == null)
             {
                 lista_obiektow = new DevExpress.Xpo.XPCollection(typeof(Odpady.Interfejs.Kontener_EtykietaTerminarzaBrak));
-                // An unbound object column added to the collection before the default labels are
-                // created.
-                lista_obiektow.AddProperty("Test_LSelf", DevExpress.Data.UnboundColumnType.Object, null, false);
+                Lista.DataSource = lista_obiektow;
 
                 Odpady.Interfejs.Kontener_EtykietaTerminarzaBrak m = new Odpady.Interfejs.Kontener_EtykietaTerminarzaBrak(AkumulatorEtykiety.Etykiety_Kontenery);
                 m.Nazwa = "Dodatkowa";

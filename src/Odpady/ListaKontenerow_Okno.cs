@@ -276,7 +276,7 @@ namespace Allemex.Odpady
             // a picker, and opens the editor otherwise.
             if (Programtor.KlikniecieWidoku(WidokListy) >= Programtor.KlikMyszy.PustaKomorka)
             {
-                if (PrzyciskOK.Visibility == BarItemVisibility.Always)
+                if (Kontener_OK.Visibility == LayoutVisibility.Always)
                 {
                     Close();
                 }

@@ -10,7 +10,7 @@ using DevExpress.Xpo.Metadata;
 namespace DevExpress.Xpo
 {
     /// <summary>
-    /// A list of the session's objects of one class that match Criteria, read on first use. Deleted objects drop
+    /// A list of the session's objects of one class that match Criteria, read on first use, each object once. Deleted objects drop
     /// out. An association collection (GetCollection) is a live view of the objects that refer to its owner;
     /// a collection made from another collection lists a copy of those objects. A bound collection (with a
     /// ListChanged handler, or the designer's XPCollection) also takes in objects saved later in its session.
@@ -179,9 +179,8 @@ namespace DevExpress.Xpo
             {
                 OwnerReference.SetValue(o, Owner);
             }
-            else
+            else if (!Current.Contains(o))
             {
-                Refresh();
                 items.Add(o);
                 removedByUser.Remove(o);
             }
@@ -389,6 +388,11 @@ namespace DevExpress.Xpo
         {
         }
 
+        public XPCollection(Type objectType)
+            : this(null, objectType, null)
+        {
+        }
+
         public XPCollection(Session session, Type objectType, CriteriaOperator criteria)
         {
             SetSession(session);
@@ -411,6 +415,12 @@ namespace DevExpress.Xpo
         internal override bool FollowsSession => true;
 
         public object this[int index] => Current[index];
+
+        /// <summary>The listed object with the given key, or null.</summary>
+        public object Lookup(object key)
+        {
+            return Current.FirstOrDefault(o => CriteriaOperator.Fit(new BinaryOperator(XPClassInfo.Get(objectType).RequireKey().Name, key), o));
+        }
 
         public int Add(object newObject)
         {

@@ -6,6 +6,14 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
+    public enum BarItemVisibility
+    {
+        Always,
+        Never,
+        OnlyInCustomizing,
+        OnlyInRuntime
+    }
+
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
@@ -37,6 +45,7 @@ namespace DevExpress.XtraBars
         private readonly List<ToolStripItem> created = new List<ToolStripItem>();
         private string caption;
         private bool enabled = true;
+        private BarItemVisibility visibility;
 
         public event ItemClickEventHandler ItemClick;
 
@@ -71,6 +80,17 @@ namespace DevExpress.XtraBars
             }
         }
 
+        /// <summary>Never hides the item's strip items.</summary>
+        public BarItemVisibility Visibility
+        {
+            get { return visibility; }
+            set
+            {
+                visibility = value;
+                UpdateCreated(t => t.Available = value != BarItemVisibility.Never);
+            }
+        }
+
         internal BarManager Manager { get; set; }
 
         /// <summary>Makes a strip item for one link of this item, in a menu, on the status bar or on a tool bar.</summary>
@@ -80,6 +100,7 @@ namespace DevExpress.XtraBars
             strip.Name = Name;
             ShowCaption(strip, caption);
             strip.Enabled = enabled;
+            strip.Available = visibility != BarItemVisibility.Never;
             BarItemLink link = new BarItemLink(this);
             strip.Click += (sender, e) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
             created.Add(strip);

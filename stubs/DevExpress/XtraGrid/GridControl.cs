@@ -3,6 +3,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using DevExpress.Data.Filtering;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,6 +12,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
 {
@@ -24,6 +27,7 @@ namespace DevExpress.XtraGrid
         public const int InvalidRowHandle = int.MinValue;
 
         private readonly DataGridView table;
+        private readonly TextBox filterPanel;
         private readonly List<object> rows = new List<object>();
         private List<GridColumn> shownColumns = new List<GridColumn>();
         private string shownLayout;
@@ -49,7 +53,13 @@ namespace DevExpress.XtraGrid
             table.CellValueChanged += Table_CellValueChanged;
             table.CurrentCellDirtyStateChanged += Table_CurrentCellDirtyStateChanged;
             table.DataError += Table_DataError;
+            table.SortCompare += Table_SortCompare;
+            table.CellFormatting += Table_CellFormatting;
+            table.DoubleClick += (sender, e) => (mainView as GridView)?.OnDoubleClick();
             Controls.Add(table);
+            filterPanel = new TextBox { Dock = DockStyle.Top, Visible = false };
+            filterPanel.KeyDown += FilterPanel_KeyDown;
+            Controls.Add(filterPanel);
         }
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
@@ -105,6 +115,12 @@ namespace DevExpress.XtraGrid
                 return;
             }
             Follow(List() as IBindingList);
+            filterPanel.Visible = view.OptionsView.ShowFilterPanelMode == ShowFilterPanelMode.ShowAlways;
+            if (!filterPanel.Focused)
+            {
+                filterPanel.Text = view.ActiveFilterString;
+            }
+            CriteriaOperator filter = CriteriaOperator.Parse(view.ActiveFilterString);
             int focused = FocusedHandle;
             object focusedRow = RowObject(focused);
             List<object> selectedRows = SelectedHandles().Select(RowObject).Where(r => r != null).ToList();
@@ -119,7 +135,7 @@ namespace DevExpress.XtraGrid
                 IEnumerable source = List();
                 if (source != null)
                 {
-                    rows.AddRange(source.Cast<object>());
+                    rows.AddRange(source.Cast<object>().Where(r => CriteriaOperator.Fit(filter, r)));
                 }
                 List<GridColumn> columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
                 string layout = string.Join("|", columns.Select(c => c.GetHashCode() + ":" + c.FieldName))
@@ -192,6 +208,15 @@ namespace DevExpress.XtraGrid
             row.Selected = true;
         }
 
+        internal void SelectHandle(int handle)
+        {
+            DataGridViewRow row = table.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Tag is int h && h == handle);
+            if (row != null)
+            {
+                row.Selected = true;
+            }
+        }
+
         internal int[] SelectedHandles()
         {
             int[] selected = table.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index)
@@ -201,6 +226,72 @@ namespace DevExpress.XtraGrid
                 selected = new[] { FocusedHandle };
             }
             return selected;
+        }
+
+        internal object CellValue(int handle, string fieldName)
+        {
+            return ReadValue(RowObject(handle), fieldName);
+        }
+
+        internal GridHitInfo HitInfo(Point point)
+        {
+            DataGridView.HitTestInfo hit = table.HitTest(point.X - table.Left, point.Y - table.Top);
+            GridHitInfo info = new GridHitInfo { InColumn = hit.Type == DataGridViewHitTestType.ColumnHeader };
+            if (hit.ColumnIndex >= 0 && hit.ColumnIndex < shownColumns.Count)
+            {
+                info.Column = shownColumns[hit.ColumnIndex];
+            }
+            if (hit.Type == DataGridViewHitTestType.Cell && table.Rows[hit.RowIndex].Tag is int handle)
+            {
+                info.InRowCell = true;
+                info.RowHandle = handle;
+            }
+            return info;
+        }
+
+        /// <summary>Enter in the filter panel sets the view's filter to its text (a criteria); a wrong text is refused.</summary>
+        private void FilterPanel_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter || !(mainView is GridView view))
+            {
+                return;
+            }
+            e.SuppressKeyPress = true;
+            try
+            {
+                CriteriaOperator.Parse(filterPanel.Text);
+            }
+            catch (Exception)
+            {
+                System.Media.SystemSounds.Beep.Play();
+                return;
+            }
+            view.ActiveFilterString = filterPanel.Text;
+        }
+
+        /// <summary>A column whose SortMode is Custom is sorted by the view's CustomColumnSort.</summary>
+        private void Table_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
+        {
+            GridColumn column = e.Column.Index < shownColumns.Count ? shownColumns[e.Column.Index] : null;
+            if (column?.SortMode != ColumnSortMode.Custom || !(mainView is GridView view))
+            {
+                return;
+            }
+            CustomColumnSortEventArgs args = new CustomColumnSortEventArgs(column, e.CellValue1, e.CellValue2);
+            view.OnCustomColumnSort(args);
+            e.SortResult = args.Result;
+            e.Handled = args.Handled;
+        }
+
+        /// <summary>A column with a colour editor shows its colour (a Color or an ARGB int) as the cell's background.</summary>
+        private void Table_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex < shownColumns.Count && shownColumns[e.ColumnIndex].ColumnEdit is RepositoryItemColorEdit
+                && (e.Value is Color || e.Value is int))
+            {
+                e.CellStyle.BackColor = e.Value is int argb ? Color.FromArgb(argb) : (Color)e.Value;
+                e.CellStyle.ForeColor = e.CellStyle.BackColor;
+            }
         }
 
         internal object RowObject(int handle)

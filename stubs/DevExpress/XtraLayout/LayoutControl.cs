@@ -32,9 +32,33 @@ namespace DevExpress.XtraLayout
         }
     }
 
+    public enum LayoutVisibility
+    {
+        Always,
+        Never,
+        OnlyInCustomization,
+        OnlyInRuntime
+    }
+
     public class LayoutControlItem : BaseLayoutItem
     {
+        private LayoutVisibility visibility;
+
         public Control Control { get; set; }
+
+        /// <summary>Never hides the item's control (its place stays).</summary>
+        public LayoutVisibility Visibility
+        {
+            get { return visibility; }
+            set
+            {
+                visibility = value;
+                if (Control != null)
+                {
+                    Control.Visible = value != LayoutVisibility.Never;
+                }
+            }
+        }
 
         /// <summary>The caption label above the control, made when the layout is built.</summary>
         internal Label Caption { get; set; }

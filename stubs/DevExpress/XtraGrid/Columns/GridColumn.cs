@@ -2,6 +2,17 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode
+    {
+        Default,
+        Value,
+        DisplayText,
+        Custom
+    }
+}
+
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>Shows the property FieldName (a dotted path may go through references) of each row's object.</summary>
@@ -27,6 +38,9 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
 
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+
+        /// <summary>Custom: the view's CustomColumnSort compares the values.</summary>
+        public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
     }
 
     /// <summary>Whether the column's cells may be edited (also needs the view's OptionsBehavior.Editable).</summary>

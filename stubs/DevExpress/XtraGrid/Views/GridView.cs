@@ -40,6 +40,29 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object Value { get; }
     }
+
+    public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
+
+    /// <summary>Two values of a column to compare: set Result (&lt;0, 0, &gt;0) and Handled.</summary>
+    public class CustomColumnSortEventArgs : EventArgs
+    {
+        public CustomColumnSortEventArgs(GridColumn column, object value1, object value2)
+        {
+            Column = column;
+            Value1 = value1;
+            Value2 = value2;
+        }
+
+        public GridColumn Column { get; }
+
+        public object Value1 { get; }
+
+        public object Value2 { get; }
+
+        public int Result { get; set; }
+
+        public bool Handled { get; set; }
+    }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -55,7 +78,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             OptionsBehavior.Changed += (sender, e) => GridControl?.ShowData();
         }
 
-        public List<GridColumn> Columns { get; } = new List<GridColumn>();
+        public GridColumnCollection Columns { get; } = new GridColumnCollection();
 
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
 
@@ -63,6 +86,47 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>Raised after the user's edit was written to the row's object.</summary>
         public event Base.CellValueChangedEventHandler CellValueChanged;
+
+        public event EventHandler DoubleClick;
+
+        /// <summary>Raised to compare two values of a column whose SortMode is Custom.</summary>
+        public event Base.CustomColumnSortEventHandler CustomColumnSort;
+
+        /// <summary>The filter criteria (CriteriaOperator text); only the rows that fit are shown.</summary>
+        public string ActiveFilterString
+        {
+            get { return activeFilterString; }
+            set
+            {
+                activeFilterString = value ?? string.Empty;
+                GridControl?.ShowData();
+            }
+        }
+
+        private string activeFilterString = string.Empty;
+
+        public int SelectedRowsCount => GetSelectedRows().Length;
+
+        /// <summary>Ignored: the columns share the grid's width.</summary>
+        public void BestFitColumns()
+        {
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            return column == null ? null : GridControl?.CellValue(rowHandle, column.FieldName);
+        }
+
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            return GridControl?.CellValue(FocusedRowHandle, fieldName);
+        }
+
+        /// <summary>What lies under a point of the grid control.</summary>
+        public ViewInfo.GridHitInfo CalcHitInfo(System.Drawing.Point point)
+        {
+            return GridControl?.HitInfo(point) ?? new ViewInfo.GridHitInfo();
+        }
 
         /// <summary>The focused row; setting it selects that row.</summary>
         public int FocusedRowHandle
@@ -75,6 +139,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int[] GetSelectedRows()
         {
             return GridControl?.SelectedHandles() ?? new int[0];
+        }
+
+        /// <summary>Adds the row to the selected rows.</summary>
+        public void SelectRow(int rowHandle)
+        {
+            GridControl?.SelectHandle(rowHandle);
         }
 
         /// <summary>The object of the row; null for an invalid handle.</summary>
@@ -97,6 +167,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void OnCellValueChanged(Base.CellValueChangedEventArgs e)
         {
             CellValueChanged?.Invoke(this, e);
+        }
+
+        internal void OnDoubleClick()
+        {
+            DoubleClick?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal void OnCustomColumnSort(Base.CustomColumnSortEventArgs e)
+        {
+            CustomColumnSort?.Invoke(this, e);
         }
     }
 
@@ -121,9 +201,42 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
+    /// <summary>The view's columns; the string indexer finds a column by its FieldName (null when none).</summary>
+    public class GridColumnCollection : List<GridColumn>
+    {
+        public GridColumn this[string fieldName] => Find(c => c.FieldName == fieldName);
+    }
+
     /// <summary>View options the designer sets; the stand-in has no group panel.</summary>
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
+
+        /// <summary>ShowAlways shows a panel above the rows where the filter criteria is typed (Enter applies it).</summary>
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+    }
+
+    public enum ShowFilterPanelMode
+    {
+        Default,
+        ShowAlways,
+        Never
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    /// <summary>A point of the grid: in a column header, or in a row's cell (with the row's handle and column).</summary>
+    public class GridHitInfo
+    {
+        public bool InColumn { get; internal set; }
+
+        public bool InRowCell { get; internal set; }
+
+        public bool InRow => InRowCell;
+
+        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+
+        public GridColumn Column { get; internal set; }
     }
 }

@@ -1,0 +1,7 @@
+namespace Allemex.Odpady.Interfejs
+{
+    public class Kontrahent
+    {
+        public string Kod { get; set; }
+    }
+}
