@@ -42,25 +42,32 @@ namespace DevExpress.XtraReports.UI
 
         public object Tag { get; set; }
 
+        public bool Landscape { get; set; }
+
         /// <summary>The texts of the bands' controls, band after band.</summary>
         public IEnumerable<string> Teksty => Bands.SelectMany(b => b.Controls).Select(c => c.Text);
 
         /// <summary>Shows the report's texts in a window of its own (PrintPreview).</summary>
         public Form ShowPreview()
         {
-            var okno = new Form { Name = "PrintPreview", Text = DisplayName, Width = 700, Height = 500 };
-            okno.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Both, Text = string.Join("\r\n", Teksty) });
+            Form okno = Podglad();
             okno.Show();
             return okno;
         }
 
         public void ShowPreviewDialog()
         {
-            using (Form okno = ShowPreview())
+            using (Form okno = Podglad())
             {
-                okno.Hide();
                 okno.ShowDialog();
             }
+        }
+
+        private Form Podglad()
+        {
+            var okno = new Form { Name = "PrintPreview", Text = DisplayName, Width = 700, Height = 500 };
+            okno.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Both, Text = string.Join("\r\n", Teksty) });
+            return okno;
         }
 
         public void ExportToPdf(string path)
