@@ -9,6 +9,8 @@ python3 stubs/NBP/serwer_nbp.py 18082 &
 serwery="$serwery $!"
 python3 stubs/UslugiProducenta/serwer_uslug.py 18080 &
 serwery="$serwery $!"
+python3 stubs/SerwerSQL/serwer_sql.py 18083 src/bin/Debug/net48/BazySQL &
+serwery="$serwery $!"
 trap 'kill $serwery 2>/dev/null' EXIT
 cd src/bin/Debug/net48
 MONO_IOMAP=all mono ZakladPrzetwarzania.exe

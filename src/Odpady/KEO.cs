@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 
 using Allemex.SQLExpress;
-using Allemex.Ustawienia;
-using Allemex.Zbiorniki;
 
 
 namespace Allemex.Odpady

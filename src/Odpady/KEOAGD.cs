@@ -1,10 +1,8 @@
 using System;
 using System.Data.SqlClient;
-using System.Data.SQLite;
 using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Allemex.Odpady
 {
@@ -314,9 +312,34 @@ namespace Allemex.Odpady
 
 			SqlTransaction transakcja = baza_danych.BeginTransaction();
 
+			// Nowe i zmienione pozycje i grupy zapisują się przez własne połączenia z tym samym ciągiem
+			bool wynik = true;
+			foreach (KEOAGDPozycja pozycja in lista_pozycji)
+				if (pozycja.Nowa || pozycja.Zmodyfikowana)
+				{
+					pozycja.BazaDanych = baza_danych;
+					pozycja.DokumentId = id;
+					wynik &= pozycja.Zapisz();
+				}
+			foreach (KEOAGDPozycjaGrupa grupa in lista_grup)
+				if (grupa.Nowa || grupa.Zmodyfikowana)
+				{
+					grupa.BazaDanych = baza_danych;
+					grupa.DokumentId = id;
+					wynik &= grupa.Zapisz();
+				}
+
 			transakcja.Commit();
 
-			return true;
+			// Bilans zapisuje się we własnej transakcji na tym samym połączeniu
+			if (bilans != null)
+			{
+				bilans.BazaDanych = baza_danych;
+				bilans.DokumentId = id;
+				wynik &= bilans.Zapisz();
+			}
+
+			return wynik;
 		}
 
         /// <summary>
@@ -455,6 +478,7 @@ namespace Allemex.Odpady
 				grupa.NumerRodzajuSprzetu = pozycja.NumerRodzajuSprzetu;
 				grupa.NazwaGrupySprzetu = pozycja.NazwaGrupySprzetu;
 				grupa.NazwaRodzajuSprzetu = pozycja.NazwaRodzajuSprzetu;
+				grupa.Nowa = true;
 				grupa.DodajPozycje(pozycja);
 				
 				lista_grup.Add(grupa);
@@ -608,7 +632,7 @@ namespace Allemex.Odpady
 					grupa.BazaDanych = baza_danych;
 					// A new group starts from the mass of its first position, so the mass is not
 					// added again for that position.
-					grupa.Masa = pozycja.Masa;
+					grupa.MasaPrzyjetych = pozycja.Masa;
 					grupa.Id = ++ostatni_id_grupy;
 					grupa.DokumentId = id;
 					grupa.Data = pozycja.Data;
@@ -621,7 +645,7 @@ namespace Allemex.Odpady
 				}
 				else
 				{
-					grupa.Masa += pozycja.Masa;
+					grupa.MasaPrzyjetych += pozycja.Masa;
 					grupa.Zmodyfikowana = true;
 				}
 			}

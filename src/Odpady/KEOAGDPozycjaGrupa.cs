@@ -1,17 +1,17 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.SqlClient;
 
 
 namespace Allemex.Odpady
 {
     /// <summary>
-    /// One equipment group entry saved to KEOAGDPozycjaGrupa through OleDb. Only the connection
+    /// One equipment group entry saved to KEOAGDPozycjaGrupa through SqlClient. Only the connection
     /// string of BazaDanych is used, because Zapisz opens its own connection.
     /// </summary>
     public class KEOAGDPozycjaGrupa
     {
-        private OleDbConnection baza_danych;
+        private SqlConnection baza_danych;
         private int id;
         private int dokument_id;
 
@@ -34,7 +34,7 @@ namespace Allemex.Odpady
         public decimal MasaPrzekazanychKg;
         private bool pozycja_bilansu;
 
-        public OleDbConnection BazaDanych { get => baza_danych; set => baza_danych = value; }
+        public SqlConnection BazaDanych { get => baza_danych; set => baza_danych = value; }
         public int Id { get => id; set => id = value; }
         public int DokumentId { get => dokument_id; set => dokument_id = value; }
         public bool Nowa { get => nowa; set => nowa = value; }
@@ -48,6 +48,15 @@ namespace Allemex.Odpady
         public string Opis { get => opis; set => opis = value; }
         public decimal MasaPrzekazanych { get => MasaPrzekazanychKg; set => MasaPrzekazanychKg = value; }
         public bool PozycjaBilansu { get => pozycja_bilansu; set => pozycja_bilansu = value; }
+        public string Data { get; set; }
+
+        /// <summary>
+        /// Dolicza masę pozycji do masy przyjętych grupy
+        /// </summary>
+        public void DodajPozycje(KEOAGDPozycja pozycja)
+        {
+            MasaPrzyjetych += pozycja.Masa;
+        }
 
         /// <summary>
         /// Inserts when Nowa is set, otherwise updates by Id when Zmodyfikowana is set. With
@@ -60,8 +69,8 @@ namespace Allemex.Odpady
             try
             {
                 //elementy wspólne dla modyfikacji i dodawania
-                OleDbConnection conn = new OleDbConnection(this.BazaDanych.ConnectionString);
-                OleDbCommand cmd = conn.CreateCommand();
+                SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
+                SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
 
                 conn.Open();
@@ -112,10 +121,7 @@ namespace Allemex.Odpady
                     cmd.CommandText = zapytanie;
                 }
  
-                // OleDb binds parameters by position, not by name. These additions must follow the
-                // order of the placeholders in the statement, and @id, which sits in the closing
-                // WHERE, must come last. Reordering them sends values to the wrong columns or
-                // fails on a type mismatch.
+                // SqlClient binds by name; a null string value makes the statement fail.
                 cmd.Parameters.AddWithValue("@dokument_id", this.dokument_id);
                 cmd.Parameters.AddWithValue("@numer_grupy_sprzetu", this.numer_grupy_sprzetu);
                 cmd.Parameters.AddWithValue("@nazwa_grupy_sprzetu", this.nazwa_grupy_sprzetu);

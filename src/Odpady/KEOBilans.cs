@@ -1,19 +1,17 @@
 using System;
-using System.Data.OleDb;
+using System.Data.SqlClient;
 using System.Data;
-using Samples;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Odpady
 {
     /// <summary>
-    /// One balance entry saved to KEOAGDBilans through OleDb. Only the connection string of
+    /// One balance entry saved to KEOAGDBilans through SqlClient. Only the connection string of
     /// BazaDanych is used.
     /// </summary>
     public class KEOBilans
     {
-        private OleDbConnection baza_danych = null;
+        private SqlConnection baza_danych = null;
 
         private int id;
         private int dokument_id;
@@ -27,7 +25,7 @@ namespace Allemex.Odpady
         private bool zmodyfikowana;
         private bool do_usuniecia;
 
-        public OleDbConnection BazaDanych { get => baza_danych; set => baza_danych = value; }
+        public SqlConnection BazaDanych { get => baza_danych; set => baza_danych = value; }
         public int Id { get => id; set => id = value; }
         public int DokumentId { get => dokument_id; set => dokument_id = value; }
         public string Data { get => data; set => data = value; }
@@ -49,8 +47,8 @@ namespace Allemex.Odpady
             try
             {
                 //elementy wspólne dla modyfikacji i dodawania
-                OleDbConnection conn = new OleDbConnection(this.BazaDanych.ConnectionString);
-                OleDbCommand cmd = conn.CreateCommand();
+                SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
+                SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
 
                 conn.Open();
@@ -91,9 +89,7 @@ namespace Allemex.Odpady
                     cmd.CommandText = zapytanie;
                 }
 
-                // OleDb binds by position, so these must stay in placeholder order. @id is added
-                // last because it sits in the closing WHERE, and only when the update text is
-                // used.
+                // SqlClient binds by name. @id is added only when the update text is used.
                 cmd.Parameters.AddWithValue("@dokument_id", this.dokument_id);
                 cmd.Parameters.AddWithValue("@data", this.data);
                 cmd.Parameters.AddWithValue("@rodzaj_odpadu", this.rodzaj_odpadu);

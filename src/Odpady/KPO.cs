@@ -14,9 +14,7 @@ using System.Windows.Forms.Design;
 using System.Drawing.Drawing2D;
 using System.Drawing.Design;
 
-using Allemex.Handel;
 using Allemex.Kontrahenci;
-using Allemex.Magazyny;
 using Lorberia;
 
 using Allemex.Odpady;
@@ -677,7 +675,7 @@ namespace Allemex.Odpady
         {
             foreach (KPOPozycja pozycja in lista_pozycji)
             {
-                if (pozycja.IdDokumentu == IdDokumentu && pozycja.IdPozycjiDokumentu == IdPozycji && pozycja.IdTypuDokumentu == TypDokumentu)
+                if (pozycja.IdDokumentuZrodlowego == IdDokumentu && pozycja.IdPozycjiDokumentuZrodlowego == IdPozycji && pozycja.TypDokumentuZrodlowego == TypDokumentu)
                     return pozycja;
             }
 
@@ -689,7 +687,7 @@ namespace Allemex.Odpady
             foreach (KPOPozycja pozycja in lista_pozycji)
             {
                 if (pozycja.Id > 0)
-                    if (pozycja.IdDokumentu == IdDokumentu && pozycja.IdTypuDokumentu == TypDokumentu)
+                    if (pozycja.IdDokumentuZrodlowego == IdDokumentu && pozycja.TypDokumentuZrodlowego == TypDokumentu)
                         lista_usunietych.Add(pozycja.Id);
             }
         }
@@ -729,16 +727,16 @@ namespace Allemex.Odpady
                     pozycja.CenaBrutto = pozycja_nowa.CenaBrutto;
                     pozycja.Vat = pozycja_nowa.Vat;
                     pozycja.VatProcent = pozycja_nowa.VatProcent;
-                    pozycja.Nazwa = pozycja_nowa.Nazwa;
+                    pozycja.NazwaTowaru = pozycja_nowa.NazwaTowaru;
                     pozycja.KodCN = pozycja_nowa.KodCN;
                     pozycja.Ilosc = pozycja_nowa.Ilosc;
                     pozycja.CenaEwidencyjnaNetto = pozycja_nowa.CenaEwidencyjnaNetto;
-                    pozycja.IdPozycjiDokumentu = pozycja_nowa.IdPozycjiDokumentu;
-                    pozycja.IdTypuDokumentu = pozycja_nowa.IdTypuDokumentu;
-                    pozycja.IdDokumentu = pozycja_nowa.IdDokumentu;
+                    pozycja.IdPozycjiDokumentuZrodlowego = pozycja_nowa.IdPozycjiDokumentuZrodlowego;
+                    pozycja.TypDokumentuZrodlowego = pozycja_nowa.TypDokumentuZrodlowego;
+                    pozycja.IdDokumentuZrodlowego = pozycja_nowa.IdDokumentuZrodlowego;
                     pozycja.NumerDokumentu = pozycja_nowa.NumerDokumentu;
 
-                    pozycja.Masa = pozycja_nowa.Masa;
+                    pozycja.MasaOdpadow = pozycja_nowa.MasaOdpadow;
                     pozycja.IdGrupy = pozycja_nowa.IdGrupy;
                     pozycja.NazwaJO = pozycja_nowa.NazwaJO;
                     pozycja.Odzysk = pozycja_nowa.Odzysk;

@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Allemex.Kernel;
-using Allemex.DBMS;
 
 namespace Allemex.Odpady
 {
@@ -461,6 +459,21 @@ namespace Allemex.Odpady
                 return null;
             }
         }
+
+        public bool ZastosujCeneJednostkowaNetto { get; set; }
+        public decimal Rabat { get; set; }
+        public decimal CenaBrutto { get; set; }
+        public decimal Vat { get; set; }
+        public decimal VatProcent { get; set; }
+        public string KodCN { get; set; }
+        public decimal Ilosc { get; set; }
+        public decimal CenaEwidencyjnaNetto { get; set; }
+        public string NumerDokumentu { get; set; }
+        public int IdGrupy { get; set; }
+        public string NazwaJO { get; set; }
+        public bool Odzysk { get; set; }
+        public bool Unikat { get; set; }
+        public string XmlZestawu { get; set; }
 
         /// <summary>
         /// Opis dokumenty powiazanego

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Data.SqlClient;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Allemex.Odpady
 {
@@ -128,21 +127,77 @@ namespace Allemex.Odpady
 
 			SqlTransaction transakcja = hze.BeginTransaction();
 
+			SqlCommand zapytanie = new SqlCommand(id == 0
+				? "INSERT INTO KEOAGDBilans (dokument_id, data, masa) VALUES (@dokument_id, @data, @masa); SELECT SCOPE_IDENTITY()"
+				: "UPDATE KEOAGDBilans SET dokument_id = @dokument_id, data = @data, masa = @masa WHERE id = @id; SELECT @id", hze, transakcja);
+			zapytanie.Parameters.AddWithValue("@dokument_id", dokument_id);
+			zapytanie.Parameters.AddWithValue("@data", (object)data ?? DBNull.Value);
+			zapytanie.Parameters.AddWithValue("@masa", masa);
+			zapytanie.Parameters.AddWithValue("@id", id);
+			id = Convert.ToInt32(zapytanie.ExecuteScalar());
+
+			foreach (KEOAGDBilansPozycja grupa in lista_usunietych_grup)
+				if (grupa != null)
+				{
+					zapytanie = new SqlCommand("DELETE FROM KEOAGDBilansPozycja WHERE id = @id", hze, transakcja);
+					zapytanie.Parameters.AddWithValue("@id", grupa.Id);
+					zapytanie.ExecuteNonQuery();
+				}
+			lista_usunietych_grup.Clear();
+
 			transakcja.Commit();
 
-			return true;
+			// Nowe i zmienione grupy zapisują się w swoich transakcjach
+			bool wynik = true;
+			foreach (KEOAGDBilansPozycja grupa in lista_grup)
+			{
+				grupa.BazaDanych = hze;
+				grupa.BilansId = id;
+				grupa.DokumentId = dokument_id;
+				wynik &= grupa.Zapisz();
+			}
+			return wynik;
 		}
 
 		public static int ZnajdzId(SqlConnection BazaDanych, int id_dokumentu)
 		{
-			return 0;
+			using (SqlConnection polaczenie = new SqlConnection(BazaDanych.ConnectionString))
+			{
+				polaczenie.Open();
+				SqlCommand zapytanie = new SqlCommand("SELECT id FROM KEOAGDBilans WHERE dokument_id = @dokument_id", polaczenie);
+				zapytanie.Parameters.AddWithValue("@dokument_id", id_dokumentu);
+				return Convert.ToInt32(zapytanie.ExecuteScalar());
+			}
 		}
 
 		public bool Otworz()
 		{
 			System.Collections.ArrayList grupy = new System.Collections.ArrayList();
 
-			// Replaces the list with a new empty one, so groups held earlier are dropped, while
+			// Masa i data bilansu o danym Id oraz jego grupy
+			using (SqlConnection polaczenie = new SqlConnection(hze.ConnectionString))
+			{
+				polaczenie.Open();
+				SqlCommand zapytanie = new SqlCommand("SELECT dokument_id, data, masa FROM KEOAGDBilans WHERE id = @id", polaczenie);
+				zapytanie.Parameters.AddWithValue("@id", id);
+				using (SqlDataReader dane = zapytanie.ExecuteReader())
+				{
+					if (!dane.Read())
+						return false;
+					dokument_id = dane.GetInt32(0);
+					data = dane.IsDBNull(1) ? null : dane.GetString(1);
+					masa = dane.GetDecimal(2);
+				}
+				zapytanie = new SqlCommand("SELECT id FROM KEOAGDBilansPozycja WHERE bilans_id = @id ORDER BY id", polaczenie);
+				zapytanie.Parameters.AddWithValue("@id", id);
+				using (SqlDataReader dane = zapytanie.ExecuteReader())
+					while (dane.Read())
+						grupy.Add(new KEOAGDBilansPozycja { BazaDanych = hze, Id = dane.GetInt32(0) });
+			}
+			foreach (KEOAGDBilansPozycja grupa in grupy)
+				grupa.Otworz();
+
+			// Replaces the list with the groups read above, so groups held earlier are dropped, while
 			// ostatni_id_grupy keeps counting from where it was.
 			lista_grup = grupy;
 			return true;
@@ -154,6 +209,13 @@ namespace Allemex.Odpady
         /// <param name="id_bilansu">ID bilansu do usunięcia.</param>
         public static void Usun(SqlConnection BazaDanych, int id_bilansu)
 		{
+			using (SqlConnection polaczenie = new SqlConnection(BazaDanych.ConnectionString))
+			{
+				polaczenie.Open();
+				SqlCommand zapytanie = new SqlCommand("DELETE FROM KEOAGDBilansPozycja WHERE bilans_id = @id; DELETE FROM KEOAGDBilans WHERE id = @id", polaczenie);
+				zapytanie.Parameters.AddWithValue("@id", id_bilansu);
+				zapytanie.ExecuteNonQuery();
+			}
         }
 	}
 
@@ -296,9 +358,28 @@ namespace Allemex.Odpady
 			if (baza_danych == null)
 				return false;
 
+			// Zapisywane są tylko nowe i zmienione grupy
+			if (!nowa && !zmodyfikowana)
+				return true;
+
 			SqlTransaction transakcja = baza_danych.BeginTransaction();
 
+			SqlCommand zapytanie = new SqlCommand(nowa
+				? "INSERT INTO KEOAGDBilansPozycja (bilans_id, dokument_id, data, numer_grupy_sprzetu, nazwa_grupy_sprzetu, numer_rodzaju_sprzetu, nazwa_rodzaju_sprzetu, masa) VALUES (@bilans_id, @dokument_id, @data, @numer_grupy, @nazwa_grupy, @numer_rodzaju, @nazwa_rodzaju, @masa); SELECT SCOPE_IDENTITY()"
+				: "UPDATE KEOAGDBilansPozycja SET bilans_id = @bilans_id, dokument_id = @dokument_id, data = @data, numer_grupy_sprzetu = @numer_grupy, nazwa_grupy_sprzetu = @nazwa_grupy, numer_rodzaju_sprzetu = @numer_rodzaju, nazwa_rodzaju_sprzetu = @nazwa_rodzaju, masa = @masa WHERE id = @id; SELECT @id", baza_danych, transakcja);
+			zapytanie.Parameters.AddWithValue("@bilans_id", bilans_id);
+			zapytanie.Parameters.AddWithValue("@dokument_id", dokument_id);
+			zapytanie.Parameters.AddWithValue("@data", (object)data ?? DBNull.Value);
+			zapytanie.Parameters.AddWithValue("@numer_grupy", (object)numer_grupy ?? DBNull.Value);
+			zapytanie.Parameters.AddWithValue("@nazwa_grupy", (object)nazwa_grupy ?? DBNull.Value);
+			zapytanie.Parameters.AddWithValue("@numer_rodzaju", (object)numer_rodzaju ?? DBNull.Value);
+			zapytanie.Parameters.AddWithValue("@nazwa_rodzaju", (object)nazwa_rodzaju ?? DBNull.Value);
+			zapytanie.Parameters.AddWithValue("@masa", masa);
+			zapytanie.Parameters.AddWithValue("@id", id);
+			id = Convert.ToInt32(zapytanie.ExecuteScalar());
+
 			transakcja.Commit();
+			nowa = zmodyfikowana = false;
 
 			return true;
 		}
@@ -308,6 +389,25 @@ namespace Allemex.Odpady
         /// <returns></returns>
         public bool Otworz()
 		{
+			using (SqlConnection polaczenie = new SqlConnection(baza_danych.ConnectionString))
+			{
+				polaczenie.Open();
+				SqlCommand zapytanie = new SqlCommand("SELECT bilans_id, dokument_id, data, numer_grupy_sprzetu, nazwa_grupy_sprzetu, numer_rodzaju_sprzetu, nazwa_rodzaju_sprzetu, masa FROM KEOAGDBilansPozycja WHERE id = @id", polaczenie);
+				zapytanie.Parameters.AddWithValue("@id", id);
+				using (SqlDataReader dane = zapytanie.ExecuteReader())
+				{
+					if (!dane.Read())
+						return false;
+					bilans_id = dane.GetInt32(0);
+					dokument_id = dane.GetInt32(1);
+					data = dane.IsDBNull(2) ? null : dane.GetString(2);
+					numer_grupy = dane.IsDBNull(3) ? null : dane.GetString(3);
+					nazwa_grupy = dane.IsDBNull(4) ? null : dane.GetString(4);
+					numer_rodzaju = dane.IsDBNull(5) ? null : dane.GetString(5);
+					nazwa_rodzaju = dane.IsDBNull(6) ? null : dane.GetString(6);
+					masa = dane.GetDecimal(7);
+				}
+			}
 			return true;
 		}
 

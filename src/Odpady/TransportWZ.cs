@@ -1,16 +1,11 @@
-using DevExpress.XtraSpreadsheet;
-using DevExpress.Spreadsheet;
-
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using DevExpress.Utils;
 
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 
 using Allemex.Odpady;
 

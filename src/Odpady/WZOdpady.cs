@@ -1,6 +1,5 @@
 #region Referencje
 using System;
-using System.Data.SQLite;
 using System.Collections;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -8,12 +7,8 @@ using System.Data.Common;
 
 using Allemex.Kontrahenci;
 using Allemex.BBT;
-using DevExpress.XtraSpreadsheet;
-using Allemex.SlownikiKET;
 
-using RestSharp;
 using Newtonsoft.Json;
-using Allemex.Json;
 
 #endregion
 
@@ -635,7 +630,14 @@ namespace Allemex.Odpady
         /// </summary>
         public static void SprawdzStruktureSQL()
         {
-            
+            CSqliteConnection con = new CSqliteConnection();
+            Adodb.SharedClass sc = new Adodb.SharedClass();
+            con.PrzypiszPolaczenie(ref sc);
+
+            // Tabele, z których czytają SprawdzZaladowana i SprawdzMase
+            con.SQL("CREATE TABLE IF NOT EXISTS towary_wzorcowane_zaladowane (nazwa_towaru TEXT, kod_odpadu TEXT, cena_zrodlowa TEXT, ilosc NUMERIC)");
+            con.SQL("CREATE TABLE IF NOT EXISTS wz_odpady_poz (id_dok_zrodlowego INTEGER, nazwa_towaru TEXT, kod_odpadu TEXT, cena_towaru TEXT)");
+            con.SQL("CREATE TABLE IF NOT EXISTS dok_xml (id_dok_zrodlowego INTEGER, waga_netto NUMERIC, flaga INTEGER, wz_kontrahent_id INTEGER)");
         }
 
         /// <summary>
@@ -651,7 +653,7 @@ namespace Allemex.Odpady
                     KPO kpo = (KPO)rekod;
                     // String == compares values, not references, so codes built at runtime still
                     // match.
-                    if (kpo.Kod == kod)
+                    if (kpo.KodOdpadu == kod)
                         return kpo;
                 }
             }

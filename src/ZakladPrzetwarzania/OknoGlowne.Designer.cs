@@ -675,7 +675,7 @@ namespace ZakladPrzetwarzania
             this.MenuSystem_UaktualnijWszystkieBazy.Caption = "Uaktualnij wszystkie bazy";
             this.MenuSystem_UaktualnijWszystkieBazy.Id = 6;
             this.MenuSystem_UaktualnijWszystkieBazy.Name = "MenuSystem_UaktualnijWszystkieBazy";
-            this.MenuSystem_UaktualnijWszystkieBazy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
+            this.MenuSystem_UaktualnijWszystkieBazy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSystem_UaktualnijWszystkieBazy_ItemClick);
             // 
             // MenuSystem_UtworzKopie
             // 

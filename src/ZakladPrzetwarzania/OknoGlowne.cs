@@ -149,6 +149,11 @@ namespace ZakladPrzetwarzania
         }
 
         #region --- Przyciski menu ---
+        private void MenuSystem_UaktualnijWszystkieBazy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            AktualizujWszystkieBazy();
+        }
+
         private void AktualizujWszystkieBazy()
         {
             SqlCommand SQL = new SqlCommand("SELECT Nazwa FROM tbl_Bazy", BazaDanych);

@@ -2,7 +2,7 @@
 # Stand-in for Microsoft SQL Server: speaks TDS 7.4 as Mono's System.Data.SqlClient uses it (pre-login without
 # encryption, login7, SQL batches, RPC sp_executesql with parameters, transactions, result sets, errors, ENVCHANGE)
 # and runs the statements on one SQLite file per database (<folder>/<name>.sqlite), translating only the T-SQL forms
-# the program sends: TOP n, INT IDENTITY primary keys, IF OBJECT_ID(...) IS NULL CREATE TABLE, CREATE DATABASE,
+# the program sends: TOP n, INT IDENTITY primary keys, SCOPE_IDENTITY(), IF OBJECT_ID(...) IS NULL CREATE TABLE, CREATE DATABASE,
 # USE, DB_ID(). Any login is accepted. Usage: serwer_sql.py [port] [folder]
 import datetime
 import decimal
@@ -86,6 +86,7 @@ def tlumacz(sql):
         sql = "SELECT " + m.group(2).rstrip() + " LIMIT " + m.group(1)
     sql = re.sub(r"^\s*IF\s+OBJECT_ID\s*\(\s*'([^']+)'(?:\s*,\s*'U')?\s*\)\s+IS\s+NULL\s+CREATE\s+TABLE\s+",
                  "CREATE TABLE IF NOT EXISTS ", sql, flags=re.I)
+    sql = re.sub(r"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", sql, flags=re.I)
     return re.sub(r"\bINT\s+IDENTITY\s*(\(\s*\d+\s*,\s*\d+\s*\))?\s+(NOT\s+NULL\s+)?PRIMARY\s+KEY",
                   "INTEGER PRIMARY KEY AUTOINCREMENT", sql, flags=re.I)
 
