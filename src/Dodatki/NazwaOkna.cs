@@ -14,6 +14,7 @@ namespace Allemex.Dodatki
             { "MenuSlowniki_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
             { "MenuCRM_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
             { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
+            { "PolecenieWystawKPO", typeof(Allemex.Odpady.KPOOkno_Uproszczona) },
         };
 
         /// <summary>

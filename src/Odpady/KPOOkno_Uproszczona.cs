@@ -2,7 +2,6 @@ using Allemex.Dodatki.Interfejs;
 using Allemex.Odpady.Interfejs;
 using Allemex.Wydruk;
 using DevExpress.LookAndFeel;
-using DevExpress.Pdf.Native;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -147,6 +146,7 @@ namespace Allemex.Odpady
             set
             {
                 model = value;
+                DaneKPO.DataSource = value;
             }
         }
 
@@ -424,7 +424,7 @@ namespace Allemex.Odpady
             };
             lok.ShowDialog();
 
-            DataRow Wynik = (DataRow)lok.WybranyWiersz;
+            Object Wynik = lok.WybranyWiersz;
             if (Wynik != null)
             {
                 xModel.PoleOddzial = lok.xModel;

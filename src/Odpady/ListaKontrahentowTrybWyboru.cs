@@ -15,5 +15,10 @@ namespace Allemex.Odpady
         public Form PrzekazanyKontener { get; set; }
 
         public Object WybranyWiersz { get; private set; }
+
+        /// <summary>
+        /// Kontrahent wskazany przy otwarciu
+        /// </summary>
+        public Kontrahent xModel { get; set; }
     }
 }

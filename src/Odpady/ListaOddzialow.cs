@@ -34,9 +34,15 @@ namespace Allemex.Odpady
 
         public Object WybranyWiersz { get; private set; }
 
+        /// <summary>
+        /// Oddział wskazany przy otwarciu, po OK wybrany
+        /// </summary>
+        public Oddzial xModel { get; set; }
+
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
             WybranyWiersz = WidokListy.GetFocusedRow();
+            xModel = WybranyWiersz as Oddzial ?? xModel;
             Close();
         }
 

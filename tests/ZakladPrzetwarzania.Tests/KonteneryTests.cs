@@ -20,7 +20,7 @@ namespace ZakladPrzetwarzania.Tests
         /// <summary>
         /// Kolejne okna modalne dostają kolejne odpowiedzi; okno bez odpowiedzi jest zamykane i zapisywane w Nieoczekiwane
         /// </summary>
-        private class Odpowiedzi : IDisposable
+        internal class Odpowiedzi : IDisposable
         {
             private readonly Queue<Action<Form>> kolejka;
             private readonly HashSet<Form> widziane = new HashSet<Form>();

@@ -35,6 +35,22 @@ namespace Allemex.Odpady.Interfejs
             return schemat + "." + kolumna;
         }
 
+        public static int ToInt32(Object wartosc)
+        {
+            return wartosc == null || wartosc == DBNull.Value ? 0 : Convert.ToInt32(wartosc);
+        }
+
+        /// <summary>
+        /// Podświetla w oknie pola lokalizacji (WMS); okna bez takich pól zostają bez zmian
+        /// </summary>
+        public static void PodswietlLokalizacje(System.Windows.Forms.Form okno)
+        {
+            foreach (System.Windows.Forms.Control pole in okno.Controls.Find("Lokalizacja", true))
+            {
+                pole.BackColor = System.Drawing.Color.LightYellow;
+            }
+        }
+
         /// <summary>
         /// Data z wartości (także z tekstu w zapisie polskim); DateTime.MinValue, gdy wartości nie da się odczytać
         /// </summary>

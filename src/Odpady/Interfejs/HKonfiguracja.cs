@@ -35,6 +35,40 @@ namespace Allemex.Odpady.Interfejs
             get { return Ustawienie("Obsluga_Kont_Wyswietlaj_Typ_Kontenera_Ciezkiego"); }
         }
 
+        public static Boolean Obsluga_Naglowki_Data_Sesja_ON
+        {
+            get { return Ustawienie("Obsluga_Naglowki_Data_Sesja_ON"); }
+        }
+
+        public static Boolean Obsluga_ProsicOprowadzonieDoSystemuLokatorOdpow
+        {
+            get { return Ustawienie("Obsluga_ProsicOprowadzonieDoSystemuLokatorOdpow"); }
+        }
+
+        /// <summary>
+        /// Seria numeracji kart KPO
+        /// </summary>
+        public static String Obsluga_Domyslna_Seria_Odpadow
+        {
+            get { return ZakladPrzetwarzania.Ustawienia.Domyslne.Wartosci["Obsluga_Domyslna_Seria_Odpadow"] ?? "KPO"; }
+        }
+
+        /// <summary>
+        /// Plik instrukcji kart KPO
+        /// </summary>
+        public static String Pomoc_Instrukcja_Dokumenty_KPO
+        {
+            get { return ZakladPrzetwarzania.Ustawienia.Domyslne.Wartosci["Pomoc_Instrukcja_Dokumenty_KPO"]; }
+        }
+
+        /// <summary>
+        /// Domyślny katalog (seria) kodów ewidencyjnych; 0 to wszystkie
+        /// </summary>
+        public static int Obsluga_Domyslna_ListaKodowEwidencyjnych_Seria
+        {
+            get { int seria; Int32.TryParse(ZakladPrzetwarzania.Ustawienia.Domyslne.Wartosci["Obsluga_Domyslna_ListaKodowEwidencyjnych_Seria"], out seria); return seria; }
+        }
+
         /// <summary>
         /// Lokalizacje (inne bazy programu): "numer=baza baza;numer=baza"
         /// </summary>

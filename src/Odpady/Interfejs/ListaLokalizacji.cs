@@ -57,6 +57,15 @@ namespace Allemex.Odpady.Interfejs
                 .ToList();
         }
 
+        /// <summary>
+        /// Lokalizacja o danym numerze ewidencyjnym albo null
+        /// </summary>
+        public static LokalizacjaWgNazwy ZnajdzLokalizacje(String nazwa)
+        {
+            Lokalizacja l = Lokalizacje().FirstOrDefault(x => x.NumerEwidencyjny == nazwa);
+            return l == null ? null : new LokalizacjaWgNazwy { Pole = l.NumerEwidencyjny };
+        }
+
         public static String PobierzPoleZWybranejLokalizacji()
         {
             return Wybrana?.Bazy;

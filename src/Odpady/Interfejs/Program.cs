@@ -67,9 +67,18 @@ namespace Allemex.Odpady.Interfejs
         public Repozytoria(Session sesja)
         {
             DaneKontenery = new TabelaPodreczna(sesja, typeof(Kontener));
+            DaneKodEwidencyjny = new TabelaPodreczna(sesja, typeof(KodEwidencyjny));
+            DaneKontrahenci = new TabelaKontrahentow();
+            DaneKodZewTerenowychKodUslug = new TabelaPodreczna(sesja, typeof(KodZewTerenowychKodUslug));
         }
 
         public TabelaPodreczna DaneKontenery { get; private set; }
+
+        public TabelaPodreczna DaneKodEwidencyjny { get; private set; }
+
+        public TabelaKontrahentow DaneKontrahenci { get; private set; }
+
+        public TabelaPodreczna DaneKodZewTerenowychKodUslug { get; private set; }
     }
 
     public static class BazaOperacjeRozszerzenia

@@ -14,6 +14,21 @@ namespace Allemex.Odpady.Interfejs
             MessageBox.Show(tekst, Aplikacja.Nazwa, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        public static void Niepowodzenie(String tekst)
+        {
+            MessageBox.Show(tekst, Aplikacja.Nazwa, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public static void Information(String tekst)
+        {
+            MessageBox.Show(tekst, Aplikacja.Nazwa, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public static void Exception(Exception wyjatek)
+        {
+            MessageBox.Show(wyjatek.Message, Aplikacja.Nazwa, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
         public static Boolean Confirmation(String pytanie)
         {
             return MessageBox.Show(pytanie, Aplikacja.Nazwa, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;

@@ -16,5 +16,39 @@ namespace Allemex.Odpady.Interfejs
             public const String IdOddzialu = "IdOddzialu";
             public const String IdKontrahenta = "IdKontrahenta";
         }
+
+        public static class KPO_Odpady_KodEwidencyjny
+        {
+            public const String IdKodEwidencyjny = "IdKodEwidencyjny";
+            public const String Ewidencja = "Ewidencja";
+            public const String NazwaSkrocona = "NazwaSkrocona";
+            public const String NazwaPelna = "NazwaPelna";
+            public const String KodKreskowy = "KodKreskowy";
+        }
+
+        public static class KPO_Odpady_KPO
+        {
+            public const String OstatniaZmiana = "OstatniaZmiana";
+        }
+
+        public static class KPO_Odpady_Kontrahenci
+        {
+            public const String IdKontrahenta = "IdKontrahenta";
+            public const String KodKontrahenta = "KodKontrahenta";
+            public const String PelnaNazwa = "PelnaNazwa";
+            public const String Miasto = "Miasto";
+            public const String KodPocztowy = "KodPocztowy";
+            public const String Ulica = "Ulica";
+            public const String PeselNip = "PeselNip";
+            public const String Opis = "Opis";
+            public const String Gmina = "Gmina";
+            public const String Wojewodztwo = "Wojewodztwo";
+            public const String Powiat = "Powiat";
+        }
+
+        public static class KPO_Odpady_KodKreskowyNazwaUslugi
+        {
+            public const String IdKlienta = "IdKlienta";
+        }
     }
 }

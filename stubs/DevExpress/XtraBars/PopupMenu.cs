@@ -1,6 +1,8 @@
-// Stand-in for DevExpress XtraBars (PopupMenu): the links a BarManager shows as a control's context menu.
+// Stand-in for DevExpress XtraBars (PopupMenu): a context menu made of its links' items.
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
@@ -11,10 +13,22 @@ namespace DevExpress.XtraBars
             container?.Add(this);
         }
 
-        public string Name { get; set; }
-
         public BarManager Manager { get; set; }
 
+        public string Name { get; set; }
+
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
+
+        /// <summary>Shows the items at the point of the control; a chosen item raises its ItemClick.</summary>
+        public void ShowPopup(Control control, Point point)
+        {
+            var menu = new ContextMenuStrip();
+            foreach (LinkPersistInfo link in LinksPersistInfo)
+            {
+                link.Item.Manager = Manager;
+                menu.Items.Add(link.Item.CreateToolStripItem(true, false));
+            }
+            menu.Show(control, point);
+        }
     }
 }

@@ -68,6 +68,8 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValueChanged(EventArgs e)
         {
+            // The text first, so that EditValue read in a handler does not take the old text back
+            UpdateEditText();
             base.OnValueChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }

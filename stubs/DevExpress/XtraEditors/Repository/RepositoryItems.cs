@@ -63,6 +63,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         /// <summary>Accepted and ignored: the stand-in's editors take any text.</summary>
         public MaskProperties Mask { get; } = new MaskProperties();
+
+        /// <summary>Kept only: the stand-in's editors show values in their own format.</summary>
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -192,5 +195,8 @@ namespace DevExpress.XtraEditors.Repository
                 OnChanged();
             }
         }
+
+        /// <summary>Kept: the popup shows the DisplayMember's column.</summary>
+        public XtraGrid.Views.Grid.GridView PopupView { get; set; }
     }
 }

@@ -158,6 +158,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GetRow(FocusedRowHandle);
         }
 
+        /// <summary>The handle of the first row whose field holds the value; InvalidRowHandle when none does.</summary>
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (int i = 0; GetRow(i) != null; i++)
+            {
+                if (Equals(GridControl.CellValue(i, fieldName), value))
+                {
+                    return i;
+                }
+            }
+            return GridControl.InvalidRowHandle;
+        }
+
         /// <summary>Reads the data source again and shows its objects' current values.</summary>
         public void RefreshData()
         {

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Allemex.Dodatki;
+using Allemex.Kontrahenci;
+using Allemex.Odpady;
+using Allemex.Odpady.Interfejs;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using Odpowiedzi = ZakladPrzetwarzania.Tests.KonteneryTests.Odpowiedzi;
+
+namespace ZakladPrzetwarzania.Tests
+{
+    public class KPOTests
+    {
+        /// <summary>
+        /// Nowa baza z kontrahentem, oddziałem, towarem, kodem odpadu i kodem ewidencyjnym
+        /// </summary>
+        private static int Dane(out String baza)
+        {
+            baza = Baza.Nowa();
+            Session s = Aplikacja.Sesja;
+            xKontrahent k = new xKontrahent(s) { Nazwa = "Eko-Serwis" };
+            k.Save();
+            new Oddzial(s) { Kod = "1", Nazwa = "Opole" }.Save();
+            new Towar(s) { Nazwa = "Papier", KodOdpadu = "15 01 01", Jednostka = "Mg" }.Save();
+            new DefinicjaOdpadu(s) { Kod = "15 01 01" }.Save();
+            new KodEwidencyjny(s) { NazwaSkrocona = "15 01 01", NazwaPelna = "Opakowania z papieru", KodKreskowy = "KEO-1501" }.Save();
+            return k.Oid;
+        }
+
+        private static KPOOkno_Uproszczona WystawKPO()
+        {
+            OknaOgolne host = new OknaOgolne(null, NazwaOkna.ZwrocOkno("PolecenieWystawKPO"), new List<Object>(), false);
+            host.Show();
+            return (KPOOkno_Uproszczona)host.Okno;
+        }
+
+        private static void Link(Form okno, String link)
+        {
+            okno.GetType().GetMethod(link + "_OpenLink", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, new Object[] { okno, null });
+        }
+
+        private static readonly Action<Form> Pierwszy = f =>
+        {
+            foreach (FieldInfo pole in f.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.FieldType == typeof(GridView)))
+            {
+                ((GridView)pole.GetValue(f)).FocusedRowHandle = 0;
+            }
+            f.Controls.Find("PrzyciskOK", true).OfType<Button>().Single().PerformClick();
+        };
+
+        [Fact]
+        public void WystawKPO_DwieKartyZPickerowNumerowaneKolejnoIZapisaneZPozycja()
+        {
+            int kontrahent = Dane(out String baza);
+            for (int i = 1; i <= 2; i++)
+            {
+                KPOOkno_Uproszczona okno = WystawKPO();
+                using (Odpowiedzi odp = new Odpowiedzi(Pierwszy, Pierwszy, Pierwszy, Pierwszy))
+                {
+                    Link(okno, "Link_WybierzKodOdpadu");
+                    Link(okno, "Link_WybierzOddzial");
+                    Link(okno, "Link_WybierzTowar");
+                    Baza.Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent;
+                    Baza.Pole<CalcEdit>(okno, "IloscTowaru").Value = 2.5m * i;
+                    Baza.Pole<CalcEdit>(okno, "CenaNetto").Value = 100;
+                    Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
+                    Assert.Empty(odp.Nieoczekiwane);
+                }
+                Assert.True(okno.IsDisposed);
+            }
+
+            Aplikacja.OtworzBaze(baza);
+            var karty = new XPCollection<xKPO>(Aplikacja.Sesja).OrderBy(k => k.Id).ToList();
+            Assert.Equal(new[] { "1/" + DateTime.Today.Year + "/KPO", "2/" + DateTime.Today.Year + "/KPO" }, karty.Select(k => k.Numer));
+            Assert.Equal("KEO-1501", karty[1].NumerKEO);
+            Assert.Equal("Eko-Serwis", karty[1].NazwaKontrahenta);
+            Assert.Equal("Opole", karty[1].Oddzial.Nazwa);
+            xKPO_Odpady pozycja = karty[1].Odpady.Single();
+            Assert.Equal(new Object[] { "Papier", "15 01 01", 5m, 500m }, new Object[] { pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.MasaOdpadow, pozycja.WartoscNetto });
+        }
+    }
+}
