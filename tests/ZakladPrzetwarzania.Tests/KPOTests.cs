@@ -84,5 +84,61 @@ namespace ZakladPrzetwarzania.Tests
             xKPO_Odpady pozycja = karty[1].Odpady.Single();
             Assert.Equal(new Object[] { "Papier", "15 01 01", 5m, 500m }, new Object[] { pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.MasaOdpadow, pozycja.WartoscNetto });
         }
+
+        [Fact]
+        public void WystawKPO_BezKontrahentaKomunikat_AnulujNicNieZapisuje()
+        {
+            Dane(out String baza);
+            KPOOkno_Uproszczona okno = WystawKPO();
+            List<String> komunikaty = new List<String>();
+            Action<Form> czytaj = f =>
+            {
+                komunikaty.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as String ?? f.Text);
+                f.Close();
+            };
+            using (Odpowiedzi odp = new Odpowiedzi(czytaj, Pierwszy, czytaj))
+            {
+                Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
+                Baza.Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "opak";
+                Baza.Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = null;
+                Link(okno, "Link_WybierzOddzial");
+                Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
+                Assert.Empty(odp.Nieoczekiwane);
+            }
+            Assert.Equal(new[] { "Brak wymaganej informacji o kodzie kreskowym ewidencji!", "Nie wskazano żadnego kontrahenta! Nie można utworzyć KPO!" }, komunikaty);
+            Baza.Pole<SimpleButton>(okno, "przycisk_anuluj").PerformClick();
+            Assert.True(okno.IsDisposed);
+            Aplikacja.OtworzBaze(baza);
+            Assert.Empty(new XPCollection<xKPO>(Aplikacja.Sesja));
+        }
+
+        [Fact]
+        public void PozycjaKPO_TowarWartoscIKartaKEOWracajaDoPozycji()
+        {
+            Dane(out _);
+            Session s = Aplikacja.Sesja;
+            xKEO karta = xKEO.Utworz(s, DateTime.Today, "15 01 01", "Opakowania z papieru", new DefinicjaOddzialu(s) { Kod = "ODD" }, 0);
+            karta.Numer = "7/KEO";
+            karta.Flaga = 256;
+            karta.Save();
+            xKPO_Odpady pozycja = new xKPO_Odpady(s);
+            xKPO_Odpady_Okno okno = new xKPO_Odpady_Okno { xModel = pozycja };
+            Action<Form> wypelnij = f =>
+            {
+                using (new Odpowiedzi(Pierwszy))
+                {
+                    Link(f, "Link_WybierzTowar");
+                }
+                Baza.Pole<CalcEdit>(f, "CenaNetto").Value = 200;
+                Baza.Pole<CalcEdit>(f, "MasaOdpadow").Value = 1.5m;
+                f.GetType().GetMethod("Menu_KartaEwidencji_KEO_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new Object[] { f, null });
+                Baza.Pole<SimpleButton>(f, "Przycisk_OK").PerformClick();
+            };
+            using (Odpowiedzi odp = new Odpowiedzi(wypelnij))
+            {
+                Assert.Equal(DialogResult.OK, okno.ShowDialog());
+            }
+            Assert.Equal(new Object[] { "Papier", "15 01 01", 300m, "7/KEO", karta.Id }, new Object[] { pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.WartoscNetto, pozycja.KartaEwidencji, pozycja.IdKEO });
+        }
     }
 }
