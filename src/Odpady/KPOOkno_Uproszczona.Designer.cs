@@ -156,7 +156,7 @@ namespace Allemex.Odpady
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(640, 470);
+            this.layoutControl1.Size = new System.Drawing.Size(640, 640);
             this.layoutControl1.TabIndex = 0;
             // 
             // TypDokumentu
@@ -510,13 +510,15 @@ namespace Allemex.Odpady
             this.layoutControlItem1.Control = this.TypDokumentu;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem1.Text = "Typ dokumentu";
             // 
             // layoutControlItem25
             // 
             this.layoutControlItem25.Control = this.cmbSeriaNumeracji;
-            this.layoutControlItem25.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem25.Location = new System.Drawing.Point(440, 0);
             this.layoutControlItem25.Name = "layoutControlItem25";
+            this.layoutControlItem25.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem25.Text = "Seria numeracji";
             // 
             // layoutControlItem2
@@ -524,19 +526,22 @@ namespace Allemex.Odpady
             this.layoutControlItem2.Control = this.numer;
             this.layoutControlItem2.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem2.Text = "Numer";
             // 
             // layoutControlItem3
             // 
             this.layoutControlItem3.Control = this.data_wystawienia;
-            this.layoutControlItem3.Location = new System.Drawing.Point(0, 24);
+            this.layoutControlItem3.Location = new System.Drawing.Point(440, 24);
             this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem3.Text = "Data wystawienia";
             // 
             // tabbedControlGroup1
             // 
             this.tabbedControlGroup1.Location = new System.Drawing.Point(0, 48);
             this.tabbedControlGroup1.Name = "tabbedControlGroup1";
+            this.tabbedControlGroup1.Size = new System.Drawing.Size(620, 350);
             this.tabbedControlGroup1.SelectedTabPageIndex = 0;
             this.tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.LayoutControlGroup[] {
             this.layoutControlGroup2,
@@ -549,25 +554,29 @@ namespace Allemex.Odpady
             this.layoutControlItem16.Control = this.Przycisk_Pomoc;
             this.layoutControlItem16.Location = new System.Drawing.Point(0, 400);
             this.layoutControlItem16.Name = "layoutControlItem16";
+            this.layoutControlItem16.Size = new System.Drawing.Size(100, 24);
             this.layoutControlItem16.TextVisible = false;
             // 
             // emptySpaceItem1
             // 
-            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 400);
+            this.emptySpaceItem1.Location = new System.Drawing.Point(100, 400);
             this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(340, 24);
             // 
             // layoutControlItem7
             // 
             this.layoutControlItem7.Control = this.przycisk_ok;
-            this.layoutControlItem7.Location = new System.Drawing.Point(0, 400);
+            this.layoutControlItem7.Location = new System.Drawing.Point(440, 400);
             this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Size = new System.Drawing.Size(90, 24);
             this.layoutControlItem7.TextVisible = false;
             // 
             // layoutControlItem8
             // 
             this.layoutControlItem8.Control = this.przycisk_anuluj;
-            this.layoutControlItem8.Location = new System.Drawing.Point(0, 400);
+            this.layoutControlItem8.Location = new System.Drawing.Point(530, 400);
             this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Size = new System.Drawing.Size(90, 24);
             this.layoutControlItem8.TextVisible = false;
             // 
             // layoutControlGroup2
@@ -593,13 +602,15 @@ namespace Allemex.Odpady
             this.layoutControlItem21.Control = this.KodOdpadu_Szukaj;
             this.layoutControlItem21.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem21.Name = "layoutControlItem21";
+            this.layoutControlItem21.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem21.Text = "Kod odpadu (szukaj)";
             // 
             // layoutControlItem22
             // 
             this.layoutControlItem22.Control = this.Link_WybierzKodOdpadu;
-            this.layoutControlItem22.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem22.Location = new System.Drawing.Point(440, 0);
             this.layoutControlItem22.Name = "layoutControlItem22";
+            this.layoutControlItem22.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem22.TextVisible = false;
             // 
             // layoutControlItem4
@@ -607,6 +618,7 @@ namespace Allemex.Odpady
             this.layoutControlItem4.Control = this.KodOdpadu_Info;
             this.layoutControlItem4.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Size = new System.Drawing.Size(620, 24);
             this.layoutControlItem4.Text = "Kod ewidencyjny";
             // 
             // layoutControlItem12
@@ -614,13 +626,15 @@ namespace Allemex.Odpady
             this.layoutControlItem12.Control = this.NumerKEO;
             this.layoutControlItem12.Location = new System.Drawing.Point(0, 80);
             this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem12.Text = "Numer KEO";
             // 
             // layoutControlItem24
             // 
             this.layoutControlItem24.Control = this.Link_WybierzKEO;
-            this.layoutControlItem24.Location = new System.Drawing.Point(0, 80);
+            this.layoutControlItem24.Location = new System.Drawing.Point(440, 80);
             this.layoutControlItem24.Name = "layoutControlItem24";
+            this.layoutControlItem24.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem24.TextVisible = false;
             // 
             // layoutControlItem20
@@ -628,13 +642,15 @@ namespace Allemex.Odpady
             this.layoutControlItem20.Control = this.NazwaTowaru;
             this.layoutControlItem20.Location = new System.Drawing.Point(0, 104);
             this.layoutControlItem20.Name = "layoutControlItem20";
+            this.layoutControlItem20.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem20.Text = "Towar";
             // 
             // layoutControlItem19
             // 
             this.layoutControlItem19.Control = this.Link_WybierzTowar;
-            this.layoutControlItem19.Location = new System.Drawing.Point(0, 104);
+            this.layoutControlItem19.Location = new System.Drawing.Point(440, 104);
             this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem19.TextVisible = false;
             // 
             // layoutControlItem29
@@ -642,13 +658,15 @@ namespace Allemex.Odpady
             this.layoutControlItem29.Control = this.cmbJednostka;
             this.layoutControlItem29.Location = new System.Drawing.Point(0, 128);
             this.layoutControlItem29.Name = "layoutControlItem29";
+            this.layoutControlItem29.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem29.Text = "Jednostka";
             // 
             // layoutControlItem9
             // 
             this.layoutControlItem9.Control = this.Link_WybierzJednostke;
-            this.layoutControlItem9.Location = new System.Drawing.Point(0, 128);
+            this.layoutControlItem9.Location = new System.Drawing.Point(440, 128);
             this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem9.TextVisible = false;
             // 
             // layoutControlItem6
@@ -656,19 +674,22 @@ namespace Allemex.Odpady
             this.layoutControlItem6.Control = this.IloscTowaru;
             this.layoutControlItem6.Location = new System.Drawing.Point(0, 152);
             this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem6.Text = "Ilość";
             // 
             // layoutControlItem23
             // 
             this.layoutControlItem23.Control = this.CenaNetto;
-            this.layoutControlItem23.Location = new System.Drawing.Point(0, 152);
+            this.layoutControlItem23.Location = new System.Drawing.Point(440, 152);
             this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem23.Text = "Cena netto";
             // 
             // emptySpaceItem7
             // 
             this.emptySpaceItem7.Location = new System.Drawing.Point(0, 176);
             this.emptySpaceItem7.Name = "emptySpaceItem7";
+            this.emptySpaceItem7.Size = new System.Drawing.Size(620, 24);
             // 
             // layoutControlGroup3
             // 
@@ -686,13 +707,15 @@ namespace Allemex.Odpady
             this.layoutControlItem5.Control = this.cmbKontrahent;
             this.layoutControlItem5.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem5.Text = "Kontrahent";
             // 
             // layoutControlItem13
             // 
             this.layoutControlItem13.Control = this.Link_WybierzKontrahenta;
-            this.layoutControlItem13.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem13.Location = new System.Drawing.Point(440, 0);
             this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem13.TextVisible = false;
             // 
             // layoutControlItem26
@@ -700,6 +723,7 @@ namespace Allemex.Odpady
             this.layoutControlItem26.Control = this.Kontrahent_Info;
             this.layoutControlItem26.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem26.Name = "layoutControlItem26";
+            this.layoutControlItem26.Size = new System.Drawing.Size(620, 24);
             this.layoutControlItem26.Text = "Dane kontrahenta";
             // 
             // layoutControlItem15
@@ -707,12 +731,14 @@ namespace Allemex.Odpady
             this.layoutControlItem15.Control = this.MiejscePrzeznaczenia;
             this.layoutControlItem15.Location = new System.Drawing.Point(0, 120);
             this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.Size = new System.Drawing.Size(620, 24);
             this.layoutControlItem15.Text = "Miejsce przeznaczenia";
             // 
             // emptySpaceItem2
             // 
             this.emptySpaceItem2.Location = new System.Drawing.Point(0, 180);
             this.emptySpaceItem2.Name = "emptySpaceItem2";
+            this.emptySpaceItem2.Size = new System.Drawing.Size(620, 24);
             // 
             // layoutControlGroup4
             // 
@@ -730,13 +756,15 @@ namespace Allemex.Odpady
             this.layoutControlItem14.Control = this.cmbTransportujacy;
             this.layoutControlItem14.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem14.Text = "Transportujący";
             // 
             // layoutControlItem27
             // 
             this.layoutControlItem27.Control = this.Link_WybierzTransportujacego;
-            this.layoutControlItem27.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem27.Location = new System.Drawing.Point(440, 0);
             this.layoutControlItem27.Name = "layoutControlItem27";
+            this.layoutControlItem27.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem27.TextVisible = false;
             // 
             // layoutControlItem28
@@ -744,6 +772,7 @@ namespace Allemex.Odpady
             this.layoutControlItem28.Control = this.Transportujacy_Info;
             this.layoutControlItem28.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem28.Name = "layoutControlItem28";
+            this.layoutControlItem28.Size = new System.Drawing.Size(620, 24);
             this.layoutControlItem28.Text = "Dane transportującego";
             // 
             // layoutControlItem11
@@ -751,12 +780,14 @@ namespace Allemex.Odpady
             this.layoutControlItem11.Control = this.NumerRejestracyjny;
             this.layoutControlItem11.Location = new System.Drawing.Point(0, 120);
             this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.Size = new System.Drawing.Size(620, 24);
             this.layoutControlItem11.Text = "Numer rejestracyjny";
             // 
             // emptySpaceItem3
             // 
             this.emptySpaceItem3.Location = new System.Drawing.Point(0, 144);
             this.emptySpaceItem3.Name = "emptySpaceItem3";
+            this.emptySpaceItem3.Size = new System.Drawing.Size(620, 24);
             // 
             // layoutControlGroup5
             // 
@@ -779,13 +810,15 @@ namespace Allemex.Odpady
             this.layoutControlItem10.Control = this.Oddzial_Info;
             this.layoutControlItem10.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Size = new System.Drawing.Size(440, 24);
             this.layoutControlItem10.Text = "Oddział";
             // 
             // layoutControlItem18
             // 
             this.layoutControlItem18.Control = this.Link_WybierzOddzial;
-            this.layoutControlItem18.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem18.Location = new System.Drawing.Point(440, 0);
             this.layoutControlItem18.Name = "layoutControlItem18";
+            this.layoutControlItem18.Size = new System.Drawing.Size(180, 24);
             this.layoutControlItem18.TextVisible = false;
             // 
             // Kontener_KodBudowy
@@ -793,52 +826,60 @@ namespace Allemex.Odpady
             this.Kontener_KodBudowy.Control = this.KodBudowy;
             this.Kontener_KodBudowy.Location = new System.Drawing.Point(0, 24);
             this.Kontener_KodBudowy.Name = "Kontener_KodBudowy";
+            this.Kontener_KodBudowy.Size = new System.Drawing.Size(440, 24);
             this.Kontener_KodBudowy.Text = "Budowa";
             // 
             // Kontener_LinkWybierzBudowe
             // 
             this.Kontener_LinkWybierzBudowe.Control = this.Link_WybierzBudowe;
-            this.Kontener_LinkWybierzBudowe.Location = new System.Drawing.Point(0, 24);
+            this.Kontener_LinkWybierzBudowe.Location = new System.Drawing.Point(440, 24);
             this.Kontener_LinkWybierzBudowe.Name = "Kontener_LinkWybierzBudowe";
+            this.Kontener_LinkWybierzBudowe.Size = new System.Drawing.Size(180, 24);
             this.Kontener_LinkWybierzBudowe.TextVisible = false;
             // 
             // Kontener_Pusty_Budowa
             // 
             this.Kontener_Pusty_Budowa.Location = new System.Drawing.Point(0, 48);
             this.Kontener_Pusty_Budowa.Name = "Kontener_Pusty_Budowa";
+            this.Kontener_Pusty_Budowa.Size = new System.Drawing.Size(620, 24);
             // 
             // layoutControlItem17
             // 
             this.layoutControlItem17.Control = this.Komentarz;
             this.layoutControlItem17.Location = new System.Drawing.Point(0, 72);
             this.layoutControlItem17.Name = "layoutControlItem17";
+            this.layoutControlItem17.Size = new System.Drawing.Size(620, 24);
             this.layoutControlItem17.Text = "Komentarz";
             // 
             // emptySpaceItem4
             // 
             this.emptySpaceItem4.Location = new System.Drawing.Point(0, 96);
             this.emptySpaceItem4.Name = "emptySpaceItem4";
+            this.emptySpaceItem4.Size = new System.Drawing.Size(620, 24);
             // 
             // emptySpaceItem5
             // 
             this.emptySpaceItem5.Location = new System.Drawing.Point(0, 120);
             this.emptySpaceItem5.Name = "emptySpaceItem5";
+            this.emptySpaceItem5.Size = new System.Drawing.Size(620, 24);
             // 
             // emptySpaceItem6
             // 
             this.emptySpaceItem6.Location = new System.Drawing.Point(0, 144);
             this.emptySpaceItem6.Name = "emptySpaceItem6";
+            this.emptySpaceItem6.Size = new System.Drawing.Size(620, 24);
             // 
             // emptySpaceItem8
             // 
             this.emptySpaceItem8.Location = new System.Drawing.Point(0, 168);
             this.emptySpaceItem8.Name = "emptySpaceItem8";
+            this.emptySpaceItem8.Size = new System.Drawing.Size(620, 24);
             // 
             // KPOOkno_Uproszczona
             // 
             this.AcceptButton = this.przycisk_ok;
             this.CancelButton = this.przycisk_anuluj;
-            this.ClientSize = new System.Drawing.Size(640, 470);
+            this.ClientSize = new System.Drawing.Size(640, 640);
             this.Controls.Add(this.layoutControl1);
             this.Name = "KPOOkno_Uproszczona";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

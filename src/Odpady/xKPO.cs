@@ -22,12 +22,13 @@ namespace Allemex.Odpady
         public xKPO(Session session) : base(session) { }
 
         /// <summary>
-        /// Nowa karta na dziś, w domyślnej serii odpadów, z jedną pustą pozycją
+        /// Nowa karta na dziś, z kolejnym numerem domyślnej serii odpadów i z jedną pustą pozycją
         /// </summary>
         public static xKPO Nowa(Session sesja)
         {
             xKPO karta = new xKPO(sesja) { DataWystawienia = DateTime.Today, PoleCzasuUtworzenia = DateTime.Now, TypDokumentu = "PZ", PoleSeriaNumeracji = HKonfiguracja.Obsluga_Domyslna_Seria_Odpadow, Jednostka = "Mg" };
             karta.Odpady.Add(new xKPO_Odpady(sesja) { Data = DateTime.Now, Jednostka = "Mg" });
+            karta.Numer = NumeracjaDokumentuKPO.AktualnyPrzyrostNumeracji(karta.SeriaNumeracji, true);
             return karta;
         }
 

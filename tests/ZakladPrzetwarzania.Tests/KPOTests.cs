@@ -58,6 +58,9 @@ namespace ZakladPrzetwarzania.Tests
         public void WystawKPO_DwieKartyZPickerowNumerowaneKolejnoIZapisaneZPozycja()
         {
             int kontrahent = Dane(out String baza);
+            xKontrahent trans = new xKontrahent(Aplikacja.Sesja) { Nazwa = "Trans-Pol" };
+            trans.Save();
+            int przewoznik = trans.Oid;
             for (int i = 1; i <= 2; i++)
             {
                 KPOOkno_Uproszczona okno = WystawKPO();
@@ -67,6 +70,7 @@ namespace ZakladPrzetwarzania.Tests
                     Link(okno, "Link_WybierzOddzial");
                     Link(okno, "Link_WybierzTowar");
                     Baza.Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent;
+                    Baza.Pole<SearchLookUpEdit>(okno, "cmbTransportujacy").EditValue = przewoznik;
                     Baza.Pole<CalcEdit>(okno, "IloscTowaru").Value = 2.5m * i;
                     Baza.Pole<CalcEdit>(okno, "CenaNetto").Value = 100;
                     Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
@@ -79,7 +83,7 @@ namespace ZakladPrzetwarzania.Tests
             var karty = new XPCollection<xKPO>(Aplikacja.Sesja).OrderBy(k => k.Id).ToList();
             Assert.Equal(new[] { "1/" + DateTime.Today.Year + "/KPO", "2/" + DateTime.Today.Year + "/KPO" }, karty.Select(k => k.Numer));
             Assert.Equal("KEO-1501", karty[1].NumerKEO);
-            Assert.Equal("Eko-Serwis", karty[1].NazwaKontrahenta);
+            Assert.Equal(new[] { "Eko-Serwis", "Trans-Pol" }, new[] { karty[1].NazwaKontrahenta, karty[1].NazwaTransportujacego });
             Assert.Equal("Opole", karty[1].Oddzial.Nazwa);
             xKPO_Odpady pozycja = karty[1].Odpady.Single();
             Assert.Equal(new Object[] { "Papier", "15 01 01", 5m, 500m }, new Object[] { pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.MasaOdpadow, pozycja.WartoscNetto });
@@ -100,7 +104,6 @@ namespace ZakladPrzetwarzania.Tests
             {
                 Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
                 Baza.Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "opak";
-                Baza.Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = null;
                 Link(okno, "Link_WybierzOddzial");
                 Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
                 Assert.Empty(odp.Nieoczekiwane);

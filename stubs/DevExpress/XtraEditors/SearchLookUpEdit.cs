@@ -17,9 +17,14 @@ namespace DevExpress.XtraEditors
     {
         private bool readOnlyShown;
 
+        /// <summary>Whether a value was set or picked: until then the edit stays empty (the list does not choose its first object).</summary>
+        private bool valueGiven;
+
         public SearchLookUpEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            // Its own list position: two edits over one data source do not move together
+            BindingContext = new BindingContext();
             Properties.Changed += (sender, e) => ShowProperties();
         }
 
@@ -42,6 +47,7 @@ namespace DevExpress.XtraEditors
             }
             set
             {
+                valueGiven = true;
                 if (value == null || value == DBNull.Value)
                 {
                     SelectedIndex = -1;
@@ -64,7 +70,7 @@ namespace DevExpress.XtraEditors
             {
                 form.StartPosition = FormStartPosition.Manual;
                 form.Location = PointToScreen(new System.Drawing.Point(0, Height));
-                form.ShowDialog(FindForm());
+                valueGiven |= form.ShowDialog(FindForm()) == DialogResult.OK;
             }
         }
 
@@ -92,6 +98,10 @@ namespace DevExpress.XtraEditors
             }
             DisplayMember = Properties.DisplayMember ?? string.Empty;
             ValueMember = Properties.ValueMember ?? string.Empty;
+            if (!valueGiven && SelectedIndex >= 0)
+            {
+                SelectedIndex = -1;
+            }
             if (Properties.ReadOnly != readOnlyShown)
             {
                 readOnlyShown = Properties.ReadOnly;
@@ -107,6 +117,12 @@ namespace DevExpress.XtraEditors
                 e.Handled = true;
                 ShowPopup();
             }
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            valueGiven = true;
+            base.OnSelectionChangeCommitted(e);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
