@@ -11,7 +11,27 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
         {
             { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
+            { "PoleceniePokazListeKontrahentow", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
+            { "PolecenieDodajKontrahenta", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
         };
+
+        /// <summary>
+        /// Polecenia wykonywane w oknie zaraz po jego otwarciu
+        /// </summary>
+        private static readonly Dictionary<String, Action<System.Windows.Forms.Form>> Polecenia = new Dictionary<String, Action<System.Windows.Forms.Form>>()
+        {
+            { "PolecenieDodajKontrahenta", okno => ((Allemex.Kontrahenci.ListaKontrahentow_Okno)okno).Dodaj() },
+        };
+
+        /// <summary>
+        /// Wykonuje w otwartym oknie polecenie przypisane nazwie elementu menu (jeśli jest)
+        /// </summary>
+        public static void WykonajPolecenie(String nazwa, System.Windows.Forms.Form okno)
+        {
+            Action<System.Windows.Forms.Form> polecenie;
+            if (Polecenia.TryGetValue(nazwa, out polecenie))
+                polecenie(okno);
+        }
 
         /// <summary>
         /// Zwraca typ okna dla nazwy elementu menu albo null, gdy nazwa nie ma okna

@@ -3,23 +3,18 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraLayout.Utils;
 using InsERT;    // Potrzebne do dodania nowego klienta do bazy GT
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList.Nodes;
 using System.Net.Mail;
-using ICSharpCode.SharpZipLib.Zip;
-using Allemex.API.Klient_edostawy;
-using Allemex.API;
-using Allemex.API.Później_Przerobić;
-using Allemex.API.Znaki_Firmowe;
-using Allemex.AutoAktualizacja;
-using RestSharp;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSplashScreen;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using System.Collections.Generic;
+using System.Linq;
+using Allemex.Dodatki;
 
 namespace Allemex.Kontrahenci
 {
@@ -27,9 +22,11 @@ namespace Allemex.Kontrahenci
   /// Window listing business partners in a grid, with toolbar and menu commands for editing,
   /// filtering, importing, exporting and printing.
   /// </summary>
-  public class ListaKontrahentow_Okno : Allemex.Dodatki.Interfejs.dsXtraForm
+  public partial class ListaKontrahentow_Okno : Allemex.Dodatki.Interfejs.dsXtraForm
   {
     private bool Zapisuj;
+    // Warunek przycisków Pokaż wszystkich / osoby fizyczne / firmy (null: wszyscy)
+    private string FiltrTypu;
     private System.ComponentModel.IContainer components;
     private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
     private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -247,7 +244,7 @@ namespace Allemex.Kontrahenci
     }
 
     /// <summary>
-    /// Entry point for callers that want the edit flow started directly, without the user picking a
+    /// Entry point for callers that want the add flow started directly, without the user picking a
     /// command in the list.
     /// </summary>
     public void Dodaj()
@@ -256,12 +253,13 @@ namespace Allemex.Kontrahenci
       // behind a minimised or maximised window.
       this.WindowState = FormWindowState.Normal;
       // Called with null sender and null event args, so the handler must not read either of them.
-      PrzyciskModyfikujKontrahenta_ItemClick(null, null);
+      przycisk_dodaj_ItemClick(null, null);
     }
 
     // Dodanie nowego kontrahenta
     private void przycisk_dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Edytuj(new xKontrahent(Dane.Session));
     }
 
     public bool Ukryj_EksportImport { get; set; }
@@ -270,6 +268,8 @@ namespace Allemex.Kontrahenci
     // Modyfikacja danych kontrahenta
     public void ModyfikujDaneKontrahenta()
     {
+      if (xModel != null)
+        Edytuj(xModel);
     }
 
     /// <summary>
@@ -284,6 +284,9 @@ namespace Allemex.Kontrahenci
 
     private void PrzyciskModyfikujKontrahenta_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      xKontrahent Obiekt = WidokListy.GetFocusedRow() as xKontrahent;
+      if (Obiekt != null)
+        Edytuj(Obiekt);
     }
 
     /// <summary>
@@ -307,12 +310,22 @@ namespace Allemex.Kontrahenci
 
     private void PrzyciskPokazWszystkich_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      FiltrTypu = null;
+      Filtruj();
     }
 
     // Znajdź kontrahenta
     public void ZnajdzKontrahenta()
     {
-
+      // Ustawia się na pierwszym kontrahencie, którego nazwa zaczyna się od PoczatekNazwy
+      if (String.IsNullOrEmpty(PoczatekNazwy))
+        return;
+      for (int i = 0; i < Dane.Count; i++)
+        if ((((xKontrahent)Dane[i]).Nazwa ?? "").StartsWith(PoczatekNazwy, StringComparison.CurrentCultureIgnoreCase))
+        {
+          WidokListy.FocusedRowHandle = i;
+          return;
+        }
     }
 
     public xKontrahent xModel { get; set; }
@@ -334,6 +347,7 @@ namespace Allemex.Kontrahenci
 
     private void PrzyciskDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      lista.ShowPrintPreview();
     }
 
     // Importowanie kontrahentów z pliku tekstowego write 2007
@@ -344,6 +358,12 @@ namespace Allemex.Kontrahenci
     // Specjalne | Kontrahenci | Zniszcz bazę kontrahentów
     private void MenuSpecjalne_ZniszczDane_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      if (MessageBox.Show("Czy na pewno usunąć wszystkich kontrahentów z bazy?", Aplikacja.Nazwa, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
+      {
+        foreach (xKontrahent Obiekt in new XPCollection<xKontrahent>(Dane.Session).ToList())
+          Obiekt.Delete();
+        Odswiez();
+      }
     }
 
     // Importowanie kontrahentów z ADBoka
@@ -354,11 +374,15 @@ namespace Allemex.Kontrahenci
     // Pokazuj tylko osoby fizyczne
     private void PrzyciskPokazFizyczne_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      FiltrTypu = "Typ = " + xKontrahent.TYP_OSOBA_FIZYCZNA;
+      Filtruj();
     }
 
     // Pokazuj osoby firmy
     private void PrzyciskPokazFirmy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      FiltrTypu = "Typ = " + xKontrahent.TYP_FIRMA;
+      Filtruj();
     }
 
     // Importowanie kontrahentów z bazy programu Subiekt
@@ -369,6 +393,16 @@ namespace Allemex.Kontrahenci
     // Usuwanie zaznaczonego wiersza
     private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      List<xKontrahent> Obiekty = Zaznaczeni();
+      if (Obiekty.Count == 0)
+        return;
+      if (MessageBox.Show("[" + Obiekty[0].Nazwa + (Obiekty.Count > 1 ? " i " + (Obiekty.Count - 1) + " innych" : "") + "] Czy na pewno usunąć zaznaczonych kontrahentów?",
+        Aplikacja.Nazwa, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+      {
+        foreach (xKontrahent Obiekt in Obiekty)
+          Obiekt.Delete();
+        Odswiez();
+      }
     }
 
     // Importowanie kontrahentów z bazy programu Verlag lub Verlag z kontrami
@@ -393,14 +427,36 @@ namespace Allemex.Kontrahenci
 
     private void PrzyciskOK_Click(object sender, EventArgs e)
     {
+      // Tryb wyboru: wskazany kontrahent wraca w xModel
+      xModel = WidokListy.GetFocusedRow() as xKontrahent;
+      Zapisuj = true;
+      DialogResult = DialogResult.OK;
     }
 
     private void ListaKontrahentow_Okno_Shown(object sender, EventArgs e)
     {
+      // Okno otwarte przez Otworz() (modalnie) jest oknem wyboru kontrahenta z przyciskami OK / Anuluj
+      Zapisuj = false;
+      LayoutVisibility Wybor = Modal ? LayoutVisibility.Always : LayoutVisibility.Never;
+      Kontener_PrzyciskOK.Visibility = Kontener_PrzyciskAnuluj.Visibility = Kontener_Opis.Visibility = Wybor;
+      MenuSpecjalne.Visibility = Ukryj_Specjalne ? DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
+      layoutControl1.PerformLayout();
+      Dane.Session = Aplikacja.Sesja;
+      Katalog_GrupyTowarow.Session = Aplikacja.Sesja;
+      WczytajGrupy();
+      Odswiez();
+      int Wybrany = xModel == null ? -1 : ((System.Collections.IList)Dane).IndexOf(xModel);
+      if (Wybrany >= 0)
+        WidokListy.FocusedRowHandle = Wybrany;
+      else
+        ZnajdzKontrahenta();
     }
 
     private void ListaKontrahentow_Okno_FormClosing(object sender, FormClosingEventArgs e)
     {
+      // Zamknięte bez OK (Anuluj) nie oddaje kontrahenta
+      if (Modal && !Zapisuj)
+        xModel = null;
     }
 
     // Eksportowanie bazy kontrahentów do pliku CSV (dla MS Excel)
@@ -475,11 +531,18 @@ namespace Allemex.Kontrahenci
 
     private void Przycisk_PrzypiszGrupe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      // Zaznaczeni kontrahenci dostają grupę wskazaną w drzewie grup
+      GrupaTowarow Grupa = WidokDrzewa.FocusedNode == null ? null : WidokDrzewa.FocusedNode.Tag as GrupaTowarow;
+      if (Grupa == null)
+        return;
+      Zmien(k => k.Grupa = Grupa);
     }
 
     // Przycisk.: Odśwież
     private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      WczytajGrupy();
+      Odswiez();
     }
 
     // Import CSV stary format
@@ -549,6 +612,7 @@ namespace Allemex.Kontrahenci
     // Specjalne | Kontrahenci | Usuń kontrahentów znalezionych z grupy
     private void MenuSpecjalne_UsunGrupe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Zmien(k => k.Grupa = null);
     }
 
     // Specjalne | Kontrahenci | Importuj ZPunkt
@@ -559,6 +623,15 @@ namespace Allemex.Kontrahenci
     // Specjalne | Kontrahenci | Skopiuj kontrahentów
     private void MenuSpecjalne_Kopiuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      foreach (xKontrahent Obiekt in Zaznaczeni())
+      {
+        xKontrahent Kopia = new xKontrahent(Dane.Session);
+        foreach (DevExpress.Xpo.Metadata.XPMemberInfo Pole in Obiekt.ClassInfo.PersistentProperties)
+          if (Pole.Name != "Oid" && Pole.Name != "DataUtworzenia" && Pole.Name != "Utworzyl")
+            Pole.SetValue(Kopia, Pole.GetValue(Obiekt));
+        Kopia.Save();
+      }
+      Odswiez();
     }
 
     // Importuj kontrahentów z bazy programu SOVA
@@ -584,16 +657,21 @@ namespace Allemex.Kontrahenci
     // Specjalne | Kontrahenci | Przepisz kod
     private void MenuSpecjalne_PrzepiszKod_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      // Kod kontrahenta przepisany do nazwy skróconej
+      Zmien(k => k.NazwaSkrocona = k.Kod);
     }
 
     // Specjalne | Kontrahenci | Przypisz UUID
     private void MenuSpecjalne_PrzypiszUUID_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Zmien(k => k.UUID = Guid.NewGuid().ToString());
     }
 
     // Specjalne | Kontrahenci | Usuń myślniki
     private void MenuSpecjalne_UsunKreski_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Func<string, string> Usun = t => t == null ? null : t.Replace("-", "");
+      Zmien(k => { k.NIP = Usun(k.NIP); k.REGON = Usun(k.REGON); k.Pesel = Usun(k.Pesel); k.Telefon = Usun(k.Telefon); });
     }
 
     // Eksportuj dane dla Rewizor GT
@@ -678,6 +756,8 @@ namespace Allemex.Kontrahenci
     // Specjalne | Kontrahenci | Usuń spacje
     private void MenuSpecjalne_UsunSpacje_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Func<string, string> Usun = t => t == null ? null : t.Trim();
+      Zmien(k => { k.Kod = Usun(k.Kod); k.Nazwa = Usun(k.Nazwa); k.NazwaSkrocona = Usun(k.NazwaSkrocona); k.Miasto = Usun(k.Miasto); k.Ulica = Usun(k.Ulica); k.NIP = Usun(k.NIP); });
     }
 
     // Specjalne | Kontrahenci | Uaktualnij nazwisko handlowca
@@ -693,16 +773,27 @@ namespace Allemex.Kontrahenci
     // Ustaw flagę
     private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Zmien(k => k.Flaga = true);
     }
 
     // Usuń flagę kontrahenta
     private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Zmien(k => k.Flaga = false);
     }
 
     // Kolorowe wierszyki ;)
     private void WidokListy_RowStyle(object sender, RowStyleEventArgs e)
     {
+      xKontrahent Obiekt = WidokListy.GetRow(e.RowHandle) as xKontrahent;
+      if (Obiekt == null)
+        return;
+      if (Obiekt.Flaga)
+        e.Appearance.BackColor = System.Drawing.Color.Khaki;
+      else if (Obiekt.Grupa != null && Obiekt.Grupa.KolorARGB != 0)
+        e.Appearance.BackColor = Obiekt.Grupa.Kolor;
+      if (Obiekt.Nieaktywny)
+        e.Appearance.ForeColor = System.Drawing.Color.Gray;
     }
 
     // Importuj kontrahentów (adresy archiwalne) z bazy (źródła) otwartej w innym oknie obok głównego
@@ -738,6 +829,7 @@ namespace Allemex.Kontrahenci
     // Zmień typ kontrahenta na firma
     private void MenuSpecjalne_ZmienTyp_Firma_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Zmien(k => k.Typ = xKontrahent.TYP_FIRMA);
     }
 
     // Importuj kody kontrahentów z bazy programu CDN-XL (InsERT)
@@ -762,10 +854,17 @@ namespace Allemex.Kontrahenci
 
     private void ZaznaczGrupy(DevExpress.XtraTreeList.Nodes.TreeListNode Wezel, bool Wybrany)
     {
+      foreach (DevExpress.XtraTreeList.Nodes.TreeListNode Podrzedny in Wezel.Nodes)
+      {
+        Podrzedny.Checked = Wybrany;
+        ZaznaczGrupy(Podrzedny, Wybrany);
+      }
     }
 
     private void WidokDrzewa_AfterCheckNode(object sender, DevExpress.XtraTreeList.NodeEventArgs e)
     {
+      ZaznaczGrupy(e.Node, e.Node.Checked);
+      Filtruj();
     }
 
     // Specjalne | Kontrahenci | Wyślij do MAILINGU
@@ -781,6 +880,7 @@ namespace Allemex.Kontrahenci
     // Specjalne | Kontrahenci | Osoba fizyczna
     private void MenuSpecjalne_OsobaFizyczna_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Zmien(k => k.Typ = xKontrahent.TYP_OSOBA_FIZYCZNA);
     }
 
     // Importuj kontrahentów (adresy archiwalne) z bazy programu CDN XL CDN XL 
@@ -791,6 +891,9 @@ namespace Allemex.Kontrahenci
     // Przefiltruj dane zgodnie z drzewem grup towarowych
     private void ListaKontrahentow_DrzewoGrupTowarow_EditValueChanged(object sender, EventArgs e)
     {
+      Kontener_GrupyTowaru.Visibility = true.Equals(ListaKontrahentow_DrzewoGrupTowarow.EditValue) ? LayoutVisibility.Always : LayoutVisibility.Never;
+      layoutControl1.PerformLayout();
+      Filtruj();
     }
 
     // Specjalne | Kontrahenci | Importuj dane z Fire Bird MagnetGM
@@ -801,6 +904,7 @@ namespace Allemex.Kontrahenci
     // Włacza / Wyłącza kontrahenta jako nieaktywny
     private void MenuSpecjalne_Nieaktywny_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      Zmien(k => k.Nieaktywny = !k.Nieaktywny);
     }
 
     private void MenuSpecjalne_PrzypiszWojewodztwo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -829,6 +933,100 @@ namespace Allemex.Kontrahenci
     }
 
     /// <summary>
+    /// Otwiera okno edycji kontrahenta z polami kolumn listy; po OK lista pokazuje zapisane dane
+    /// </summary>
+    private void Edytuj(xKontrahent Obiekt)
+    {
+      List<KeyValuePair<string, string>> Pola = new List<KeyValuePair<string, string>>();
+      Pola.Add(new KeyValuePair<string, string>("OsobaFizyczna", "Osoba fizyczna"));
+      foreach (GridColumn Kolumna in WidokListy.Columns)
+        Pola.Add(new KeyValuePair<string, string>(Kolumna.FieldName, Kolumna.Caption));
+      using (Kontrahent_Okno Okno = new Kontrahent_Okno(Obiekt, Pola))
+        if (Okno.ShowDialog(this) == DialogResult.OK)
+          Odswiez();
+    }
+
+    private List<xKontrahent> Zaznaczeni()
+    {
+      return WidokListy.GetSelectedRows().Select(i => WidokListy.GetRow(i) as xKontrahent).Where(k => k != null).ToList();
+    }
+
+    /// <summary>
+    /// Zmienia i zapisuje zaznaczonych kontrahentów
+    /// </summary>
+    private void Zmien(Action<xKontrahent> Zmiana)
+    {
+      foreach (xKontrahent Obiekt in Zaznaczeni())
+      {
+        Zmiana(Obiekt);
+        Obiekt.Save();
+      }
+      Odswiez();
+    }
+
+    /// <summary>
+    /// Warunek listy: typ kontrahenta i (przy włączonym drzewie) grupy zaznaczone w drzewie grup
+    /// </summary>
+    private void Filtruj()
+    {
+      List<string> Warunki = new List<string>();
+      List<object> Parametry = new List<object>();
+      if (FiltrTypu != null)
+        Warunki.Add(FiltrTypu);
+      if (true.Equals(ListaKontrahentow_DrzewoGrupTowarow.EditValue))
+      {
+        List<string> Grupy = new List<string>();
+        foreach (DevExpress.XtraTreeList.Nodes.TreeListNode Wezel in Wezly(WidokDrzewa.Nodes))
+          if (Wezel.Checked)
+          {
+            Grupy.Add("Grupa = ?");
+            Parametry.Add(Wezel.Tag);
+          }
+        if (Grupy.Count > 0)
+          Warunki.Add("(" + String.Join(" or ", Grupy) + ")");
+      }
+      Dane.Criteria = Warunki.Count == 0 ? null : CriteriaOperator.Parse(String.Join(" and ", Warunki), Parametry.ToArray());
+      Odswiez();
+    }
+
+    private static IEnumerable<DevExpress.XtraTreeList.Nodes.TreeListNode> Wezly(DevExpress.XtraTreeList.Nodes.TreeListNodes Wezly_)
+    {
+      foreach (DevExpress.XtraTreeList.Nodes.TreeListNode Wezel in Wezly_)
+      {
+        yield return Wezel;
+        foreach (DevExpress.XtraTreeList.Nodes.TreeListNode Podrzedny in Wezly(Wezel.Nodes))
+          yield return Podrzedny;
+      }
+    }
+
+    private void Odswiez()
+    {
+      Dane.Reload();
+      WidokListy.RefreshData();
+      LiczbaKontrahentowTekst.Caption = "Liczba kontrahentów: " + Dane.Count;
+    }
+
+    /// <summary>
+    /// Buduje drzewo grup towarów (grupa nadrzędna - podrzędne)
+    /// </summary>
+    private void WczytajGrupy()
+    {
+      WidokDrzewa.ClearNodes();
+      Katalog_GrupyTowarow.Reload();
+      DodajGrupy(null, null);
+    }
+
+    private void DodajGrupy(GrupaTowarow Rodzic, DevExpress.XtraTreeList.Nodes.TreeListNode Wezel)
+    {
+      foreach (GrupaTowarow Grupa in Katalog_GrupyTowarow.Cast<GrupaTowarow>().Where(g => g.Rodzic == Rodzic).ToList())
+      {
+        DevExpress.XtraTreeList.Nodes.TreeListNode Nowy = Wezel == null ? WidokDrzewa.AppendNode(new object[] { Grupa.Nazwa }, -1) : Wezel.AppendNode(new object[] { Grupa.Nazwa }, Wezel.Id);
+        Nowy.Tag = Grupa;
+        DodajGrupy(Grupa, Nowy);
+      }
+    }
+
+    /// <summary>
     /// Standard designer disposal. components is null when the designer created no components that
     /// need disposing, so it is checked before use.
     /// </summary>
@@ -845,6 +1043,7 @@ namespace Allemex.Kontrahenci
 
     private void InitializeComponent()
     {
+      UtworzKontrolki();
     }
   }
 }

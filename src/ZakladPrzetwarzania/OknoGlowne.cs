@@ -136,6 +136,7 @@ namespace ZakladPrzetwarzania
                     okno.Text = this.S(okno.Text);
                     okno.MdiParent = this;
                     okno.Show();
+                    Allemex.Dodatki.NazwaOkna.WykonajPolecenie(nazwa, okno.Okno);
 
                     // Pokaz is passed to the new window and then cleared, so parameters from one
                     // open do not carry over to the next menu click.

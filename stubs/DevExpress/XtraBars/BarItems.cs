@@ -32,11 +32,18 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; }
     }
 
+    public enum BarItemVisibility
+    {
+        Always,
+        Never
+    }
+
     public abstract class BarItem
     {
         private readonly List<ToolStripItem> created = new List<ToolStripItem>();
         private string caption;
         private bool enabled = true;
+        private BarItemVisibility visibility;
 
         public event ItemClickEventHandler ItemClick;
 
@@ -71,6 +78,17 @@ namespace DevExpress.XtraBars
             }
         }
 
+        /// <summary>Never hides the item's strip items.</summary>
+        public BarItemVisibility Visibility
+        {
+            get { return visibility; }
+            set
+            {
+                visibility = value;
+                UpdateCreated(t => t.Visible = value != BarItemVisibility.Never);
+            }
+        }
+
         internal BarManager Manager { get; set; }
 
         /// <summary>Makes a strip item for one link of this item, in a menu, on the status bar or on a tool bar.</summary>
@@ -80,6 +98,7 @@ namespace DevExpress.XtraBars
             strip.Name = Name;
             ShowCaption(strip, caption);
             strip.Enabled = enabled;
+            strip.Visible = visibility != BarItemVisibility.Never;
             BarItemLink link = new BarItemLink(this);
             strip.Click += (sender, e) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
             created.Add(strip);
@@ -170,6 +189,9 @@ namespace DevExpress.XtraBars
     {
         private object editValue;
 
+        /// <summary>Raised when the user checks or unchecks a check edit.</summary>
+        public event EventHandler EditValueChanged;
+
         public RepositoryItem Edit { get; set; }
 
         public int EditWidth { get; set; } = 100;
@@ -190,7 +212,11 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemCheckEdit)
             {
                 ToolStripMenuItem check = new ToolStripMenuItem { CheckOnClick = true };
-                check.CheckedChanged += (sender, e) => editValue = check.Checked;
+                check.CheckedChanged += (sender, e) =>
+                {
+                    editValue = check.Checked;
+                    EditValueChanged?.Invoke(this, EventArgs.Empty);
+                };
                 strip = check;
             }
             else if (Edit is RepositoryItemDateEdit)

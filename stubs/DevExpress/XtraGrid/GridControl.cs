@@ -49,6 +49,9 @@ namespace DevExpress.XtraGrid
             table.CellValueChanged += Table_CellValueChanged;
             table.CurrentCellDirtyStateChanged += Table_CurrentCellDirtyStateChanged;
             table.DataError += Table_DataError;
+            table.KeyDown += (sender, e) => OnKeyDown(e);
+            table.PreviewKeyDown += (sender, e) => e.IsInputKey |= e.KeyCode == Keys.Enter;
+            table.DoubleClick += (sender, e) => OnDoubleClick(e);
             Controls.Add(table);
         }
 
@@ -140,6 +143,10 @@ namespace DevExpress.XtraGrid
                         object row = rows[handle];
                         int index = table.Rows.Add(shownColumns.Select(c => ReadValue(row, c.FieldName)).ToArray());
                         table.Rows[index].Tag = handle;
+                        RowStyleEventArgs style = new RowStyleEventArgs(handle);
+                        view.OnRowStyle(style);
+                        table.Rows[index].DefaultCellStyle.BackColor = style.Appearance.BackColor;
+                        table.Rows[index].DefaultCellStyle.ForeColor = style.Appearance.ForeColor;
                     }
                 }
                 if (sortedBy != null && table.Columns.Contains(sortedBy))
@@ -168,6 +175,22 @@ namespace DevExpress.XtraGrid
             {
                 table.ResumeLayout();
                 filling = false;
+            }
+        }
+
+        /// <summary>Shows the shown columns and rows as text in a preview window.</summary>
+        public void ShowPrintPreview()
+        {
+            System.Text.StringBuilder text = new System.Text.StringBuilder(FindForm()?.Text).AppendLine().AppendLine();
+            text.AppendLine(string.Join(" | ", table.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
+            foreach (DataGridViewRow row in table.Rows)
+            {
+                text.AppendLine(string.Join(" | ", row.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue)));
+            }
+            using (Form preview = new Form { Text = "Podgląd wydruku", Width = 800, Height = 600 })
+            {
+                preview.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = text.ToString() });
+                preview.ShowDialog(FindForm());
             }
         }
 

@@ -23,6 +23,9 @@ namespace DevExpress.XtraLayout
         /// <summary>The designer's size: only the widths are used, to share a row's width.</summary>
         public Size Size { get; set; }
 
+        /// <summary>Never: the item takes no place and its control is hidden.</summary>
+        public Utils.LayoutVisibility Visibility { get; set; }
+
         public void BeginInit()
         {
         }
@@ -38,6 +41,14 @@ namespace DevExpress.XtraLayout
 
         /// <summary>The caption label above the control, made when the layout is built.</summary>
         internal Label Caption { get; set; }
+
+        /// <summary>Hidden by its Visibility.</summary>
+        internal bool Hidden { get; set; }
+    }
+
+    /// <summary>A splitter between items of a row: here it only takes its place.</summary>
+    public class SplitterItem : BaseLayoutItem
+    {
     }
 
     public class EmptySpaceItem : BaseLayoutItem
@@ -191,6 +202,20 @@ namespace DevExpress.XtraLayout
         /// </summary>
         private static List<List<BaseLayoutItem>> Rows(List<BaseLayoutItem> items)
         {
+            foreach (LayoutControlItem item in items.OfType<LayoutControlItem>().Where(i => i.Control != null))
+            {
+                bool hidden = item.Visibility == Utils.LayoutVisibility.Never;
+                if (hidden || item.Hidden)
+                {
+                    item.Control.Visible = !hidden;
+                    item.Hidden = hidden;
+                    if (item.Caption != null)
+                    {
+                        item.Caption.Visible = !hidden;
+                    }
+                }
+            }
+            items = items.Where(i => i.Visibility != Utils.LayoutVisibility.Never).ToList();
             if (items.Any(i => i.Size.Width <= 0))
             {
                 return items.Select(i => new List<BaseLayoutItem> { i }).ToList();
@@ -301,5 +326,14 @@ namespace DevExpress.XtraLayout
             }
             return EmptySpace;
         }
+    }
+}
+
+namespace DevExpress.XtraLayout.Utils
+{
+    public enum LayoutVisibility
+    {
+        Always,
+        Never
     }
 }

@@ -11,12 +11,20 @@ namespace DevExpress.XtraTreeList
     public class TreeList : Panel, ISupportInitialize
     {
         private readonly Dictionary<int, TreeListNode> nodesById = new Dictionary<int, TreeListNode>();
+        private TreeListOptionsView optionsView;
 
         public TreeList()
         {
             View = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+            View.AfterCheck += (sender, e) => AfterCheckNode?.Invoke(this, new NodeEventArgs((TreeListNode)e.Node.Tag));
             Controls.Add(View);
         }
+
+        /// <summary>Raised when the user (or code) checks or unchecks a node.</summary>
+        public event NodeEventHandler AfterCheckNode;
+
+        /// <summary>ShowCheckBoxes shows a check box by each node.</summary>
+        public TreeListOptionsView OptionsView => optionsView ?? (optionsView = new TreeListOptionsView(View));
 
         public List<TreeListColumn> Columns { get; } = new List<TreeListColumn>();
 
@@ -28,6 +36,9 @@ namespace DevExpress.XtraTreeList
         public TreeListNodes Nodes { get; } = new TreeListNodes();
 
         internal TreeView View { get; }
+
+        /// <summary>The selected node (null when none is).</summary>
+        public TreeListNode FocusedNode => View.SelectedNode?.Tag as TreeListNode;
 
         /// <summary>Adds a node with the column values in nodeData (an object[]) under the node parentNodeId (-1: a root node).</summary>
         public TreeListNode AppendNode(object nodeData, int parentNodeId)
@@ -54,6 +65,14 @@ namespace DevExpress.XtraTreeList
             return node;
         }
 
+        /// <summary>Removes all nodes.</summary>
+        public void ClearNodes()
+        {
+            nodesById.Clear();
+            Nodes.Clear();
+            View.Nodes.Clear();
+        }
+
         // Nothing waits for the end of initialisation: nodes show as soon as they are appended.
         public void BeginInit()
         {
@@ -68,5 +87,36 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsBehavior
     {
         public bool Editable { get; set; } = true;
+    }
+}
+
+namespace DevExpress.XtraTreeList
+{
+    public class TreeListOptionsView
+    {
+        private readonly TreeView view;
+
+        internal TreeListOptionsView(TreeView view)
+        {
+            this.view = view;
+        }
+
+        public bool ShowCheckBoxes
+        {
+            get { return view.CheckBoxes; }
+            set { view.CheckBoxes = value; }
+        }
+    }
+
+    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
+
+    public class NodeEventArgs : System.EventArgs
+    {
+        public NodeEventArgs(TreeListNode node)
+        {
+            Node = node;
+        }
+
+        public TreeListNode Node { get; }
     }
 }

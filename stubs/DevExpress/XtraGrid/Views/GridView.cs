@@ -22,6 +22,20 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 
+    /// <summary>The two values a custom sort compares; the handler sets Result and Handled.</summary>
+    public class CustomColumnSortEventArgs : EventArgs
+    {
+        public GridColumn Column { get; set; }
+
+        public object Value1 { get; set; }
+
+        public object Value2 { get; set; }
+
+        public int Result { get; set; }
+
+        public bool Handled { get; set; }
+    }
+
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
     /// <summary>A cell edited by the user: the row's handle, the column and the value now in the row's object.</summary>
@@ -61,6 +75,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
+        /// <summary>Raised for each row shown: the handler may set the row's colours in e.Appearance.</summary>
+        public event RowStyleEventHandler RowStyle;
+
         /// <summary>Raised after the user's edit was written to the row's object.</summary>
         public event Base.CellValueChangedEventHandler CellValueChanged;
 
@@ -94,10 +111,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl?.ShowData();
         }
 
+        internal void OnRowStyle(RowStyleEventArgs e)
+        {
+            RowStyle?.Invoke(this, e);
+        }
+
         internal void OnCellValueChanged(Base.CellValueChangedEventArgs e)
         {
             CellValueChanged?.Invoke(this, e);
         }
+    }
+
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle)
+        {
+            RowHandle = rowHandle;
+        }
+
+        public int RowHandle { get; }
+
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     /// <summary>Editable lets the user edit the cells (of the columns that allow it); a change is shown at once.</summary>

@@ -28,6 +28,16 @@ namespace DevExpress.XtraTreeList.Nodes
 
         internal TreeNode ViewNode { get; }
 
+        /// <summary>The object the program keeps with the node.</summary>
+        public object Tag { get; set; }
+
+        /// <summary>The node's check box (shown when the tree's OptionsView.ShowCheckBoxes is on).</summary>
+        public bool Checked
+        {
+            get { return ViewNode.Checked; }
+            set { ViewNode.Checked = value; }
+        }
+
         public object GetValue(int columnIndex)
         {
             return columnIndex >= 0 && columnIndex < values.Length ? values[columnIndex] : null;
@@ -71,6 +81,11 @@ namespace DevExpress.XtraTreeList.Nodes
         internal void Add(TreeListNode node)
         {
             nodes.Add(node);
+        }
+
+        internal void Clear()
+        {
+            nodes.Clear();
         }
 
         public IEnumerator<TreeListNode> GetEnumerator()
