@@ -50,7 +50,7 @@ namespace DevExpress.XtraGrid
             table.CurrentCellDirtyStateChanged += Table_CurrentCellDirtyStateChanged;
             table.DataError += Table_DataError;
             table.KeyDown += (sender, e) => OnKeyDown(e);
-            table.PreviewKeyDown += (sender, e) => e.IsInputKey |= e.KeyCode == Keys.Enter;
+            table.PreviewKeyDown += (sender, e) => e.IsInputKey |= e.KeyCode == Keys.Enter || e.KeyCode == Keys.Delete;
             table.DoubleClick += (sender, e) => OnDoubleClick(e);
             Controls.Add(table);
         }
@@ -190,6 +190,9 @@ namespace DevExpress.XtraGrid
             using (Form preview = new Form { Text = "Podgląd wydruku", Width = 800, Height = 600 })
             {
                 preview.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = text.ToString() });
+                Button close = new Button { Text = "Zamknij", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+                preview.Controls.Add(close);
+                preview.CancelButton = close;
                 preview.ShowDialog(FindForm());
             }
         }
