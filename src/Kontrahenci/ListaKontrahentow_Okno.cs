@@ -317,9 +317,22 @@ namespace Allemex.Kontrahenci
     // Znajdź kontrahenta
     public void ZnajdzKontrahenta()
     {
-      // Ustawia się na pierwszym kontrahencie, którego nazwa zaczyna się od PoczatekNazwy
+      // Bez PoczatekNazwy kontrahenta wskazuje się w oknie wyszukiwania; inaczej lista ustawia się
+      // na pierwszym kontrahencie, którego nazwa zaczyna się od PoczatekNazwy
       if (String.IsNullOrEmpty(PoczatekNazwy))
+      {
+        using (Allemex.Dodatki.Interfejs.dsSearchLookUpEdit Szukaj = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit { Visible = false })
+        {
+          Controls.Add(Szukaj);
+          Szukaj.Properties.DataSource = Dane;
+          Szukaj.Properties.DisplayMember = "Nazwa";
+          Szukaj.ShowPopup();
+          int Znaleziony = Szukaj.EditValue == null ? -1 : ((System.Collections.IList)Dane).IndexOf(Szukaj.EditValue);
+          if (Znaleziony >= 0)
+            WidokListy.FocusedRowHandle = Znaleziony;
+        }
         return;
+      }
       for (int i = 0; i < Dane.Count; i++)
         if ((((xKontrahent)Dane[i]).Nazwa ?? "").StartsWith(PoczatekNazwy, StringComparison.CurrentCultureIgnoreCase))
         {
@@ -448,7 +461,7 @@ namespace Allemex.Kontrahenci
       int Wybrany = xModel == null ? -1 : ((System.Collections.IList)Dane).IndexOf(xModel);
       if (Wybrany >= 0)
         WidokListy.FocusedRowHandle = Wybrany;
-      else
+      else if (!String.IsNullOrEmpty(PoczatekNazwy))
         ZnajdzKontrahenta();
     }
 
