@@ -55,7 +55,9 @@ namespace DevExpress.XtraGrid
             table.DataError += Table_DataError;
             table.SortCompare += Table_SortCompare;
             table.CellFormatting += Table_CellFormatting;
-            table.DoubleClick += (sender, e) => (mainView as GridView)?.OnDoubleClick();
+            table.KeyDown += (sender, e) => OnKeyDown(e);
+            table.PreviewKeyDown += (sender, e) => e.IsInputKey |= e.KeyCode == Keys.Enter || e.KeyCode == Keys.Delete;
+            table.DoubleClick += (sender, e) => { (mainView as GridView)?.OnDoubleClick(); OnDoubleClick(e); };
             Controls.Add(table);
             filterPanel = new TextBox { Dock = DockStyle.Top, Visible = false };
             filterPanel.KeyDown += FilterPanel_KeyDown;
@@ -156,6 +158,10 @@ namespace DevExpress.XtraGrid
                         object row = rows[handle];
                         int index = table.Rows.Add(shownColumns.Select(c => ReadValue(row, c.FieldName)).ToArray());
                         table.Rows[index].Tag = handle;
+                        RowStyleEventArgs style = new RowStyleEventArgs(handle);
+                        view.OnRowStyle(style);
+                        table.Rows[index].DefaultCellStyle.BackColor = style.Appearance.BackColor;
+                        table.Rows[index].DefaultCellStyle.ForeColor = style.Appearance.ForeColor;
                     }
                 }
                 if (sortedBy != null && table.Columns.Contains(sortedBy))
@@ -184,6 +190,25 @@ namespace DevExpress.XtraGrid
             {
                 table.ResumeLayout();
                 filling = false;
+            }
+        }
+
+        /// <summary>Shows the shown columns and rows as text in a preview window.</summary>
+        public void ShowPrintPreview()
+        {
+            System.Text.StringBuilder text = new System.Text.StringBuilder(FindForm()?.Text).AppendLine().AppendLine();
+            text.AppendLine(string.Join(" | ", table.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
+            foreach (DataGridViewRow row in table.Rows)
+            {
+                text.AppendLine(string.Join(" | ", row.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue)));
+            }
+            using (Form preview = new Form { Text = "Podgląd wydruku", Width = 800, Height = 600 })
+            {
+                preview.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = text.ToString() });
+                Button close = new Button { Text = "Zamknij", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+                preview.Controls.Add(close);
+                preview.CancelButton = close;
+                preview.ShowDialog(FindForm());
             }
         }
 

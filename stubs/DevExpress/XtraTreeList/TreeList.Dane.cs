@@ -59,10 +59,10 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        public TreeListNode FocusedNode => focusedNode;
+        public TreeListNode FocusedNode => View.SelectedNode?.Tag as TreeListNode;
 
         /// <summary>The selected nodes: the focused one.</summary>
-        public List<TreeListNode> Selection => focusedNode == null ? new List<TreeListNode>() : new List<TreeListNode> { focusedNode };
+        public List<TreeListNode> Selection => FocusedNode == null ? new List<TreeListNode>() : new List<TreeListNode> { FocusedNode };
 
         public void BeginUpdate()
         {
