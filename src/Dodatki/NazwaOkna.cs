@@ -14,8 +14,28 @@ namespace Allemex.Dodatki
             { "MenuSlowniki_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
             { "MenuCRM_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
             { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
+            { "PoleceniePokazListeKontrahentow", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
+            { "PolecenieDodajKontrahenta", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
             { "PolecenieWystawKPO", typeof(Allemex.Odpady.KPOOkno_Uproszczona) },
         };
+
+        /// <summary>
+        /// Polecenia wykonywane w oknie zaraz po jego otwarciu
+        /// </summary>
+        private static readonly Dictionary<String, Action<System.Windows.Forms.Form>> Polecenia = new Dictionary<String, Action<System.Windows.Forms.Form>>()
+        {
+            { "PolecenieDodajKontrahenta", okno => ((Allemex.Kontrahenci.ListaKontrahentow_Okno)okno).Dodaj() },
+        };
+
+        /// <summary>
+        /// Wykonuje w otwartym oknie polecenie przypisane nazwie elementu menu (jeśli jest)
+        /// </summary>
+        public static void WykonajPolecenie(String nazwa, System.Windows.Forms.Form okno)
+        {
+            Action<System.Windows.Forms.Form> polecenie;
+            if (Polecenia.TryGetValue(nazwa, out polecenie))
+                polecenie(okno);
+        }
 
         /// <summary>
         /// Zwraca typ okna dla nazwy elementu menu albo null, gdy nazwa nie ma okna

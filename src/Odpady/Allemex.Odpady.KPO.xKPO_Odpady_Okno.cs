@@ -526,7 +526,7 @@ public class xKPO_Odpady_Okno : XtraForm
 	private void PokazObszar()
 	{
 		// Obszar (miasto, wieś) podaje się dla odpadów komunalnych (grupa 20)
-		Kontener_Obszar.Visibility = (Towar_KodOdpadu.Text ?? "").StartsWith("20") ? LayoutVisibility.Always : LayoutVisibility.Never;
+		Kontener_Obszar.Visibility = (Towar_KodOdpadu.Text ?? "").StartsWith("20") ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -534,7 +534,7 @@ public class xKPO_Odpady_Okno : XtraForm
 	{
 		// Rodzaj baterii podaje się dla baterii i akumulatorów (16 06, 20 01 33, 20 01 34)
 		String kod = Towar_KodOdpadu.Text ?? "";
-		Kontener_RodzajBaterii.Visibility = kod.StartsWith("16 06") || kod.StartsWith("20 01 33") || kod.StartsWith("20 01 34") ? LayoutVisibility.Always : LayoutVisibility.Never;
+		Kontener_RodzajBaterii.Visibility = kod.StartsWith("16 06") || kod.StartsWith("20 01 33") || kod.StartsWith("20 01 34") ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

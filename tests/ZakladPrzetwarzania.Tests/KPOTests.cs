@@ -24,7 +24,7 @@ namespace ZakladPrzetwarzania.Tests
         {
             baza = Baza.Nowa();
             Session s = Aplikacja.Sesja;
-            xKontrahent k = new xKontrahent(s) { Nazwa = "Eko-Serwis" };
+            xKontrahent k = new xKontrahent(s) { Nazwa = "Eko-Serwis", Miasto = "Opole", Gmina = "Dobrzeń Wielki" };
             k.Save();
             new Oddzial(s) { Kod = "1", Nazwa = "Opole" }.Save();
             new Towar(s) { Nazwa = "Papier", KodOdpadu = "15 01 01", Jednostka = "Mg" }.Save();
@@ -83,7 +83,7 @@ namespace ZakladPrzetwarzania.Tests
             var karty = new XPCollection<xKPO>(Aplikacja.Sesja).OrderBy(k => k.Id).ToList();
             Assert.Equal(new[] { "1/" + DateTime.Today.Year + "/KPO", "2/" + DateTime.Today.Year + "/KPO" }, karty.Select(k => k.Numer));
             Assert.Equal("KEO-1501", karty[1].NumerKEO);
-            Assert.Equal(new[] { "Eko-Serwis", "Trans-Pol" }, new[] { karty[1].NazwaKontrahenta, karty[1].NazwaTransportujacego });
+            Assert.Equal(new[] { "Eko-Serwis", "Trans-Pol", "Dobrzeń Wielki" }, new[] { karty[1].NazwaKontrahenta, karty[1].NazwaTransportujacego, karty[1].MiejscePrzeznaczenia });
             Assert.Equal("Opole", karty[1].Oddzial.Nazwa);
             xKPO_Odpady pozycja = karty[1].Odpady.Single();
             Assert.Equal(new Object[] { "Papier", "15 01 01", 5m, 500m }, new Object[] { pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.MasaOdpadow, pozycja.WartoscNetto });

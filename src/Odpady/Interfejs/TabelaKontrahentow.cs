@@ -11,35 +11,22 @@ namespace Allemex.Odpady.Interfejs
     /// </summary>
     public class TabelaKontrahentow
     {
-        private static readonly String[,] Kolumny =
-        {
-            { Schematy.KPO_Odpady_Kontrahenci.KodKontrahenta, "Kod" }, { Schematy.KPO_Odpady_Kontrahenci.PelnaNazwa, "Nazwa" },
-            { Schematy.KPO_Odpady_Kontrahenci.Miasto, "Miasto" }, { Schematy.KPO_Odpady_Kontrahenci.KodPocztowy, "KodPocztowy" },
-            { Schematy.KPO_Odpady_Kontrahenci.Ulica, "Ulica" }, { Schematy.KPO_Odpady_Kontrahenci.PeselNip, "NIP" },
-            { Schematy.KPO_Odpady_Kontrahenci.Opis, "Notatka" }, { Schematy.KPO_Odpady_Kontrahenci.Gmina, "Gmina" },
-            { Schematy.KPO_Odpady_Kontrahenci.Wojewodztwo, "Wojewodztwo" }, { Schematy.KPO_Odpady_Kontrahenci.Powiat, "Powiat" },
-        };
-
         public DataTable DataTable
         {
             get
             {
                 DataTable tabela = new DataTable("KPO_Odpady_Kontrahenci");
                 tabela.Columns.Add(Schematy.KPO_Odpady_Kontrahenci.IdKontrahenta, typeof(int));
-                for (int i = 0; i < Kolumny.GetLength(0); i++)
+                foreach (String kolumna in new[] { Schematy.KPO_Odpady_Kontrahenci.KodKontrahenta, Schematy.KPO_Odpady_Kontrahenci.PelnaNazwa, Schematy.KPO_Odpady_Kontrahenci.Miasto,
+                    Schematy.KPO_Odpady_Kontrahenci.KodPocztowy, Schematy.KPO_Odpady_Kontrahenci.Ulica, Schematy.KPO_Odpady_Kontrahenci.PeselNip, Schematy.KPO_Odpady_Kontrahenci.Opis,
+                    Schematy.KPO_Odpady_Kontrahenci.Gmina, Schematy.KPO_Odpady_Kontrahenci.Wojewodztwo, Schematy.KPO_Odpady_Kontrahenci.Powiat })
                 {
-                    tabela.Columns.Add(Kolumny[i, 0], typeof(String));
+                    tabela.Columns.Add(kolumna, typeof(String));
                 }
                 foreach (xKontrahent k in new XPCollection<xKontrahent>(Aplikacja.Sesja))
                 {
-                    DataRow wiersz = tabela.NewRow();
-                    wiersz[0] = k.Oid;
-                    for (int i = 0; i < Kolumny.GetLength(0); i++)
-                    {
-                        // Pola, których kontrahent nie ma, zostają puste
-                        wiersz[i + 1] = (Object)Convert.ToString(k.ClassInfo.FindMember(Kolumny[i, 1])?.GetValue(k)) ?? DBNull.Value;
-                    }
-                    tabela.Rows.Add(wiersz);
+                    // Kontrahent nie ma powiatu: miejsce przeznaczenia bierze wtedy gminę, miasto albo województwo
+                    tabela.Rows.Add(k.Oid, k.Kod, k.Nazwa, k.Miasto, k.KodPocztowy, (k.Ulica + " " + k.NumerDomu).Trim(), String.IsNullOrEmpty(k.NIP) ? k.Pesel : k.NIP, k.Notatka, k.Gmina, k.Wojewodztwo, null);
                 }
                 return tabela;
             }

@@ -84,6 +84,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
+        /// <summary>Raised for each row shown: the handler may set the row's colours in e.Appearance.</summary>
+        public event RowStyleEventHandler RowStyle;
+
         /// <summary>Raised after the user's edit was written to the row's object.</summary>
         public event Base.CellValueChangedEventHandler CellValueChanged;
 
@@ -177,6 +180,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl?.ShowData();
         }
 
+        internal void OnRowStyle(RowStyleEventArgs e)
+        {
+            RowStyle?.Invoke(this, e);
+        }
+
         internal void OnCellValueChanged(Base.CellValueChangedEventArgs e)
         {
             CellValueChanged?.Invoke(this, e);
@@ -191,6 +199,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             CustomColumnSort?.Invoke(this, e);
         }
+    }
+
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle)
+        {
+            RowHandle = rowHandle;
+        }
+
+        public int RowHandle { get; }
+
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     /// <summary>Editable lets the user edit the cells (of the columns that allow it); a change is shown at once.</summary>
