@@ -907,7 +907,7 @@ public class xKPO_Odpady_Okno : XtraForm
 		this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.layoutControl1.Name = "layoutControl1";
 		this.layoutControl1.Root = this.layoutControlGroup1;
-		this.layoutControl1.Size = new System.Drawing.Size(620, 520);
+		this.layoutControl1.Size = new System.Drawing.Size(620, 560);
 		this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
 		this.Przycisk_Anuluj.Text = "Anuluj";
 		this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -1045,182 +1045,200 @@ public class xKPO_Odpady_Okno : XtraForm
 		this.layoutControlItem1,
 		this.tabbedControlGroup1,
 		this.layoutControlItem2,
-		this.layoutControlItem4,
-		this.Grupa_DaneTowaru,
-		this.layoutControlGroup3,
-		this.emptySpaceItem2,
-		this.emptySpaceItem4,
-		this.emptySpaceItem6,
-		this.emptySpaceItem7,
-		this.emptySpaceItem5,
-		this.emptySpaceItem8,
-		this.emptySpaceItem9,
-		this.emptySpaceItem10,
-		this.emptySpaceItem11,
-		this.emptySpaceItem1,
-		this.emptySpaceItem3,
-		this.emptySpaceItem12,
-		this.emptySpaceItem13});
+		this.layoutControlItem3});
 		this.layoutControlGroup1.Name = "layoutControlGroup1";
 		this.layoutControlGroup1.GroupBordersVisible = false;
-		this.layoutControlItem1.Control = this.Przycisk_Anuluj;
+		this.layoutControlGroup1.TextVisible = false;
+		this.layoutControlItem1.Control = this.data;
 		this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
 		this.layoutControlItem1.Name = "layoutControlItem1";
-		this.layoutControlItem1.TextVisible = false;
+		this.layoutControlItem1.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem1.Text = "Data";
 		this.tabbedControlGroup1.Location = new System.Drawing.Point(0, 24);
 		this.tabbedControlGroup1.Name = "tabbedControlGroup1";
+		this.tabbedControlGroup1.Size = new System.Drawing.Size(600, 420);
 		this.tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.LayoutControlGroup[] {
+		this.Grupa_DaneTowaru,
 		this.layoutControlGroup2,
 		this.layoutControlGroup4,
 		this.layoutControlGroup5,
 		this.layoutControlGroup6,
 		this.layoutControlGroup7});
 		this.layoutControlItem2.Control = this.Przycisk_OK;
-		this.layoutControlItem2.Location = new System.Drawing.Point(0, 24);
+		this.layoutControlItem2.Location = new System.Drawing.Point(0, 48);
 		this.layoutControlItem2.Name = "layoutControlItem2";
+		this.layoutControlItem2.Size = new System.Drawing.Size(400, 24);
 		this.layoutControlItem2.TextVisible = false;
-		this.layoutControlItem4.Control = this.data;
-		this.layoutControlItem4.Location = new System.Drawing.Point(0, 48);
-		this.layoutControlItem4.Name = "layoutControlItem4";
-		this.layoutControlItem4.Text = "Data";
+		this.layoutControlItem3.Control = this.Przycisk_Anuluj;
+		this.layoutControlItem3.Location = new System.Drawing.Point(400, 48);
+		this.layoutControlItem3.Name = "layoutControlItem3";
+		this.layoutControlItem3.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem3.TextVisible = false;
 		this.Grupa_DaneTowaru.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-		this.emptySpaceItem2});
-		this.Grupa_DaneTowaru.Name = "Grupa_DaneTowaru";
-		this.Grupa_DaneTowaru.TextVisible = false;
-		this.Grupa_DaneTowaru.GroupBordersVisible = false;
-		this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-		this.emptySpaceItem4});
-		this.layoutControlGroup3.Name = "layoutControlGroup3";
-		this.layoutControlGroup3.TextVisible = false;
-		this.layoutControlGroup3.GroupBordersVisible = false;
-		this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+		this.Kontener_cmbTowar,
+		this.layoutControlItem4,
 		this.layoutControlItem5,
 		this.layoutControlItem6,
 		this.layoutControlItem7,
-		this.layoutControlItem11,
-		this.Kontener_CenaNetto,
-		this.layoutControlItem13,
-		this.layoutControlItem14,
-		this.Kontener_cmbTowar,
-		this.Kontener_IloscWydana,
-		this.Kontener_WartoscNetto,
-		this.Kontener_CenaZrodlowa,
+		this.layoutControlItem9,
+		this.layoutControlItem10,
 		this.Kontener_RodzajBaterii,
 		this.Kontener_Obszar,
-		this.layoutControlItem28,
-		this.layoutControlItem29,
-		this.layoutControlItem30,
-		this.layoutControlItem36,
-		this.emptySpaceItem6});
-		this.layoutControlGroup2.Name = "layoutControlGroup2";
-		this.layoutControlGroup2.Text = "Towar";
-		this.layoutControlItem5.Control = this.Link_WybierzTowar;
-		this.layoutControlItem5.Location = new System.Drawing.Point(0, 0);
-		this.layoutControlItem5.Name = "layoutControlItem5";
-		this.layoutControlItem5.TextVisible = false;
-		this.layoutControlItem6.Control = this.Towar_KodOdpadu;
-		this.layoutControlItem6.Location = new System.Drawing.Point(0, 24);
-		this.layoutControlItem6.Name = "layoutControlItem6";
-		this.layoutControlItem6.Text = "Kod odpadu";
-		this.layoutControlItem7.Control = this.Towar_Nazwa;
-		this.layoutControlItem7.Location = new System.Drawing.Point(0, 48);
-		this.layoutControlItem7.Name = "layoutControlItem7";
-		this.layoutControlItem7.Text = "Nazwa towaru";
-		this.layoutControlItem11.Control = this.Jednostka;
-		this.layoutControlItem11.Location = new System.Drawing.Point(0, 72);
-		this.layoutControlItem11.Name = "layoutControlItem11";
-		this.layoutControlItem11.Text = "Jednostka";
-		this.Kontener_CenaNetto.Control = this.CenaNetto;
-		this.Kontener_CenaNetto.Location = new System.Drawing.Point(0, 96);
-		this.Kontener_CenaNetto.Name = "Kontener_CenaNetto";
-		this.Kontener_CenaNetto.Text = "Cena netto";
-		this.layoutControlItem13.Control = this.MasaOdpadow;
-		this.layoutControlItem13.Location = new System.Drawing.Point(0, 120);
-		this.layoutControlItem13.Name = "layoutControlItem13";
-		this.layoutControlItem13.Text = "Masa odpadów";
-		this.layoutControlItem14.Control = this.Towar_RodzajOdpadu;
-		this.layoutControlItem14.Location = new System.Drawing.Point(0, 144);
-		this.layoutControlItem14.Name = "layoutControlItem14";
-		this.layoutControlItem14.Text = "Rodzaj odpadu";
+		this.emptySpaceItem2});
+		this.Grupa_DaneTowaru.Name = "Grupa_DaneTowaru";
+		this.Grupa_DaneTowaru.Text = "Towar";
 		this.Kontener_cmbTowar.Control = this.cmbTowar;
-		this.Kontener_cmbTowar.Location = new System.Drawing.Point(0, 168);
+		this.Kontener_cmbTowar.Location = new System.Drawing.Point(0, 0);
 		this.Kontener_cmbTowar.Name = "Kontener_cmbTowar";
+		this.Kontener_cmbTowar.Size = new System.Drawing.Size(400, 24);
 		this.Kontener_cmbTowar.Text = "Towar";
-		this.Kontener_IloscWydana.Control = this.IloscWydana;
-		this.Kontener_IloscWydana.Location = new System.Drawing.Point(0, 192);
-		this.Kontener_IloscWydana.Name = "Kontener_IloscWydana";
-		this.Kontener_IloscWydana.Text = "Ilość wydana";
-		this.Kontener_WartoscNetto.Control = this.WartoscNetto;
-		this.Kontener_WartoscNetto.Location = new System.Drawing.Point(0, 216);
-		this.Kontener_WartoscNetto.Name = "Kontener_WartoscNetto";
-		this.Kontener_WartoscNetto.Text = "Wartość netto";
-		this.Kontener_CenaZrodlowa.Control = this.CenaZrodlowa;
-		this.Kontener_CenaZrodlowa.Location = new System.Drawing.Point(0, 240);
-		this.Kontener_CenaZrodlowa.Name = "Kontener_CenaZrodlowa";
-		this.Kontener_CenaZrodlowa.Text = "Cena źródłowa";
+		this.layoutControlItem4.Control = this.Link_WybierzTowar;
+		this.layoutControlItem4.Location = new System.Drawing.Point(400, 0);
+		this.layoutControlItem4.Name = "layoutControlItem4";
+		this.layoutControlItem4.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem4.TextVisible = false;
+		this.layoutControlItem5.Control = this.Towar_Nazwa;
+		this.layoutControlItem5.Location = new System.Drawing.Point(0, 24);
+		this.layoutControlItem5.Name = "layoutControlItem5";
+		this.layoutControlItem5.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem5.Text = "Nazwa towaru";
+		this.layoutControlItem6.Control = this.Towar_KodOdpadu;
+		this.layoutControlItem6.Location = new System.Drawing.Point(0, 48);
+		this.layoutControlItem6.Name = "layoutControlItem6";
+		this.layoutControlItem6.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem6.Text = "Kod odpadu";
+		this.layoutControlItem7.Control = this.cmbKodOdpadu;
+		this.layoutControlItem7.Location = new System.Drawing.Point(400, 48);
+		this.layoutControlItem7.Name = "layoutControlItem7";
+		this.layoutControlItem7.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem7.Text = "Kod odpadu (lista)";
+		this.layoutControlItem9.Control = this.Towar_RodzajOdpadu;
+		this.layoutControlItem9.Location = new System.Drawing.Point(0, 72);
+		this.layoutControlItem9.Name = "layoutControlItem9";
+		this.layoutControlItem9.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem9.Text = "Rodzaj odpadu";
+		this.layoutControlItem10.Control = this.PKWUiU;
+		this.layoutControlItem10.Location = new System.Drawing.Point(0, 96);
+		this.layoutControlItem10.Name = "layoutControlItem10";
+		this.layoutControlItem10.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem10.Text = "PKWiU";
 		this.Kontener_RodzajBaterii.Control = this.RodzajBaterii;
-		this.Kontener_RodzajBaterii.Location = new System.Drawing.Point(0, 264);
+		this.Kontener_RodzajBaterii.Location = new System.Drawing.Point(0, 120);
 		this.Kontener_RodzajBaterii.Name = "Kontener_RodzajBaterii";
+		this.Kontener_RodzajBaterii.Size = new System.Drawing.Size(400, 24);
 		this.Kontener_RodzajBaterii.Text = "Rodzaj baterii";
 		this.Kontener_Obszar.Control = this.Obszar;
-		this.Kontener_Obszar.Location = new System.Drawing.Point(0, 288);
+		this.Kontener_Obszar.Location = new System.Drawing.Point(400, 120);
 		this.Kontener_Obszar.Name = "Kontener_Obszar";
+		this.Kontener_Obszar.Size = new System.Drawing.Size(200, 24);
 		this.Kontener_Obszar.Text = "Obszar";
-		this.layoutControlItem28.Control = this.SuchaMasa;
-		this.layoutControlItem28.Location = new System.Drawing.Point(0, 312);
-		this.layoutControlItem28.Name = "layoutControlItem28";
-		this.layoutControlItem28.Text = "Sucha masa";
-		this.layoutControlItem29.Control = this.PKWUiU;
-		this.layoutControlItem29.Location = new System.Drawing.Point(0, 336);
-		this.layoutControlItem29.Name = "layoutControlItem29";
-		this.layoutControlItem29.Text = "PKWiU";
-		this.layoutControlItem30.Control = this.cmbKodOdpadu;
-		this.layoutControlItem30.Location = new System.Drawing.Point(0, 360);
-		this.layoutControlItem30.Name = "layoutControlItem30";
-		this.layoutControlItem30.Text = "Kod odpadu (lista)";
-		this.layoutControlItem36.Control = this.Zanieczyszczenia;
-		this.layoutControlItem36.Location = new System.Drawing.Point(0, 384);
-		this.layoutControlItem36.Name = "layoutControlItem36";
-		this.layoutControlItem36.Text = "Zanieczyszczenia";
-		this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+		this.emptySpaceItem2.Location = new System.Drawing.Point(0, 144);
+		this.emptySpaceItem2.Name = "emptySpaceItem2";
+		this.emptySpaceItem2.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+		this.layoutControlItem11,
+		this.Kontener_CenaNetto,
+		this.Kontener_CenaZrodlowa,
+		this.layoutControlItem13,
+		this.Kontener_WartoscNetto,
+		this.Kontener_IloscWydana,
+		this.layoutControlItem14,
 		this.layoutControlItem8,
-		this.Kontener_KartaEwidencji_Wybierz,
+		this.emptySpaceItem4});
+		this.layoutControlGroup2.Name = "layoutControlGroup2";
+		this.layoutControlGroup2.Text = "Cena i masa";
+		this.layoutControlItem11.Control = this.Jednostka;
+		this.layoutControlItem11.Location = new System.Drawing.Point(0, 0);
+		this.layoutControlItem11.Name = "layoutControlItem11";
+		this.layoutControlItem11.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem11.Text = "Jednostka";
+		this.Kontener_CenaNetto.Control = this.CenaNetto;
+		this.Kontener_CenaNetto.Location = new System.Drawing.Point(0, 24);
+		this.Kontener_CenaNetto.Name = "Kontener_CenaNetto";
+		this.Kontener_CenaNetto.Size = new System.Drawing.Size(400, 24);
+		this.Kontener_CenaNetto.Text = "Cena netto";
+		this.Kontener_CenaZrodlowa.Control = this.CenaZrodlowa;
+		this.Kontener_CenaZrodlowa.Location = new System.Drawing.Point(400, 24);
+		this.Kontener_CenaZrodlowa.Name = "Kontener_CenaZrodlowa";
+		this.Kontener_CenaZrodlowa.Size = new System.Drawing.Size(200, 24);
+		this.Kontener_CenaZrodlowa.Text = "Cena źródłowa";
+		this.layoutControlItem13.Control = this.MasaOdpadow;
+		this.layoutControlItem13.Location = new System.Drawing.Point(0, 48);
+		this.layoutControlItem13.Name = "layoutControlItem13";
+		this.layoutControlItem13.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem13.Text = "Masa odpadów";
+		this.Kontener_WartoscNetto.Control = this.WartoscNetto;
+		this.Kontener_WartoscNetto.Location = new System.Drawing.Point(400, 48);
+		this.Kontener_WartoscNetto.Name = "Kontener_WartoscNetto";
+		this.Kontener_WartoscNetto.Size = new System.Drawing.Size(200, 24);
+		this.Kontener_WartoscNetto.Text = "Wartość netto";
+		this.Kontener_IloscWydana.Control = this.IloscWydana;
+		this.Kontener_IloscWydana.Location = new System.Drawing.Point(0, 72);
+		this.Kontener_IloscWydana.Name = "Kontener_IloscWydana";
+		this.Kontener_IloscWydana.Size = new System.Drawing.Size(400, 24);
+		this.Kontener_IloscWydana.Text = "Ilość wydana";
+		this.layoutControlItem14.Control = this.SuchaMasa;
+		this.layoutControlItem14.Location = new System.Drawing.Point(400, 72);
+		this.layoutControlItem14.Name = "layoutControlItem14";
+		this.layoutControlItem14.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem14.Text = "Sucha masa";
+		this.layoutControlItem8.Control = this.Zanieczyszczenia;
+		this.layoutControlItem8.Location = new System.Drawing.Point(0, 96);
+		this.layoutControlItem8.Name = "layoutControlItem8";
+		this.layoutControlItem8.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem8.Text = "Zanieczyszczenia";
+		this.emptySpaceItem4.Location = new System.Drawing.Point(0, 120);
+		this.emptySpaceItem4.Name = "emptySpaceItem4";
+		this.emptySpaceItem4.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
 		this.layoutControlItem17,
+		this.Kontener_KartaEwidencji_Wybierz,
 		this.layoutControlItem19,
+		this.layoutControlItem20,
 		this.layoutControlItem21,
 		this.layoutControlItem22,
 		this.layoutControlItem23,
-		this.emptySpaceItem7});
+		this.emptySpaceItem6});
 		this.layoutControlGroup4.Name = "layoutControlGroup4";
 		this.layoutControlGroup4.Text = "Karta i magazyn";
-		this.layoutControlItem8.Control = this.KartaEwidencji;
-		this.layoutControlItem8.Location = new System.Drawing.Point(0, 0);
-		this.layoutControlItem8.Name = "layoutControlItem8";
-		this.layoutControlItem8.Text = "Karta ewidencji";
-		this.Kontener_KartaEwidencji_Wybierz.Control = this.KartaEwidencji_Wybierz;
-		this.Kontener_KartaEwidencji_Wybierz.Location = new System.Drawing.Point(0, 24);
-		this.Kontener_KartaEwidencji_Wybierz.Name = "Kontener_KartaEwidencji_Wybierz";
-		this.Kontener_KartaEwidencji_Wybierz.TextVisible = false;
-		this.layoutControlItem17.Control = this.KartaEwidencji_Dostepnosc;
-		this.layoutControlItem17.Location = new System.Drawing.Point(0, 48);
+		this.layoutControlItem17.Control = this.KartaEwidencji;
+		this.layoutControlItem17.Location = new System.Drawing.Point(0, 0);
 		this.layoutControlItem17.Name = "layoutControlItem17";
-		this.layoutControlItem17.Text = "Dostępność na karcie";
-		this.layoutControlItem19.Control = this.Przycisk_Dostepnosc_KartaEwidencji;
-		this.layoutControlItem19.Location = new System.Drawing.Point(0, 72);
+		this.layoutControlItem17.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem17.Text = "Karta ewidencji";
+		this.Kontener_KartaEwidencji_Wybierz.Control = this.KartaEwidencji_Wybierz;
+		this.Kontener_KartaEwidencji_Wybierz.Location = new System.Drawing.Point(400, 0);
+		this.Kontener_KartaEwidencji_Wybierz.Name = "Kontener_KartaEwidencji_Wybierz";
+		this.Kontener_KartaEwidencji_Wybierz.Size = new System.Drawing.Size(200, 24);
+		this.Kontener_KartaEwidencji_Wybierz.TextVisible = false;
+		this.layoutControlItem19.Control = this.KartaEwidencji_Dostepnosc;
+		this.layoutControlItem19.Location = new System.Drawing.Point(0, 24);
 		this.layoutControlItem19.Name = "layoutControlItem19";
-		this.layoutControlItem19.TextVisible = false;
-		this.layoutControlItem21.Control = this.Dostepnosc_Magazyn;
-		this.layoutControlItem21.Location = new System.Drawing.Point(0, 96);
+		this.layoutControlItem19.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem19.Text = "Dostępność na karcie";
+		this.layoutControlItem20.Control = this.Przycisk_Dostepnosc_KartaEwidencji;
+		this.layoutControlItem20.Location = new System.Drawing.Point(400, 24);
+		this.layoutControlItem20.Name = "layoutControlItem20";
+		this.layoutControlItem20.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem20.TextVisible = false;
+		this.layoutControlItem21.Control = this.cmbMagazyn;
+		this.layoutControlItem21.Location = new System.Drawing.Point(0, 48);
 		this.layoutControlItem21.Name = "layoutControlItem21";
-		this.layoutControlItem21.Text = "Stan w magazynie";
-		this.layoutControlItem22.Control = this.Dostepnosc_Magazyn_Sprawdz;
-		this.layoutControlItem22.Location = new System.Drawing.Point(0, 120);
+		this.layoutControlItem21.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem21.Text = "Magazyn";
+		this.layoutControlItem22.Control = this.Dostepnosc_Magazyn;
+		this.layoutControlItem22.Location = new System.Drawing.Point(0, 72);
 		this.layoutControlItem22.Name = "layoutControlItem22";
-		this.layoutControlItem22.TextVisible = false;
-		this.layoutControlItem23.Control = this.cmbMagazyn;
-		this.layoutControlItem23.Location = new System.Drawing.Point(0, 144);
+		this.layoutControlItem22.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem22.Text = "Stan w magazynie";
+		this.layoutControlItem23.Control = this.Dostepnosc_Magazyn_Sprawdz;
+		this.layoutControlItem23.Location = new System.Drawing.Point(400, 72);
 		this.layoutControlItem23.Name = "layoutControlItem23";
-		this.layoutControlItem23.Text = "Magazyn";
+		this.layoutControlItem23.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem23.TextVisible = false;
+		this.emptySpaceItem6.Location = new System.Drawing.Point(0, 96);
+		this.emptySpaceItem6.Name = "emptySpaceItem6";
+		this.emptySpaceItem6.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlGroup5.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
 		this.layoutControlItem12,
 		this.layoutControlItem15,
@@ -1230,125 +1248,155 @@ public class xKPO_Odpady_Okno : XtraForm
 		this.layoutControlItem25,
 		this.layoutControlItem26,
 		this.layoutControlItem27,
-		this.layoutControlItem31,
-		this.emptySpaceItem5});
+		this.layoutControlItem28,
+		this.emptySpaceItem7});
 		this.layoutControlGroup5.Name = "layoutControlGroup5";
 		this.layoutControlGroup5.Text = "Miejsce pochodzenia";
-		this.layoutControlItem12.Control = this.DataZamknieciaWorka;
+		this.layoutControlItem12.Control = this.cmbMiejsceProwadzenia;
 		this.layoutControlItem12.Location = new System.Drawing.Point(0, 0);
 		this.layoutControlItem12.Name = "layoutControlItem12";
-		this.layoutControlItem12.Text = "Data zamknięcia worka";
+		this.layoutControlItem12.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem12.Text = "Miejsce prowadzenia";
 		this.layoutControlItem15.Control = this.Miejsce_Wojewodztwo;
 		this.layoutControlItem15.Location = new System.Drawing.Point(0, 24);
 		this.layoutControlItem15.Name = "layoutControlItem15";
+		this.layoutControlItem15.Size = new System.Drawing.Size(400, 24);
 		this.layoutControlItem15.Text = "Województwo";
-		this.layoutControlItem16.Control = this.Miejsce_NrLokalu;
-		this.layoutControlItem16.Location = new System.Drawing.Point(0, 48);
+		this.layoutControlItem16.Control = this.Miejsce_Gmina;
+		this.layoutControlItem16.Location = new System.Drawing.Point(400, 24);
 		this.layoutControlItem16.Name = "layoutControlItem16";
-		this.layoutControlItem16.Text = "Nr lokalu";
-		this.layoutControlItem18.Control = this.Miejsce_NrDomu;
-		this.layoutControlItem18.Location = new System.Drawing.Point(0, 72);
+		this.layoutControlItem16.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem16.Text = "Gmina";
+		this.layoutControlItem18.Control = this.Miejsce_Miasto;
+		this.layoutControlItem18.Location = new System.Drawing.Point(0, 48);
 		this.layoutControlItem18.Name = "layoutControlItem18";
-		this.layoutControlItem18.Text = "Nr domu";
-		this.layoutControlItem24.Control = this.Miejsce_Ulica;
-		this.layoutControlItem24.Location = new System.Drawing.Point(0, 96);
+		this.layoutControlItem18.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem18.Text = "Miejscowość";
+		this.layoutControlItem24.Control = this.Miejsce_KodPocztowy;
+		this.layoutControlItem24.Location = new System.Drawing.Point(400, 48);
 		this.layoutControlItem24.Name = "layoutControlItem24";
-		this.layoutControlItem24.Text = "Ulica";
-		this.layoutControlItem25.Control = this.Miejsce_KodPocztowy;
-		this.layoutControlItem25.Location = new System.Drawing.Point(0, 120);
+		this.layoutControlItem24.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem24.Text = "Kod pocztowy";
+		this.layoutControlItem25.Control = this.Miejsce_Ulica;
+		this.layoutControlItem25.Location = new System.Drawing.Point(0, 72);
 		this.layoutControlItem25.Name = "layoutControlItem25";
-		this.layoutControlItem25.Text = "Kod pocztowy";
-		this.layoutControlItem26.Control = this.Miejsce_Miasto;
-		this.layoutControlItem26.Location = new System.Drawing.Point(0, 144);
+		this.layoutControlItem25.Size = new System.Drawing.Size(300, 24);
+		this.layoutControlItem25.Text = "Ulica";
+		this.layoutControlItem26.Control = this.Miejsce_NrDomu;
+		this.layoutControlItem26.Location = new System.Drawing.Point(300, 72);
 		this.layoutControlItem26.Name = "layoutControlItem26";
-		this.layoutControlItem26.Text = "Miejscowość";
-		this.layoutControlItem27.Control = this.Miejsce_Gmina;
-		this.layoutControlItem27.Location = new System.Drawing.Point(0, 168);
+		this.layoutControlItem26.Size = new System.Drawing.Size(150, 24);
+		this.layoutControlItem26.Text = "Nr domu";
+		this.layoutControlItem27.Control = this.Miejsce_NrLokalu;
+		this.layoutControlItem27.Location = new System.Drawing.Point(450, 72);
 		this.layoutControlItem27.Name = "layoutControlItem27";
-		this.layoutControlItem27.Text = "Gmina";
-		this.layoutControlItem31.Control = this.cmbMiejsceProwadzenia;
-		this.layoutControlItem31.Location = new System.Drawing.Point(0, 192);
-		this.layoutControlItem31.Name = "layoutControlItem31";
-		this.layoutControlItem31.Text = "Miejsce prowadzenia";
+		this.layoutControlItem27.Size = new System.Drawing.Size(150, 24);
+		this.layoutControlItem27.Text = "Nr lokalu";
+		this.layoutControlItem28.Control = this.DataZamknieciaWorka;
+		this.layoutControlItem28.Location = new System.Drawing.Point(0, 96);
+		this.layoutControlItem28.Name = "layoutControlItem28";
+		this.layoutControlItem28.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem28.Text = "Data zamknięcia worka";
+		this.emptySpaceItem7.Location = new System.Drawing.Point(0, 120);
+		this.emptySpaceItem7.Name = "emptySpaceItem7";
+		this.emptySpaceItem7.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlGroup6.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-		this.layoutControlItem3,
-		this.layoutControlItem9,
-		this.layoutControlItem10,
-		this.layoutControlItem20,
+		this.layoutControlItem29,
+		this.layoutControlItem30,
+		this.layoutControlItem31,
 		this.layoutControlItem32,
 		this.layoutControlItem34,
 		this.layoutControlItem33,
 		this.layoutControlItem35,
-		this.emptySpaceItem8});
+		this.layoutControlItem36,
+		this.emptySpaceItem5});
 		this.layoutControlGroup6.Name = "layoutControlGroup6";
 		this.layoutControlGroup6.Text = "Dokumenty";
-		this.layoutControlItem3.Control = this.cmbNumerRejestracyjny;
-		this.layoutControlItem3.Location = new System.Drawing.Point(0, 0);
-		this.layoutControlItem3.Name = "layoutControlItem3";
-		this.layoutControlItem3.Text = "Numer rejestracyjny";
-		this.layoutControlItem9.Control = this.opis;
-		this.layoutControlItem9.Location = new System.Drawing.Point(0, 24);
-		this.layoutControlItem9.Name = "layoutControlItem9";
-		this.layoutControlItem9.Text = "Opis";
-		this.layoutControlItem10.Control = this.NumerFVAT;
-		this.layoutControlItem10.Location = new System.Drawing.Point(0, 48);
-		this.layoutControlItem10.Name = "layoutControlItem10";
-		this.layoutControlItem10.Text = "Numer faktury";
-		this.layoutControlItem20.Control = this.cmbNumerRejestracyjny_Wybierz;
-		this.layoutControlItem20.Location = new System.Drawing.Point(0, 72);
-		this.layoutControlItem20.Name = "layoutControlItem20";
-		this.layoutControlItem20.TextVisible = false;
-		this.layoutControlItem32.Control = this.Prowizja;
-		this.layoutControlItem32.Location = new System.Drawing.Point(0, 96);
+		this.layoutControlItem29.Control = this.cmbNumerRejestracyjny;
+		this.layoutControlItem29.Location = new System.Drawing.Point(0, 0);
+		this.layoutControlItem29.Name = "layoutControlItem29";
+		this.layoutControlItem29.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem29.Text = "Numer rejestracyjny";
+		this.layoutControlItem30.Control = this.cmbNumerRejestracyjny_Wybierz;
+		this.layoutControlItem30.Location = new System.Drawing.Point(400, 0);
+		this.layoutControlItem30.Name = "layoutControlItem30";
+		this.layoutControlItem30.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem30.TextVisible = false;
+		this.layoutControlItem31.Control = this.NumerFVAT;
+		this.layoutControlItem31.Location = new System.Drawing.Point(0, 24);
+		this.layoutControlItem31.Name = "layoutControlItem31";
+		this.layoutControlItem31.Size = new System.Drawing.Size(400, 24);
+		this.layoutControlItem31.Text = "Numer faktury";
+		this.layoutControlItem32.Control = this.KwitWagowy_Numer;
+		this.layoutControlItem32.Location = new System.Drawing.Point(400, 24);
 		this.layoutControlItem32.Name = "layoutControlItem32";
-		this.layoutControlItem32.TextVisible = false;
+		this.layoutControlItem32.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem32.Text = "Numer kwitu wagowego";
 		this.layoutControlItem34.Control = this.NumerCertyfikatu;
-		this.layoutControlItem34.Location = new System.Drawing.Point(0, 120);
+		this.layoutControlItem34.Location = new System.Drawing.Point(0, 48);
 		this.layoutControlItem34.Name = "layoutControlItem34";
+		this.layoutControlItem34.Size = new System.Drawing.Size(400, 24);
 		this.layoutControlItem34.Text = "Numer certyfikatu";
-		this.layoutControlItem33.Control = this.NumerPojemnika;
-		this.layoutControlItem33.Location = new System.Drawing.Point(0, 144);
+		this.layoutControlItem33.Control = this.Prowizja;
+		this.layoutControlItem33.Location = new System.Drawing.Point(400, 48);
 		this.layoutControlItem33.Name = "layoutControlItem33";
-		this.layoutControlItem33.Text = "Numer pojemnika";
-		this.layoutControlItem35.Control = this.KwitWagowy_Numer;
-		this.layoutControlItem35.Location = new System.Drawing.Point(0, 168);
+		this.layoutControlItem33.Size = new System.Drawing.Size(200, 24);
+		this.layoutControlItem33.TextVisible = false;
+		this.layoutControlItem35.Control = this.NumerPojemnika;
+		this.layoutControlItem35.Location = new System.Drawing.Point(0, 72);
 		this.layoutControlItem35.Name = "layoutControlItem35";
-		this.layoutControlItem35.Text = "Numer kwitu wagowego";
+		this.layoutControlItem35.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem35.Text = "Numer pojemnika";
+		this.layoutControlItem36.Control = this.opis;
+		this.layoutControlItem36.Location = new System.Drawing.Point(0, 96);
+		this.layoutControlItem36.Name = "layoutControlItem36";
+		this.layoutControlItem36.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlItem36.Text = "Opis";
+		this.emptySpaceItem5.Location = new System.Drawing.Point(0, 120);
+		this.emptySpaceItem5.Name = "emptySpaceItem5";
+		this.emptySpaceItem5.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlGroup7.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
 		this.layoutControlItem38,
 		this.layoutControlItem39,
 		this.layoutControlItem40,
 		this.layoutControlItem41,
 		this.layoutControlItem37,
-		this.emptySpaceItem9});
+		this.emptySpaceItem8});
 		this.layoutControlGroup7.Name = "layoutControlGroup7";
 		this.layoutControlGroup7.Text = "Odpady komunalne";
 		this.layoutControlItem38.Control = this.Komunalne_Przekazane_Skladowanie;
 		this.layoutControlItem38.Location = new System.Drawing.Point(0, 0);
 		this.layoutControlItem38.Name = "layoutControlItem38";
+		this.layoutControlItem38.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlItem38.Text = "Przekazane do składowania";
 		this.layoutControlItem39.Control = this.Komunalne_Przekazane_TermiczneP;
 		this.layoutControlItem39.Location = new System.Drawing.Point(0, 24);
 		this.layoutControlItem39.Name = "layoutControlItem39";
+		this.layoutControlItem39.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlItem39.Text = "Przekazane do przekształcenia termicznego";
 		this.layoutControlItem40.Control = this.Komunalne_Przekazane_MBP;
 		this.layoutControlItem40.Location = new System.Drawing.Point(0, 48);
 		this.layoutControlItem40.Name = "layoutControlItem40";
+		this.layoutControlItem40.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlItem40.Text = "Przekazane do MBP";
 		this.layoutControlItem41.Control = this.Komunalne_Przekazane_Sortowanie;
 		this.layoutControlItem41.Location = new System.Drawing.Point(0, 72);
 		this.layoutControlItem41.Name = "layoutControlItem41";
+		this.layoutControlItem41.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlItem41.Text = "Przekazane do sortowania";
 		this.layoutControlItem37.Control = this.Komunalne_Przekazane_InneProcesy;
 		this.layoutControlItem37.Location = new System.Drawing.Point(0, 96);
 		this.layoutControlItem37.Name = "layoutControlItem37";
+		this.layoutControlItem37.Size = new System.Drawing.Size(600, 24);
 		this.layoutControlItem37.Text = "Przekazane do innych procesów";
-		this.emptySpaceItem2.Name = "emptySpaceItem2";
-		this.emptySpaceItem4.Name = "emptySpaceItem4";
-		this.emptySpaceItem6.Name = "emptySpaceItem6";
-		this.emptySpaceItem7.Name = "emptySpaceItem7";
-		this.emptySpaceItem5.Name = "emptySpaceItem5";
+		this.emptySpaceItem8.Location = new System.Drawing.Point(0, 120);
 		this.emptySpaceItem8.Name = "emptySpaceItem8";
+		this.emptySpaceItem8.Size = new System.Drawing.Size(600, 24);
+		this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+});
+		this.layoutControlGroup3.Name = "layoutControlGroup3";
+		this.layoutControlGroup3.GroupBordersVisible = false;
+		this.layoutControlGroup3.TextVisible = false;
 		this.emptySpaceItem9.Name = "emptySpaceItem9";
 		this.emptySpaceItem10.Name = "emptySpaceItem10";
 		this.emptySpaceItem11.Name = "emptySpaceItem11";
@@ -1358,7 +1406,7 @@ public class xKPO_Odpady_Okno : XtraForm
 		this.emptySpaceItem13.Name = "emptySpaceItem13";
 		this.AcceptButton = this.Przycisk_OK;
 		this.CancelButton = this.Przycisk_Anuluj;
-		this.ClientSize = new System.Drawing.Size(620, 520);
+		this.ClientSize = new System.Drawing.Size(620, 560);
 		this.Controls.Add(this.layoutControl1);
 		this.Controls.Add(this.barDockControlLeft);
 		this.Controls.Add(this.barDockControlRight);
