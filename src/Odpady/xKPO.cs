@@ -106,6 +106,9 @@ namespace Allemex.Odpady
         [NonPersistent]
         public object PoleOddzial { get { return Oddzial; } set { Oddzial = (Oddzial)value; } }
 
+        /// <summary>
+        /// Kod i nazwa oddziału do pokazania; pole okna jest tylko do odczytu, więc zapis niczego nie zmienia
+        /// </summary>
         [NonPersistent]
         public string Oddzial_Info { get { return Oddzial == null ? null : Oddzial.Kod + " " + Oddzial.Nazwa; } set { } }
 
@@ -167,7 +170,8 @@ namespace Allemex.Odpady
         public decimal CenaNetto { get { return PoleTowar.CenaNetto; } set { PoleTowar.CenaNetto = value; } }
 
         /// <summary>
-        /// Kod ewidencyjny karty: jego kod kreskowy jest numerem KEO karty, jego nazwa skrócona kodem odpadu pozycji
+        /// Kod ewidencyjny karty: jego kod kreskowy jest numerem KEO karty, jego nazwa skrócona i pełna kodem i rodzajem
+        /// odpadu pozycji
         /// </summary>
         public void PodajDaneIdKEO(int Id)
         {
@@ -176,6 +180,7 @@ namespace Allemex.Odpady
             if (kod != null)
             {
                 NumerKEO = kod.Field<string>(Schematy.KPO_Odpady_KodEwidencyjny.KodKreskowy);
+                PoleTowar.KodOdpadu = kod.Field<string>(Schematy.KPO_Odpady_KodEwidencyjny.NazwaSkrocona);
                 PoleTowar.RodzajOdpadu = kod.Field<string>(Schematy.KPO_Odpady_KodEwidencyjny.NazwaPelna);
                 PoleTowar.IdKEO = Id;
             }

@@ -66,9 +66,13 @@ namespace ZakladPrzetwarzania.Tests
                 KPOOkno_Uproszczona okno = WystawKPO();
                 using (Odpowiedzi odp = new Odpowiedzi(Pierwszy, Pierwszy, Pierwszy, Pierwszy))
                 {
-                    Link(okno, "Link_WybierzKodOdpadu");
                     Link(okno, "Link_WybierzOddzial");
                     Link(okno, "Link_WybierzTowar");
+                    // Kod z listy kodów albo z wyszukiwania w trakcie pisania
+                    if (i == 1)
+                        Link(okno, "Link_WybierzKodOdpadu");
+                    else
+                        Baza.Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "papier";
                     Baza.Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent;
                     Baza.Pole<SearchLookUpEdit>(okno, "cmbTransportujacy").EditValue = przewoznik;
                     Baza.Pole<CalcEdit>(okno, "IloscTowaru").Value = 2.5m * i;
