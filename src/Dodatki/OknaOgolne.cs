@@ -27,6 +27,8 @@ namespace Allemex.Dodatki
             Okno.FormBorderStyle = FormBorderStyle.None;
             Okno.Dock = DockStyle.Fill;
             Okno.FormClosed += (s, e) => Close();
+            // Zamknięcie tego okna zamyka osadzone okno, więc jego FormClosing też się wykonuje
+            FormClosing += (s, e) => { if (!Okno.IsDisposed) Okno.Close(); };
 
             this.Text = Okno.Text;
             this.ClientSize = Okno.ClientSize;

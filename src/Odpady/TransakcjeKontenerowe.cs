@@ -11,6 +11,7 @@ namespace Allemex.Odpady
     public class TransakcjeKontenerowe : DevExpress.XtraEditors.XtraForm
     {
         private TextBox Informacje;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskZamknij;
 
         public TransakcjeKontenerowe()
         {
@@ -35,13 +36,21 @@ namespace Allemex.Odpady
         private void InitializeComponent()
         {
             this.Informacje = new TextBox();
+            this.PrzyciskZamknij = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             this.Informacje.Dock = DockStyle.Fill;
             this.Informacje.Multiline = true;
             this.Informacje.Name = "Informacje";
             this.Informacje.ReadOnly = true;
+            this.Informacje.TabStop = false;
+            this.PrzyciskZamknij.DialogResult = DialogResult.Cancel;
+            this.PrzyciskZamknij.Dock = DockStyle.Bottom;
+            this.PrzyciskZamknij.Name = "PrzyciskZamknij";
+            this.PrzyciskZamknij.Text = "Zamknij";
+            this.CancelButton = this.PrzyciskZamknij;
             this.ClientSize = new System.Drawing.Size(420, 120);
             this.Controls.Add(this.Informacje);
+            this.Controls.Add(this.PrzyciskZamknij);
             this.Name = "TransakcjeKontenerowe";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Informacje - koszty rejestrowania kontenerow vs cyklicznych";

@@ -28,6 +28,8 @@ namespace DevExpress.XtraGrid
 
         private readonly DataGridView table;
         private readonly TextBox filterPanel;
+        private GridColumn customSorted;
+        private bool customDescending;
         private readonly List<object> rows = new List<object>();
         private List<GridColumn> shownColumns = new List<GridColumn>();
         private string shownLayout;
@@ -53,7 +55,7 @@ namespace DevExpress.XtraGrid
             table.CellValueChanged += Table_CellValueChanged;
             table.CurrentCellDirtyStateChanged += Table_CurrentCellDirtyStateChanged;
             table.DataError += Table_DataError;
-            table.SortCompare += Table_SortCompare;
+            table.ColumnHeaderMouseClick += Table_ColumnHeaderMouseClick;
             table.CellFormatting += Table_CellFormatting;
             table.DoubleClick += (sender, e) => (mainView as GridView)?.OnDoubleClick();
             Controls.Add(table);
@@ -147,6 +149,7 @@ namespace DevExpress.XtraGrid
                     shownLayout = layout;
                     shownColumns = columns;
                     sortedBy = null;
+                    customSorted = null;
                     MakeColumns(view);
                 }
                 if (shownColumns.Count > 0)
@@ -161,6 +164,10 @@ namespace DevExpress.XtraGrid
                 if (sortedBy != null && table.Columns.Contains(sortedBy))
                 {
                     table.Sort(sortedBy, direction);
+                }
+                else if (customSorted != null)
+                {
+                    SortCustom();
                 }
                 // The focused and selected objects stay so; when the focused one is gone its place is focused.
                 if (focused != InvalidRowHandle && rows.Count > 0)
@@ -269,18 +276,54 @@ namespace DevExpress.XtraGrid
             view.ActiveFilterString = filterPanel.Text;
         }
 
-        /// <summary>A column whose SortMode is Custom is sorted by the view's CustomColumnSort.</summary>
-        private void Table_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
+        /// <summary>A click on the header of a column whose SortMode is Custom sorts it by the view's CustomColumnSort.</summary>
+        private void Table_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            GridColumn column = e.Column.Index < shownColumns.Count ? shownColumns[e.Column.Index] : null;
-            if (column?.SortMode != ColumnSortMode.Custom || !(mainView is GridView view))
+            GridColumn column = e.ColumnIndex >= 0 && e.ColumnIndex < shownColumns.Count ? shownColumns[e.ColumnIndex] : null;
+            if (column?.SortMode == ColumnSortMode.Custom)
+            {
+                customDescending = customSorted == column && !customDescending;
+                customSorted = column;
+                SortCustom();
+            }
+        }
+
+        private void SortCustom()
+        {
+            int index = shownColumns.IndexOf(customSorted);
+            if (index < 0 || !(mainView is GridView view))
             {
                 return;
             }
-            CustomColumnSortEventArgs args = new CustomColumnSortEventArgs(column, e.CellValue1, e.CellValue2);
-            view.OnCustomColumnSort(args);
-            e.SortResult = args.Result;
-            e.Handled = args.Handled;
+            table.Sort(new CustomComparer(view, customSorted, index, customDescending));
+            table.Columns[index].HeaderCell.SortGlyphDirection = customDescending ? SortOrder.Descending : SortOrder.Ascending;
+        }
+
+        /// <summary>Compares two table rows by the view's CustomColumnSort (unhandled: by the values' text).</summary>
+        private class CustomComparer : IComparer
+        {
+            private readonly GridView view;
+            private readonly GridColumn column;
+            private readonly int index;
+            private readonly bool descending;
+
+            public CustomComparer(GridView view, GridColumn column, int index, bool descending)
+            {
+                this.view = view;
+                this.column = column;
+                this.index = index;
+                this.descending = descending;
+            }
+
+            public int Compare(object x, object y)
+            {
+                object value1 = ((DataGridViewRow)x).Cells[index].Value;
+                object value2 = ((DataGridViewRow)y).Cells[index].Value;
+                CustomColumnSortEventArgs args = new CustomColumnSortEventArgs(column, value1, value2);
+                view.OnCustomColumnSort(args);
+                int result = args.Handled ? args.Result : string.CompareOrdinal(Convert.ToString(value1), Convert.ToString(value2));
+                return descending ? -result : result;
+            }
         }
 
         /// <summary>A column with a colour editor shows its colour (a Color or an ARGB int) as the cell's background.</summary>
@@ -316,7 +359,7 @@ namespace DevExpress.XtraGrid
                 Type type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 DataGridViewColumn shown = column.ColumnEdit is RepositoryItemCheckEdit || type == typeof(bool)
                     ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
-                    : new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.Automatic };
+                    : new DataGridViewTextBoxColumn { SortMode = column.SortMode == ColumnSortMode.Custom ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.Automatic };
                 shown.Name = column.FieldName ?? column.Name;
                 shown.HeaderText = column.Caption ?? column.FieldName;
                 shown.FillWeight = column.Width > 0 ? Math.Min(column.Width, 1000) : 100;

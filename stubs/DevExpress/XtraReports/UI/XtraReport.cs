@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraReports.UI
 {
-    /// <summary>The preview is a window listing the texts of the bands' controls, band by band, in order.</summary>
+    /// <summary>The preview is a window listing the texts of the bands' controls, band by band, in order (Escape closes it).</summary>
     public class XtraReport : Component
     {
         public List<Band> Bands { get; } = new List<Band>();
@@ -36,8 +36,15 @@ namespace DevExpress.XtraReports.UI
 
         private Form Preview()
         {
-            Form preview = new Form { Text = "Podgląd wydruku - " + DisplayName, Size = Landscape ? new Size(900, 600) : new Size(600, 800) };
-            preview.Controls.Add(new TextBox
+            Form preview = new Form { Text = "Podgląd wydruku - " + DisplayName, Size = Landscape ? new Size(900, 600) : new Size(600, 800), KeyPreview = true };
+            preview.KeyDown += (sender, e) =>
+            {
+                if (e.KeyCode == Keys.Escape)
+                {
+                    preview.Close();
+                }
+            };
+            TextBox texts = new TextBox
             {
                 Name = "Tresc",
                 Dock = DockStyle.Fill,
@@ -47,7 +54,9 @@ namespace DevExpress.XtraReports.UI
                 WordWrap = false,
                 Font = new Font(FontFamily.GenericMonospace, 9f),
                 Text = Texts()
-            });
+            };
+            preview.Controls.Add(texts);
+            preview.Shown += (sender, e) => texts.Select(0, 0);
             return preview;
         }
     }
