@@ -319,7 +319,7 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Odpady.Interfejs.Oddzial Odd = (Odpady.Interfejs.Oddzial)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.DefinicjaOddzialu Odd = (Allemex.Kontrahenci.DefinicjaOddzialu)lok.WybranyWiersz;
                     if (Odd == null)
                     {
                         return;

@@ -32,7 +32,7 @@ namespace ZakladPrzetwarzania.Tests
                 kolejka = new Queue<Action<Form>>(kroki);
                 zegar.Tick += (s, e) =>
                 {
-                    Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !widziane.Contains(f));
+                    Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.TopLevel && f.Visible && !(f is OknaOgolne) && !widziane.Contains(f));
                     if (okno == null)
                     {
                         return;
@@ -166,8 +166,8 @@ namespace ZakladPrzetwarzania.Tests
         public void PrzypisanieOddzialu_ZapisujeKodOddzialuWybranymKontenerom()
         {
             String baza = Baza.Nowa();
-            new Oddzial(Aplikacja.Sesja) { Kod = "5", Nazwa = "Kraków" }.Save();
-            new Oddzial(Aplikacja.Sesja) { Kod = "12", Nazwa = "Gdańsk" }.Save();
+            new Allemex.Kontrahenci.DefinicjaOddzialu(Aplikacja.Sesja) { Kod = "5", Miasto = "Kraków" }.Save();
+            new Allemex.Kontrahenci.DefinicjaOddzialu(Aplikacja.Sesja) { Kod = "12", Miasto = "Gdańsk" }.Save();
             Kontener("A", "1");
             Kontener("B", "2");
             Kontener("C", "3");
@@ -209,7 +209,7 @@ namespace ZakladPrzetwarzania.Tests
             Action<Form> czytaj = f =>
             {
                 teksty.Add(f.Text + ": " + String.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
-                f.Close();
+                f.DialogResult = DialogResult.Cancel;
             };
             using (new Odpowiedzi(czytaj, czytaj, czytaj))
             {
@@ -240,7 +240,7 @@ namespace ZakladPrzetwarzania.Tests
                 Baza.Pole<ListBox>(f, "Lista").SelectedIndex = 0;
                 Baza.Pole<SimpleButton>(f, "PrzyciskOK").PerformClick();
             };
-            using (Odpowiedzi odp = new Odpowiedzi(wybierz, f => f.Close()))
+            using (Odpowiedzi odp = new Odpowiedzi(wybierz, f => f.DialogResult = DialogResult.OK))
             {
                 Kliknij(okno, "MenuImportuj_WybranaBaza");
                 Assert.Empty(odp.Nieoczekiwane);

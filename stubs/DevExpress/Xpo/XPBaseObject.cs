@@ -62,6 +62,10 @@ namespace DevExpress.Xpo
         [Browsable(false)]
         public bool IsLoading => Loading;
 
+        /// <summary>Any object the program hangs on this object; not stored.</summary>
+        [Browsable(false)]
+        public object Tag { get; set; }
+
         [Browsable(false)]
         public bool IsDeleted
         {
@@ -100,6 +104,26 @@ namespace DevExpress.Xpo
             OnChanged(propertyName, oldValue, newValue);
             return true;
         }
+
+        /// <summary>A [Delayed] property's value: the stand-in loads it with the object and keeps it here.</summary>
+        protected T GetDelayedPropertyValue<T>(string propertyName)
+        {
+            return delayed != null && delayed.TryGetValue(propertyName, out var value) ? (T)value : default(T);
+        }
+
+        protected bool SetDelayedPropertyValue<T>(string propertyName, T newValue)
+        {
+            T oldValue = GetDelayedPropertyValue<T>(propertyName);
+            if (EqualityComparer<T>.Default.Equals(oldValue, newValue))
+            {
+                return false;
+            }
+            (delayed ?? (delayed = new Dictionary<string, object>()))[propertyName] = newValue;
+            OnChanged(propertyName, oldValue, newValue);
+            return true;
+        }
+
+        private Dictionary<string, object> delayed;
 
         /// <summary>Marks the object modified (unless it is being loaded) and raises PropertyChanged.</summary>
         protected virtual void OnChanged(string propertyName, object oldValue, object newValue)
@@ -143,6 +167,11 @@ namespace DevExpress.Xpo
         }
 
         public XPLiteObject(Session session)
+            : base(session)
+        {
+        }
+
+        protected XPLiteObject(Session session, XPClassInfo classInfo)
             : base(session)
         {
         }
