@@ -333,7 +333,7 @@ namespace DevExpress.XtraGrid
                 && (e.Value is Color || e.Value is int))
             {
                 e.CellStyle.BackColor = e.Value is int argb ? Color.FromArgb(argb) : (Color)e.Value;
-                e.CellStyle.ForeColor = e.CellStyle.BackColor;
+                e.CellStyle.ForeColor = e.CellStyle.SelectionBackColor = e.CellStyle.SelectionForeColor = e.CellStyle.BackColor;
             }
         }
 
