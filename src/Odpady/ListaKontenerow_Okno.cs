@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -370,7 +371,7 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Odpady.Interfejs.Kontrahent Odd = (Odpady.Interfejs.Kontrahent)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.xKontrahent Odd = (Allemex.Kontrahenci.xKontrahent)lok.WybranyWiersz;
                     if (Odd == null)
                     {
                         return;

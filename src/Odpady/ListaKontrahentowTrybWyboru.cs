@@ -4,16 +4,26 @@ using Allemex.Odpady.Interfejs;
 
 namespace Allemex.Odpady
 {
-    public class ListaKontrahentowTrybWyboru : DevExpress.XtraEditors.XtraForm
+    /// <summary>
+    /// Lista kontrahentów w trybie wyboru (okno modalne listy kontrahentów z OK / Anuluj):
+    /// OK zwraca wskazanego kontrahenta w WybranyWiersz, Anuluj nic
+    /// </summary>
+    public class ListaKontrahentowTrybWyboru : Allemex.Kontrahenci.ListaKontrahentow_Okno
     {
         public ListaKontrahentowTrybWyboru(AkumulatorKPO modul)
         {
+            Modul = modul;
         }
+
+        public AkumulatorKPO Modul { get; private set; }
 
         public TrybPracy Tryb { get; set; }
 
         public Form PrzekazanyKontener { get; set; }
 
-        public Object WybranyWiersz { get; private set; }
+        public Object WybranyWiersz
+        {
+            get { return xModel; }
+        }
     }
 }

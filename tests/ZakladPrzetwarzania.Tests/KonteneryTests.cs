@@ -65,6 +65,7 @@ namespace ZakladPrzetwarzania.Tests
         {
             OknaOgolne host = new OknaOgolne(null, NazwaOkna.ZwrocOkno(menu), new List<Object>(), false);
             host.Show();
+            NazwaOkna.WykonajPolecenie(menu, host.Okno);
             return (T)host.Okno;
         }
 
@@ -163,11 +164,12 @@ namespace ZakladPrzetwarzania.Tests
         }
 
         [Fact]
-        public void PrzypisanieOddzialu_ZapisujeKodOddzialuWybranymKontenerom()
+        public void PrzypisanieOddzialuIKontrahenta_ZapisujeKodWybranymKontenerom()
         {
             String baza = Baza.Nowa();
             new Allemex.Kontrahenci.DefinicjaOddzialu(Aplikacja.Sesja) { Kod = "5", Miasto = "Kraków" }.Save();
             new Allemex.Kontrahenci.DefinicjaOddzialu(Aplikacja.Sesja) { Kod = "12", Miasto = "Gdańsk" }.Save();
+            new Allemex.Kontrahenci.xKontrahent(Aplikacja.Sesja) { Kod = "77", Nazwa = "Firma" }.Save();
             Kontener("A", "1");
             Kontener("B", "2");
             Kontener("C", "3");
@@ -181,17 +183,25 @@ namespace ZakladPrzetwarzania.Tests
                 Baza.Pole<GridView>(f, "WidokListy").FocusedRowHandle = 1;
                 Baza.Pole<SimpleButton>(f, "PrzyciskOK").PerformClick();
             };
-            using (Odpowiedzi odp = new Odpowiedzi(Tak, gdansk, Tak, gdansk))
+            Action<Form> firma = f =>
+            {
+                ((Allemex.Kontrahenci.ListaKontrahentow_Okno)f).WidokListy.FocusedRowHandle = 0;
+                ((SimpleButton)typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno).GetField("PrzyciskOK", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).PerformClick();
+            };
+            using (Odpowiedzi odp = new Odpowiedzi(Tak, gdansk, Tak, gdansk, Tak, firma))
             {
                 Kliknij(okno, "MenuSpecjalne_PrzypiszOddzial");
                 Assert.Equal(new[] { 12, 0, 12 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdOddzialu));
                 widok.FocusedRowHandle = 1;
                 Kliknij(okno, "MenuSpecjalne_PrzypiszOddzial");
+                widok.FocusedRowHandle = 2;
+                Kliknij(okno, "MenuSpecjalne_PrzypiszKontrahenta");
                 Assert.Empty(odp.Nieoczekiwane);
             }
 
             Aplikacja.OtworzBaze(baza);
             Assert.Equal(new[] { 12, 12, 12 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdOddzialu));
+            Assert.Equal(new[] { 0, 0, 77 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdKontrahenta));
         }
 
         [Fact]

@@ -67,9 +67,12 @@ namespace Allemex.Odpady.Interfejs
         public Repozytoria(Session sesja)
         {
             DaneKontenery = new TabelaPodreczna(sesja, typeof(Kontener));
+            DaneKontrahenci = new TabelaPodreczna(sesja, typeof(Allemex.Kontrahenci.xKontrahent));
         }
 
         public TabelaPodreczna DaneKontenery { get; private set; }
+
+        public TabelaPodreczna DaneKontrahenci { get; private set; }
     }
 
     public static class BazaOperacjeRozszerzenia

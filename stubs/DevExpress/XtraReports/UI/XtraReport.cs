@@ -5,8 +5,6 @@ namespace DevExpress.XtraReports.UI
 {
     public partial class XtraReport : Component
     {
-        /// <summary>The page orientation; the preview shows the same texts either way.</summary>
-        public bool Landscape { get; set; }
     }
 }
 

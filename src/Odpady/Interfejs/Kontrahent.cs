@@ -1,7 +1,0 @@
-namespace Allemex.Odpady.Interfejs
-{
-    public class Kontrahent
-    {
-        public string Kod { get; set; }
-    }
-}
