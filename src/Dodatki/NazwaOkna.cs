@@ -24,6 +24,9 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Action<System.Windows.Forms.Form>> Polecenia = new Dictionary<String, Action<System.Windows.Forms.Form>>()
         {
             { "PolecenieDodajKontrahenta", okno => ((Allemex.Kontrahenci.ListaKontrahentow_Okno)okno).Dodaj() },
+            { "MenuSlowniki_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
+            { "MenuCRM_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
+            { "MenuCRM_TerminarzOdbioruKontenerow_Okno", okno => ((Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno)okno).Otworz() },
         };
 
         /// <summary>

@@ -320,7 +320,7 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Odpady.Interfejs.Oddzial Odd = (Odpady.Interfejs.Oddzial)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.DefinicjaOddzialu Odd = (Allemex.Kontrahenci.DefinicjaOddzialu)lok.WybranyWiersz;
                     if (Odd == null)
                     {
                         return;
@@ -371,7 +371,7 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Odpady.Interfejs.Kontrahent Odd = (Odpady.Interfejs.Kontrahent)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.xKontrahent Odd = (Allemex.Kontrahenci.xKontrahent)lok.WybranyWiersz;
                     if (Odd == null)
                     {
                         return;
