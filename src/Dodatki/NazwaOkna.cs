@@ -16,7 +16,7 @@ namespace Allemex.Dodatki
             { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
             { "PoleceniePokazListeKontrahentow", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
             { "PolecenieDodajKontrahenta", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
-            { "PolecenieWystawKPO", typeof(Allemex.Odpady.KPOOkno_Uproszczona) },
+            { "PolecenieWystawKPO", typeof(Allemex.Odpady.KPOOkno_Uproszczona_NowaKarta) },
         };
 
         /// <summary>
@@ -25,6 +25,9 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Action<System.Windows.Forms.Form>> Polecenia = new Dictionary<String, Action<System.Windows.Forms.Form>>()
         {
             { "PolecenieDodajKontrahenta", okno => ((Allemex.Kontrahenci.ListaKontrahentow_Okno)okno).Dodaj() },
+            { "MenuSlowniki_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
+            { "MenuCRM_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
+            { "MenuCRM_TerminarzOdbioruKontenerow_Okno", okno => ((Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno)okno).Otworz() },
         };
 
         /// <summary>

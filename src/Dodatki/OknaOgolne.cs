@@ -27,12 +27,12 @@ namespace Allemex.Dodatki
             Okno.FormBorderStyle = FormBorderStyle.None;
             Okno.Dock = DockStyle.Fill;
             Okno.FormClosed += (s, e) => Close();
+            // Zamknięcie tego okna zamyka osadzone okno, więc jego FormClosing też się wykonuje
+            FormClosing += (s, e) => { if (!Okno.IsDisposed) Okno.Close(); };
 
             this.Text = Okno.Text;
             this.ClientSize = Okno.ClientSize;
             this.Controls.Add(Okno);
-            // Okno z publicznym Otworz() wczytuje przy otwarciu swoje dane
-            typ.GetMethod("Otworz", Type.EmptyTypes)?.Invoke(Okno, null);
             Okno.Show();
         }
     }

@@ -125,6 +125,16 @@ namespace Allemex.Kontrahenci
             set { SetPropertyValue<string>("Wojewodztwo", ref fWojewodztwo, value); }
         }
 
+        /// <summary>
+        /// Powiat (miejsce przeznaczenia odpadów na karcie KPO)
+        /// </summary>
+        private string fPowiat;
+        public string Powiat
+        {
+            get { return fPowiat; }
+            set { SetPropertyValue<string>("Powiat", ref fPowiat, value); }
+        }
+
         private string fAdresKorespondencyjny;
         public string AdresKorespondencyjny
         {

@@ -3,17 +3,18 @@ using DevExpress.Xpo;
 
 namespace Allemex.Odpady
 {
-    public partial class KPOOkno_Uproszczona
+    /// <summary>
+    /// Okno KPO otwierane z menu ("Wystaw KPO"): wystawia nową kartę we własnej jednostce pracy. Karta jest gotowa,
+    /// zanim okno się pokaże; OK potwierdzone w weryfikacji towarów zapisuje ją z jej pozycją w bazie i zamyka okno,
+    /// Anuluj zamyka je bez zapisu.
+    /// </summary>
+    public class KPOOkno_Uproszczona_NowaKarta : KPOOkno_Uproszczona
     {
-        /// <summary>
-        /// Okno otwarte z menu ("Wystaw KPO") wystawia nową kartę we własnej jednostce pracy: OK potwierdzone w
-        /// weryfikacji towarów zapisuje kartę z jej pozycją w bazie i zamyka okno, Anuluj zamyka je bez zapisu
-        /// </summary>
-        public void Otworz()
+        public KPOOkno_Uproszczona_NowaKarta()
         {
             Sesja = new UnitOfWork();
             xModel = xKPO.Nowa(Sesja);
-            przycisk_ok.Click += (s, e) =>
+            ((Button)AcceptButton).Click += (s, e) =>
             {
                 if (DialogResult == DialogResult.OK)
                 {
@@ -21,7 +22,7 @@ namespace Allemex.Odpady
                     Close();
                 }
             };
-            przycisk_anuluj.Click += (s, e) => Close();
+            ((Button)CancelButton).Click += (s, e) => Close();
         }
     }
 }

@@ -419,7 +419,7 @@ namespace Allemex.Odpady
             ListaOddzialow lok = new ListaOddzialow(AkumulatorOddzial.Oddzial_KPO)
             {
                 Tryb = TrybPracy.Wybor,
-                xModel = (Odpady.Interfejs.Oddzial)xModel.PoleOddzial,
+                xModel = (Allemex.Kontrahenci.DefinicjaOddzialu)xModel.PoleOddzial,
                 PrzekazanyKontener = this
             };
             lok.ShowDialog();

@@ -15,7 +15,7 @@ namespace Allemex.Odpady
         private GridControl Lista;
         private GridView WidokListy;
         private GridColumn colKod;
-        private GridColumn colNazwa;
+        private GridColumn colMiasto;
         private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
         private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
 
@@ -23,7 +23,7 @@ namespace Allemex.Odpady
         {
             Modul = modul;
             InitializeComponent();
-            Lista.DataSource = new DevExpress.Xpo.XPCollection(Program.Baza.BazaOperacje, typeof(Oddzial));
+            Lista.DataSource = new DevExpress.Xpo.XPCollection(Program.Baza.BazaOperacje, typeof(Allemex.Kontrahenci.DefinicjaOddzialu));
         }
 
         public AkumulatorOddzial Modul { get; private set; }
@@ -37,12 +37,12 @@ namespace Allemex.Odpady
         /// <summary>
         /// Oddział wskazany przy otwarciu, po OK wybrany
         /// </summary>
-        public Oddzial xModel { get; set; }
+        public Allemex.Kontrahenci.DefinicjaOddzialu xModel { get; set; }
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
             WybranyWiersz = WidokListy.GetFocusedRow();
-            xModel = WybranyWiersz as Oddzial ?? xModel;
+            xModel = WybranyWiersz as Allemex.Kontrahenci.DefinicjaOddzialu ?? xModel;
             Close();
         }
 
@@ -51,7 +51,7 @@ namespace Allemex.Odpady
             this.Lista = new GridControl();
             this.WidokListy = new GridView();
             this.colKod = new GridColumn();
-            this.colNazwa = new GridColumn();
+            this.colMiasto = new GridColumn();
             this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
             this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
@@ -60,7 +60,7 @@ namespace Allemex.Odpady
             this.Lista.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.Lista.MainView = this.WidokListy;
             this.Lista.Name = "Lista";
-            this.WidokListy.Columns.AddRange(new GridColumn[] { this.colKod, this.colNazwa });
+            this.WidokListy.Columns.AddRange(new GridColumn[] { this.colKod, this.colMiasto });
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.OptionsBehavior.Editable = false;
@@ -69,10 +69,10 @@ namespace Allemex.Odpady
             this.colKod.FieldName = "Kod";
             this.colKod.Visible = true;
             this.colKod.VisibleIndex = 0;
-            this.colNazwa.Caption = "Nazwa";
-            this.colNazwa.FieldName = "Nazwa";
-            this.colNazwa.Visible = true;
-            this.colNazwa.VisibleIndex = 1;
+            this.colMiasto.Caption = "Miasto";
+            this.colMiasto.FieldName = "Miasto";
+            this.colMiasto.Visible = true;
+            this.colMiasto.VisibleIndex = 1;
             this.PrzyciskOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.PrzyciskOK.Location = new System.Drawing.Point(230, 268);
             this.PrzyciskOK.Name = "PrzyciskOK";

@@ -69,9 +69,9 @@ namespace Allemex.Odpady
         private GrupaDokumentu fGrupa;
         public GrupaDokumentu Grupa { get { return fGrupa; } set { SetPropertyValue("Grupa", ref fGrupa, value); } }
 
-        private Oddzial fOddzial;
+        private Kontrahenci.DefinicjaOddzialu fOddzial;
         [Persistent("id_oddzialu")]
-        public Oddzial Oddzial
+        public Kontrahenci.DefinicjaOddzialu Oddzial
         {
             get { return fOddzial; }
             set
@@ -104,13 +104,13 @@ namespace Allemex.Odpady
         public string PoleIdentyfikatorKontrahenta { get { return IdentyfikatorKontrahenta; } }
 
         [NonPersistent]
-        public object PoleOddzial { get { return Oddzial; } set { Oddzial = (Oddzial)value; } }
+        public object PoleOddzial { get { return Oddzial; } set { Oddzial = (Kontrahenci.DefinicjaOddzialu)value; } }
 
         /// <summary>
-        /// Kod i nazwa oddziału do pokazania; pole okna jest tylko do odczytu, więc zapis niczego nie zmienia
+        /// Kod i miasto oddziału do pokazania; pole okna jest tylko do odczytu, więc zapis niczego nie zmienia
         /// </summary>
         [NonPersistent]
-        public string Oddzial_Info { get { return Oddzial == null ? null : Oddzial.Kod + " " + Oddzial.Nazwa; } set { } }
+        public string Oddzial_Info { get { return Oddzial == null ? null : Oddzial.Kod + " " + Oddzial.Miasto; } set { } }
 
         [NonPersistent]
         public string PoleLokalizacja { get { return Lokalizacja; } set { Lokalizacja = value; } }

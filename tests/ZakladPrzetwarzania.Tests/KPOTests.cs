@@ -24,9 +24,9 @@ namespace ZakladPrzetwarzania.Tests
         {
             baza = Baza.Nowa();
             Session s = Aplikacja.Sesja;
-            xKontrahent k = new xKontrahent(s) { Nazwa = "Eko-Serwis", Miasto = "Opole", Gmina = "Dobrzeń Wielki" };
+            xKontrahent k = new xKontrahent(s) { Nazwa = "Eko-Serwis", Miasto = "Opole", Gmina = "Dobrzeń Wielki", Powiat = "opolski" };
             k.Save();
-            new Oddzial(s) { Kod = "1", Nazwa = "Opole" }.Save();
+            new DefinicjaOddzialu(s) { Kod = "1", Miasto = "Opole" }.Save();
             new Towar(s) { Nazwa = "Papier", KodOdpadu = "15 01 01", Jednostka = "Mg" }.Save();
             new DefinicjaOdpadu(s) { Kod = "15 01 01" }.Save();
             new KodEwidencyjny(s) { NazwaSkrocona = "15 01 01", NazwaPelna = "Opakowania z papieru", KodKreskowy = "KEO-1501" }.Save();
@@ -40,9 +40,14 @@ namespace ZakladPrzetwarzania.Tests
             return (KPOOkno_Uproszczona)host.Okno;
         }
 
+        private static T Pole<T>(KPOOkno_Uproszczona okno, String nazwa)
+        {
+            return (T)typeof(KPOOkno_Uproszczona).GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+        }
+
         private static void Link(Form okno, String link)
         {
-            okno.GetType().GetMethod(link + "_OpenLink", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, new Object[] { okno, null });
+            (okno is KPOOkno_Uproszczona ? typeof(KPOOkno_Uproszczona) : okno.GetType()).GetMethod(link + "_OpenLink", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, new Object[] { okno, null });
         }
 
         private static readonly Action<Form> Pierwszy = f =>
@@ -72,12 +77,12 @@ namespace ZakladPrzetwarzania.Tests
                     if (i == 1)
                         Link(okno, "Link_WybierzKodOdpadu");
                     else
-                        Baza.Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "papier";
-                    Baza.Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent;
-                    Baza.Pole<SearchLookUpEdit>(okno, "cmbTransportujacy").EditValue = przewoznik;
-                    Baza.Pole<CalcEdit>(okno, "IloscTowaru").Value = 2.5m * i;
-                    Baza.Pole<CalcEdit>(okno, "CenaNetto").Value = 100;
-                    Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
+                        Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "papier";
+                    Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent;
+                    Pole<SearchLookUpEdit>(okno, "cmbTransportujacy").EditValue = przewoznik;
+                    Pole<CalcEdit>(okno, "IloscTowaru").Value = 2.5m * i;
+                    Pole<CalcEdit>(okno, "CenaNetto").Value = 100;
+                    Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
                     Assert.Empty(odp.Nieoczekiwane);
                 }
                 Assert.True(okno.IsDisposed);
@@ -87,8 +92,8 @@ namespace ZakladPrzetwarzania.Tests
             var karty = new XPCollection<xKPO>(Aplikacja.Sesja).OrderBy(k => k.Id).ToList();
             Assert.Equal(new[] { "1/" + DateTime.Today.Year + "/KPO", "2/" + DateTime.Today.Year + "/KPO" }, karty.Select(k => k.Numer));
             Assert.Equal("KEO-1501", karty[1].NumerKEO);
-            Assert.Equal(new[] { "Eko-Serwis", "Trans-Pol", "Dobrzeń Wielki" }, new[] { karty[1].NazwaKontrahenta, karty[1].NazwaTransportujacego, karty[1].MiejscePrzeznaczenia });
-            Assert.Equal("Opole", karty[1].Oddzial.Nazwa);
+            Assert.Equal(new[] { "Eko-Serwis", "Trans-Pol", "opolski" }, new[] { karty[1].NazwaKontrahenta, karty[1].NazwaTransportujacego, karty[1].MiejscePrzeznaczenia });
+            Assert.Equal("Opole", karty[1].Oddzial.Miasto);
             xKPO_Odpady pozycja = karty[1].Odpady.Single();
             Assert.Equal(new Object[] { "Papier", "15 01 01", 5m, 500m }, new Object[] { pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.MasaOdpadow, pozycja.WartoscNetto });
         }
@@ -106,14 +111,14 @@ namespace ZakladPrzetwarzania.Tests
             };
             using (Odpowiedzi odp = new Odpowiedzi(czytaj, Pierwszy, czytaj))
             {
-                Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
-                Baza.Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "opak";
+                Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
+                Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "opak";
                 Link(okno, "Link_WybierzOddzial");
-                Baza.Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
+                Pole<SimpleButton>(okno, "przycisk_ok").PerformClick();
                 Assert.Empty(odp.Nieoczekiwane);
             }
             Assert.Equal(new[] { "Brak wymaganej informacji o kodzie kreskowym ewidencji!", "Nie wskazano żadnego kontrahenta! Nie można utworzyć KPO!" }, komunikaty);
-            Baza.Pole<SimpleButton>(okno, "przycisk_anuluj").PerformClick();
+            Pole<SimpleButton>(okno, "przycisk_anuluj").PerformClick();
             Assert.True(okno.IsDisposed);
             Aplikacja.OtworzBaze(baza);
             Assert.Empty(new XPCollection<xKPO>(Aplikacja.Sesja));

@@ -1,17 +1,15 @@
 using System.Data;
 using System.Linq;
+using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 
 namespace Allemex.Odpady.Interfejs
 {
-    public class Kontrahent
+    /// <summary>
+    /// Wyszukiwanie kontrahentów (xKontrahent) dla okien odpadów
+    /// </summary>
+    public static class Kontrahent
     {
-        public string Kod { get; set; }
-
-        public int Id { get; set; }
-
-        public string Nazwa { get; set; }
-
         /// <summary>
         /// Wiersz kontrahenta w tabeli podręcznej kontrahentów albo null
         /// </summary>
@@ -23,10 +21,9 @@ namespace Allemex.Odpady.Interfejs
         /// <summary>
         /// Kontrahent o danym Id albo null
         /// </summary>
-        public static Kontrahent ZnajdzKontrahenta(Session sesja, int Id)
+        public static xKontrahent ZnajdzKontrahenta(Session sesja, int Id)
         {
-            DataRow r = Wiersz(Id);
-            return r == null ? null : new Kontrahent { Id = Id, Kod = r.Field<string>(Schematy.KPO_Odpady_Kontrahenci.KodKontrahenta), Nazwa = r.Field<string>(Schematy.KPO_Odpady_Kontrahenci.PelnaNazwa) };
+            return sesja.GetObjectByKey<xKontrahent>(Id);
         }
     }
 }

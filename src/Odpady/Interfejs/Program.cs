@@ -67,16 +67,16 @@ namespace Allemex.Odpady.Interfejs
         public Repozytoria(Session sesja)
         {
             DaneKontenery = new TabelaPodreczna(sesja, typeof(Kontener));
+            DaneKontrahenci = new TabelaPodreczna(sesja, typeof(Allemex.Kontrahenci.xKontrahent));
             DaneKodEwidencyjny = new TabelaPodreczna(sesja, typeof(KodEwidencyjny));
-            DaneKontrahenci = new TabelaKontrahentow();
             DaneKodZewTerenowychKodUslug = new TabelaPodreczna(sesja, typeof(KodZewTerenowychKodUslug));
         }
 
         public TabelaPodreczna DaneKontenery { get; private set; }
 
-        public TabelaPodreczna DaneKodEwidencyjny { get; private set; }
+        public TabelaPodreczna DaneKontrahenci { get; private set; }
 
-        public TabelaKontrahentow DaneKontrahenci { get; private set; }
+        public TabelaPodreczna DaneKodEwidencyjny { get; private set; }
 
         public TabelaPodreczna DaneKodZewTerenowychKodUslug { get; private set; }
     }

@@ -31,16 +31,19 @@ namespace Allemex.Odpady.Interfejs
             public const String OstatniaZmiana = "OstatniaZmiana";
         }
 
+        /// <summary>
+        /// Kolumny tabeli podręcznej kontrahentów (z xKontrahent)
+        /// </summary>
         public static class KPO_Odpady_Kontrahenci
         {
-            public const String IdKontrahenta = "IdKontrahenta";
-            public const String KodKontrahenta = "KodKontrahenta";
-            public const String PelnaNazwa = "PelnaNazwa";
+            public const String IdKontrahenta = "Oid";
+            public const String KodKontrahenta = "Kod";
+            public const String PelnaNazwa = "Nazwa";
             public const String Miasto = "Miasto";
             public const String KodPocztowy = "KodPocztowy";
             public const String Ulica = "Ulica";
-            public const String PeselNip = "PeselNip";
-            public const String Opis = "Opis";
+            public const String PeselNip = "NIP";
+            public const String Opis = "Notatka";
             public const String Gmina = "Gmina";
             public const String Wojewodztwo = "Wojewodztwo";
             public const String Powiat = "Powiat";
