@@ -3,6 +3,25 @@ using DevExpress.Xpo;
 
 namespace Allemex.Odpady
 {
+    public partial class KPOOkno_Uproszczona
+    {
+        /// <summary>
+        /// Kontrahent wybrany na liście kontrahentów otwartej z tego okna: gdy listę otworzył odnośnik
+        /// transportującego (ma fokus), zostaje transportującym, inaczej kontrahentem karty
+        /// </summary>
+        public void PrzekazanoKontrahenta(int IdKontrahenta)
+        {
+            if (Link_WybierzTransportujacego.Focused)
+            {
+                cmbTransportujacy.EditValue = IdKontrahenta;
+            }
+            else
+            {
+                Kontrahent_ZmienionoKontrahenta(IdKontrahenta);
+            }
+        }
+    }
+
     /// <summary>
     /// Okno KPO otwierane z menu ("Wystaw KPO"): wystawia nową kartę we własnej jednostce pracy. Karta jest gotowa,
     /// zanim okno się pokaże; OK potwierdzone w weryfikacji towarów zapisuje ją z jej pozycją w bazie i zamyka okno,

@@ -25,5 +25,17 @@ namespace Allemex.Odpady
         {
             get { return xModel; }
         }
+
+        /// <summary>
+        /// Kontrahent wybrany OK trafia do okna karty KPO, które otworzyło listę (PrzekazanyKontener)
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (DialogResult == DialogResult.OK && xModel != null && PrzekazanyKontener is KPOOkno_Uproszczona)
+            {
+                ((KPOOkno_Uproszczona)PrzekazanyKontener).PrzekazanoKontrahenta(xModel.Oid);
+            }
+        }
     }
 }

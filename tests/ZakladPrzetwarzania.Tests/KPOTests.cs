@@ -52,9 +52,12 @@ namespace ZakladPrzetwarzania.Tests
 
         private static readonly Action<Form> Pierwszy = f =>
         {
-            foreach (FieldInfo pole in f.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.FieldType == typeof(GridView)))
+            for (Type typ = f.GetType(); typ != typeof(Form); typ = typ.BaseType)
             {
-                ((GridView)pole.GetValue(f)).FocusedRowHandle = 0;
+                foreach (FieldInfo pole in typ.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(p => p.FieldType == typeof(GridView)))
+                {
+                    ((GridView)pole.GetValue(f)).FocusedRowHandle = 0;
+                }
             }
             f.Controls.Find("PrzyciskOK", true).OfType<Button>().Single().PerformClick();
         };
@@ -62,14 +65,14 @@ namespace ZakladPrzetwarzania.Tests
         [Fact]
         public void WystawKPO_DwieKartyZPickerowNumerowaneKolejnoIZapisaneZPozycja()
         {
-            int kontrahent = Dane(out String baza);
+            Dane(out String baza);
             xKontrahent trans = new xKontrahent(Aplikacja.Sesja) { Nazwa = "Trans-Pol" };
             trans.Save();
             int przewoznik = trans.Oid;
             for (int i = 1; i <= 2; i++)
             {
                 KPOOkno_Uproszczona okno = WystawKPO();
-                using (Odpowiedzi odp = new Odpowiedzi(Pierwszy, Pierwszy, Pierwszy, Pierwszy))
+                using (Odpowiedzi odp = new Odpowiedzi(Pierwszy, Pierwszy, Pierwszy, Pierwszy, Pierwszy))
                 {
                     Link(okno, "Link_WybierzOddzial");
                     Link(okno, "Link_WybierzTowar");
@@ -78,7 +81,7 @@ namespace ZakladPrzetwarzania.Tests
                         Link(okno, "Link_WybierzKodOdpadu");
                     else
                         Pole<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "papier";
-                    Pole<SearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent;
+                    Link(okno, "Link_WybierzKontrahenta");
                     Pole<SearchLookUpEdit>(okno, "cmbTransportujacy").EditValue = przewoznik;
                     Pole<CalcEdit>(okno, "IloscTowaru").Value = 2.5m * i;
                     Pole<CalcEdit>(okno, "CenaNetto").Value = 100;
