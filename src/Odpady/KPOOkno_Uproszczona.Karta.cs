@@ -7,11 +7,11 @@ namespace Allemex.Odpady
     {
         /// <summary>
         /// Kontrahent wybrany na liście kontrahentów otwartej z tego okna: gdy listę otworzył odnośnik
-        /// transportującego (ma fokus), zostaje transportującym, inaczej kontrahentem karty
+        /// transportującego (aktywny w oknie), zostaje transportującym, inaczej kontrahentem karty
         /// </summary>
         public void PrzekazanoKontrahenta(int IdKontrahenta)
         {
-            if (Link_WybierzTransportujacego.Focused)
+            if (ActiveControl == Link_WybierzTransportujacego)
             {
                 cmbTransportujacy.EditValue = IdKontrahenta;
             }
