@@ -1,15 +1,81 @@
-// Stand-in for DevExpress XtraReports (XtraReport, ReportPrintTool): plain types the program names.
-using System.ComponentModel;
+// Stand-in for DevExpress XtraReports (XtraReport, ReportPrintTool): a report is the bands that its designer code
+// builds; the preview is a window that shows their texts in order, Print writes the same texts to a file in the
+// folder "Wydruki" beside the program.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraReports.Parameters;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : Component
+    public class XtraReport : Band
     {
-    }
-}
+        public XtraReport()
+        {
+            Bands = new BandCollection(this);
+            Parameters = new List<Parameter>();
+        }
 
-namespace DevExpress.XtraReports.UI
-{
+        public override BandKind BandKind { get { return BandKind.Detail; } }
+        public BandCollection Bands { get; private set; }
+        public List<Parameter> Parameters { get; private set; }
+
+        internal override IEnumerable<XRControl> Dzieci()
+        {
+            return Bands;
+        }
+
+        internal override void Wypisz(List<string> wiersze)
+        {
+            foreach (Band b in Bands) b.Wypisz(wiersze);
+        }
+
+        /// <summary>Tekst wydruku: kolejne wiersze pasm i kontrolek.</summary>
+        public string TekstWydruku()
+        {
+            List<string> wiersze = new List<string>();
+            foreach (Parameter p in Parameters) wiersze.Add((p.Description ?? p.Name) + ": " + p.Value);
+            Wypisz(wiersze);
+            return string.Join(Environment.NewLine, wiersze);
+        }
+
+        public void CreateDocument() { }
+
+        public void ShowPreview()
+        {
+            Podglad().Show();
+        }
+
+        public DialogResult ShowPreviewDialog()
+        {
+            using (Form okno = Podglad()) return okno.ShowDialog();
+        }
+
+        /// <summary>Zapisuje tekst wydruku do pliku w folderze Wydruki obok programu i zwraca jego ścieżkę.</summary>
+        public string Print()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Wydruki");
+            Directory.CreateDirectory(folder);
+            string plik = Path.Combine(folder, (Name ?? GetType().Name) + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".txt");
+            File.WriteAllText(plik, TekstWydruku());
+            return plik;
+        }
+
+        private Form Podglad()
+        {
+            Form okno = new Form { Text = "Podgląd wydruku", Size = new Size(900, 700), StartPosition = FormStartPosition.CenterScreen };
+            okno.Controls.Add(new TextBox
+            {
+                Name = "Tekst", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false,
+                Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = TekstWydruku()
+            });
+            return okno;
+        }
+    }
+
     public class ReportPrintTool
     {
         public ReportPrintTool(XtraReport report)
@@ -18,5 +84,15 @@ namespace DevExpress.XtraReports.UI
         }
 
         public XtraReport Report { get; private set; }
+
+        public void ShowPreview()
+        {
+            Report.ShowPreview();
+        }
+
+        public DialogResult ShowPreviewDialog()
+        {
+            return Report.ShowPreviewDialog();
+        }
     }
 }
