@@ -11,6 +11,7 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
         {
             { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
+            { "MenuSprawozdania_SprawozdanieRoczne_Budowy", typeof(Allemex.Odpady.SprawozdanieRoczne_Budowy) },
         };
 
         /// <summary>

@@ -38,6 +38,14 @@ namespace Allemex.Odpady
             public int LP { get; set; }
         }
 
+        /// <summary>Pola wiersza pliku odpadów budowy (rozdzielone znakiem #).</summary>
+        private static class Odpady
+        {
+            public const int KodOdpadu = 0, RodzajOdpadu = 1, Masa = 2;
+        }
+
+        private DaneBudow Xpo1 = new DaneBudow();
+
         List<Pozycja_Budowy> Budowy;
 
         List<PozycjaSprawozdania> Wytworzone;
@@ -139,7 +147,7 @@ namespace Allemex.Odpady
 
                 // Only the existence of the year's file is checked. The per-site text files read
                 // below are opened without a check, and a missing one ends in the catch.
-                if (!System.IO.File.Exists(SzablonPlikuWejsciowego))
+                if (!System.IO.File.Exists(SzablonPlikuWejsciowego.Replace('\\', System.IO.Path.DirectorySeparatorChar)))
                 {
                     evWnd = Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OtworzOknoPomocy("BRAK PLIKÓW DANYCH", "Sprawozdawczość Roczna - BUDOWY - brak plików z danymi sprawozdawczymi !\r\n", null);
                     evWnd.ShowDialog(this);
@@ -190,7 +198,7 @@ namespace Allemex.Odpady
 
                     ListaKodowUbocznych Uboczne = new ListaKodowUbocznych("65.mdb");
                     string kodWPliku = string.Empty;
-                    using (System.IO.StreamReader sr = System.IO.File.OpenText(@"SprawozdaniePWO\DANE\_przetworzone.txt"))
+                    using (System.IO.StreamReader sr = System.IO.File.OpenText(@"SprawozdaniePWO\DANE\_przetworzone.txt".Replace('\\', System.IO.Path.DirectorySeparatorChar)))
                     {
                         while (!sr.EndOfStream)
                         {
@@ -217,7 +225,7 @@ namespace Allemex.Odpady
                             }
                             // The file name joins the number and the suffix, for example 123 and
                             // "A" give "123A.txt".
-                            str = System.IO.File.OpenText(@"SprawozdaniePWO\DANE\" + NumerMiescowosci + kodWPliku + ".txt");
+                            str = System.IO.File.OpenText((@"SprawozdaniePWO\DANE\" + NumerMiescowosci + kodWPliku + ".txt").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                             while (!str.EndOfStream)
                             {
                                 lin = str.ReadLine();
@@ -314,7 +322,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_GenerujSprawozdanie_Click(object sender, EventArgs e)
         {
-            Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, @"SprawozdaniePWO\Szablony\Roczne", @"Sprawozdanie_Eksport_BUD_" + this.Rok.Value.ToString() + ".xlsx");
+            Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, @"SprawozdaniePWO\Szablony\Roczne".Replace('\\', System.IO.Path.DirectorySeparatorChar), @"Sprawozdanie_Eksport_BUD_" + this.Rok.Value.ToString() + ".xlsx");
             Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.Title = "Zapisz sprawozdanie BUD roczne w pliku .xlsx";
             if (Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.ShowDialog(this) != DialogResult.OK)
             {
@@ -389,6 +397,11 @@ namespace Allemex.Odpady
                     noweOkno.Close();
                 }
             }
+        }
+
+        private void Rok_EditValueChanged(object sender, EventArgs e)
+        {
+            ZaladujBudowy();
         }
 
         private void SprawozdanieRoczne_Budowy_Shown(object sender, EventArgs e)
@@ -519,6 +532,7 @@ namespace Allemex.Odpady
             this.Rok.Properties.IsFloatValue = false;
             this.Rok.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.Rok.TabIndex = 0;
+            this.Rok.EditValueChanged += new EventHandler(this.Rok_EditValueChanged);
             // 
             // DataUtworzenia
             // 

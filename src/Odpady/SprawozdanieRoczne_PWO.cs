@@ -270,7 +270,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_GenerujSprawozdanie_Click(object sender, EventArgs e)
         {
-            Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, @"SprawozdaniePWO\Szablony\Roczne", @"Sprawozdanie_Eksport_PWO_" + this.Rok.Value.ToString() + ".xlsx");
+            Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, @"SprawozdaniePWO\Szablony\Roczne".Replace('\\', System.IO.Path.DirectorySeparatorChar), @"Sprawozdanie_Eksport_PWO_" + this.Rok.Value.ToString() + ".xlsx");
             Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.Title = "Zapisz sprawozdanie PWO roczne w pliku .xlsx";
             if (Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.ShowDialog(this) != DialogResult.OK)
             {

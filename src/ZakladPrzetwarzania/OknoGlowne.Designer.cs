@@ -219,6 +219,8 @@ namespace ZakladPrzetwarzania
             this.MenuZaswiadczenia_ZPR_Lista = new DevExpress.XtraBars.BarButtonItem();
             this.MenuUstawienia_ZPR_Ustawienia_Okno = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO = new DevExpress.XtraBars.BarButtonItem();
             this.PanelPolecenia = new DevExpress.XtraBars.Docking.DockPanel();
             this.controlContainer1 = new DevExpress.XtraBars.Docking.ControlContainer();
             this.MenuUstawienia_Akcyza = new DevExpress.XtraBars.BarButtonItem();
@@ -455,6 +457,8 @@ namespace ZakladPrzetwarzania
             this.barSubItem15,
             this.Przycisk_Sprawozdanie_Komunalne_2016_Uzupelnienie_Lista,
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno,
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy,
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO,
             this.MenuCRM,
             this.MenuCRM_PanelKontrahenta,
             this.MenuCRM_MapaKontrahentow,
@@ -533,7 +537,7 @@ namespace ZakladPrzetwarzania
             this.barSubItem13,
             this.barSubItem14});
             this.PaskiNarzedzi.MainMenu = this.MenuGlowne;
-            this.PaskiNarzedzi.MaxItemId = 191;
+            this.PaskiNarzedzi.MaxItemId = 193;
             this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckEdit1,
             this.repositoryItemTextEdit1});
@@ -1438,7 +1442,9 @@ namespace ZakladPrzetwarzania
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_Sprawozdanie_ZbieranieBaterii),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_SprawozdanieKwartalne_OdpadyKomunalne_Okno),
             new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem15),
-            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_SprawozdanieRoczne_Budowy),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_SprawozdanieRoczne_PWO)});
             this.MenuSprawozdania.Name = "MenuSprawozdania";
             // 
             // MenuSprawozdania_RSO
@@ -1522,6 +1528,20 @@ namespace ZakladPrzetwarzania
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno.Id = 113;
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno.Name = "MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno";
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
+            // 
+            // MenuSprawozdania_SprawozdanieRoczne_Budowy
+            // 
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.Caption = "Sprawozdanie roczne - BUDOWY";
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.Id = 191;
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.Name = "MenuSprawozdania_SprawozdanieRoczne_Budowy";
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
+            // 
+            // MenuSprawozdania_SprawozdanieRoczne_PWO
+            // 
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.Caption = "Sprawozdanie roczne - PWO";
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.Id = 192;
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.Name = "MenuSprawozdania_SprawozdanieRoczne_PWO";
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
             // 
             // MenuCRM
             // 
@@ -2960,6 +2980,8 @@ namespace ZakladPrzetwarzania
         private DevExpress.XtraBars.BarButtonItem MenuZaswiadczenia_ZPR_Lista;
         private DevExpress.XtraBars.BarButtonItem MenuUstawienia_ZPR_Ustawienia_Okno;
         private DevExpress.XtraBars.BarButtonItem MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno;
+        private DevExpress.XtraBars.BarButtonItem MenuSprawozdania_SprawozdanieRoczne_Budowy;
+        private DevExpress.XtraBars.BarButtonItem MenuSprawozdania_SprawozdanieRoczne_PWO;
         private DevExpress.XtraBars.Docking.DockPanel PanelPolecenia;
         private DevExpress.XtraBars.Docking.ControlContainer controlContainer1;
         private DevExpress.XtraBars.BarButtonItem MenuUstawienia_Akcyza;

@@ -91,6 +91,17 @@ namespace DevExpress.XtraGrid
             ShowData();
         }
 
+        /// <summary>Holds the refresh until EndUpdate, as BeginInit does.</summary>
+        public void BeginUpdate()
+        {
+            BeginInit();
+        }
+
+        public void EndUpdate()
+        {
+            EndInit();
+        }
+
         /// <summary>Fills the table again from the data source, keeping the focused and selected rows and the sort.</summary>
         internal void ShowData()
         {

@@ -101,6 +101,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>A date editor: a date picker wherever it is shown.</summary>
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
+        /// <summary>Ignored: the picker's own calendar.</summary>
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 
     /// <summary>A number editor; MinValue = MaxValue = 0 means no limits. IsFloatValue allows fractions.</summary>

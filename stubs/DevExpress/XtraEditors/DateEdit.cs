@@ -1,0 +1,35 @@
+// Stand-in for DevExpress XtraEditors (DateEdit): a date picker whose EditValue is its date (null leaves today).
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class DateEdit : DateTimePicker
+    {
+        public DateEdit()
+        {
+            Format = DateTimePickerFormat.Short;
+            ValueChanged += (sender, e) => EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
+
+        /// <summary>Ignored: the stand-in has no shared styles.</summary>
+        public object StyleController { get; set; }
+
+        public DateTime DateTime
+        {
+            get { return Value; }
+            set { Value = value; }
+        }
+
+        public object EditValue
+        {
+            get { return Value; }
+            set { if (value != null && value != DBNull.Value) Value = Convert.ToDateTime(value); }
+        }
+    }
+}
