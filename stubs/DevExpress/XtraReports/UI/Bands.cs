@@ -80,6 +80,7 @@ namespace DevExpress.XtraReports.UI
     public class BottomMarginBand : Band { public override BandKind BandKind { get { return BandKind.BottomMargin; } } }
     public class ReportHeaderBand : Band { public override BandKind BandKind { get { return BandKind.ReportHeader; } } }
     public class PageHeaderBand : Band { public override BandKind BandKind { get { return BandKind.PageHeader; } } }
+    public class ReportFooterBand : Band { public override BandKind BandKind { get { return BandKind.ReportFooter; } } }
     public class PageFooterBand : Band { public override BandKind BandKind { get { return BandKind.PageFooter; } } }
     public class GroupHeaderBand : Band { public override BandKind BandKind { get { return BandKind.GroupHeader; } } }
     public class GroupFooterBand : Band { public override BandKind BandKind { get { return BandKind.GroupFooter; } } }

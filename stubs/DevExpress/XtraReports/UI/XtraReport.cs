@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraReports (XtraReport, ReportPrintTool): a report is the bands that its designer code
-// builds; the preview is a window that shows their texts in order, Print writes the same texts to a file in the
-// folder "Wydruki" beside the program.
+// builds; the preview is a window that shows their texts in order, Print (and ExportToPdf) write the same texts to
+// a file (Print: in the folder "Wydruki" beside the program).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -22,6 +22,8 @@ namespace DevExpress.XtraReports.UI
         public override BandKind BandKind { get { return BandKind.Detail; } }
         public BandCollection Bands { get; private set; }
         public List<Parameter> Parameters { get; private set; }
+        public string DisplayName { get; set; }
+        public object Tag { get; set; }
 
         internal override IEnumerable<XRControl> Dzieci()
         {
@@ -60,13 +62,18 @@ namespace DevExpress.XtraReports.UI
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Wydruki");
             Directory.CreateDirectory(folder);
             string plik = Path.Combine(folder, (Name ?? GetType().Name) + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".txt");
-            File.WriteAllText(plik, TekstWydruku());
+            ExportToPdf(plik);
             return plik;
+        }
+
+        public void ExportToPdf(string plik)
+        {
+            File.WriteAllText(plik, TekstWydruku());
         }
 
         private Form Podglad()
         {
-            Form okno = new Form { Text = "Podgląd wydruku", Size = new Size(900, 700), StartPosition = FormStartPosition.CenterScreen };
+            Form okno = new Form { Name = "PrintPreview", Text = DisplayName ?? "Podgląd wydruku", Size = new Size(900, 700), StartPosition = FormStartPosition.CenterScreen };
             okno.Controls.Add(new TextBox
             {
                 Name = "Tekst", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false,
