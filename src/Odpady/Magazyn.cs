@@ -97,6 +97,37 @@ namespace Allemex.Odpady
             set { SetPropertyValue("Domyslny", ref fDomyslny, value); }
         }
 
+        xRodzajSprzetuIZuzytegoWSprzetu fRodzajOdpadu;
+        /// <summary>Rodzaj sprzętu (odpadu) gromadzonego w magazynie</summary>
+        public xRodzajSprzetuIZuzytegoWSprzetu RodzajOdpadu
+        {
+            get { return fRodzajOdpadu; }
+            set { SetPropertyValue("RodzajOdpadu", ref fRodzajOdpadu, value); }
+        }
+
+        decimal fStanTowaru;
+        /// <summary>Masa zgromadzona w magazynie</summary>
+        public decimal StanTowaru
+        {
+            get { return fStanTowaru; }
+            set { SetPropertyValue("StanTowaru", ref fStanTowaru, value); }
+        }
+
+        string fMiasto;
+        [Size(255)]
+        public string Miasto
+        {
+            get { return fMiasto; }
+            set { SetPropertyValue("Miasto", ref fMiasto, value); }
+        }
+
+        /// <summary>Nazwa magazynu, pod którą wskazują go dokumenty (NazwaMagazynu)</summary>
+        [NonPersistent]
+        public string Nazwa
+        {
+            get { return NazwaMagazynu; }
+        }
+
         #endregion
 
         [Association("Magazyn-Magazyn_Towar"), Aggregated]

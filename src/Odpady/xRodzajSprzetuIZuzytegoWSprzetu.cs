@@ -24,6 +24,13 @@ namespace Allemex.Odpady
         private xRodzajSprzetuIZuzytegoWSprzetu fNazwa_Grupa;
         public xRodzajSprzetuIZuzytegoWSprzetu Nazwa_Grupa { get { return fNazwa_Grupa; } set { SetPropertyValue("Nazwa_Grupa", ref fNazwa_Grupa, value); } }
 
+        /// <summary>Numer grupy sprzętu: grupy nadrzędnej, a rodzaj bez grupy jest grupą sam</summary>
+        [NonPersistent]
+        public string Grupa { get { return (Nazwa_Grupa ?? this).Numer; } }
+
+        [NonPersistent]
+        public string GrupaNazwa { get { return (Nazwa_Grupa ?? this).Nazwa; } }
+
         public xRodzajSprzetuIZuzytegoWSprzetu() : base() { }
 
         public xRodzajSprzetuIZuzytegoWSprzetu(Session session) : base(session) { }

@@ -46,6 +46,12 @@ namespace DevExpress.XtraBars
 
         public object Tag { get; set; }
 
+        /// <summary>Kept and not drawn: the stand-in's items show their captions.</summary>
+        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+
+        /// <summary>Kept: the stand-in's items show their captions.</summary>
+        public BarItemPaintStyle PaintStyle { get; set; }
+
         /// <summary>The text of every strip item made for this item; may be set from any thread.</summary>
         public string Caption
         {

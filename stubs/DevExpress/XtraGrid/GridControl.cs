@@ -57,6 +57,9 @@ namespace DevExpress.XtraGrid
         /// <summary>Ignored: the stand-in's grid has no context menus.</summary>
         public object MenuManager { get; set; }
 
+        /// <summary>Kept: the columns' ColumnEdit is what the stand-in reads.</summary>
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+
         public BaseView MainView
         {
             get { return mainView; }
@@ -212,6 +215,11 @@ namespace DevExpress.XtraGrid
                 selected = new[] { FocusedHandle };
             }
             return selected;
+        }
+
+        internal int RowCount
+        {
+            get { return rows.Count; }
         }
 
         internal object RowObject(int handle)

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
 using Allemex.Odpady.ViewModel;
-using Allemex.Terminal;
 using Allemex.User;
 using System;
 using System.Linq;

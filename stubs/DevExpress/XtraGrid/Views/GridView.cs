@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -83,6 +84,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GridControl?.RowObject(rowHandle);
         }
 
+        public int RowCount
+        {
+            get { return GridControl?.RowCount ?? 0; }
+        }
+
+        /// <summary>The rows' objects in the order of the data source.</summary>
+        public Data.CurrencyDataController DataController
+        {
+            get { return new Data.CurrencyDataController(Enumerable.Range(0, RowCount).Select(GetRow).ToList()); }
+        }
+
         public object GetFocusedRow()
         {
             return GetRow(FocusedRowHandle);
@@ -125,5 +137,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
+
+        /// <summary>Ignored: rows keep the table's height.</summary>
+        public bool RowAutoHeight { get; set; }
     }
 }

@@ -60,6 +60,9 @@ namespace DevExpress.XtraReports.UI
             this.wlasciciel = wlasciciel;
         }
 
+        /// <summary>Pasmo o danym numerze (stoi tu, żeby Bands[0] nie brało 0 za rodzaj pasma).</summary>
+        public new Band this[int indeks] { get { return base[indeks]; } set { base[indeks] = value; } }
+
         /// <summary>Pierwsze pasmo danego rodzaju albo null.</summary>
         public Band this[BandKind rodzaj] { get { return this.FirstOrDefault(b => b.BandKind == rodzaj); } }
 

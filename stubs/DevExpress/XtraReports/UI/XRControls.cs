@@ -37,8 +37,8 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Wiersze tekstu, które kontrolka wnosi do wydruku.</summary>
         internal virtual void Wypisz(List<string> wiersze)
         {
-            string tekst = string.Join(" ", new[] { Text }.Concat(Controls.Select(c => c.Text)).Where(s => !string.IsNullOrEmpty(s)));
-            if (tekst.Length > 0) wiersze.Add(tekst);
+            if (!string.IsNullOrEmpty(Text)) wiersze.Add(Text);
+            foreach (XRControl c in Controls) c.Wypisz(wiersze);
         }
     }
 
@@ -71,6 +71,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     public class XRLabel : XRControl { }
+    public class XRPanel : XRControl { }
     public class XRRichText : XRControl { }
     public class XRPictureBox : XRControl { }
     public class XRLine : XRControl { }

@@ -30,9 +30,10 @@ namespace DevExpress.XtraReports.UI
             return Bands;
         }
 
+        /// <summary>Pasma w kolejności wydruku (według rodzaju, pasma jednego rodzaju w kolejności dodania).</summary>
         internal override void Wypisz(List<string> wiersze)
         {
-            foreach (Band b in Bands) b.Wypisz(wiersze);
+            foreach (Band b in Bands.OrderBy(b => b.BandKind == BandKind.SubBand ? BandKind.Detail : b.BandKind)) b.Wypisz(wiersze);
         }
 
         /// <summary>Tekst wydruku: kolejne wiersze pasm i kontrolek.</summary>
