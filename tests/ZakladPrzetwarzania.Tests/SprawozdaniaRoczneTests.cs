@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Allemex.Dodatki;
 using Allemex.Odpady;
+using DevExpress.Xpo;
 using ClosedXML.Excel;
 using Xunit;
 
@@ -57,6 +59,45 @@ namespace ZakladPrzetwarzania.Tests
                 Assert.Equal(165m, arkusz.Cell(26, 4).GetValue<decimal>());
                 Assert.Equal("RAZEM:", arkusz.Cell(29, 3).GetString());
                 Assert.Equal(179m, arkusz.Cell(29, 4).GetValue<decimal>());
+            }
+        }
+
+        [Fact]
+        public void PWO_WydaniaZMagazynowDoArkusza()
+        {
+            Baza.Nowa();
+            Session sesja = Aplikacja.Sesja;
+            new Magazyn(sesja) { NazwaMagazynu = "M2", Miasto = "Opole" }.Save();
+            new XpoDokumentMagazynowy(sesja) { RodzajDokumentu = "WZ", DataCzasSprzedazy = new DateTime(2022, 5, 4), BDO_WZD = "WZD/1", Ran = "R1" }.Save();
+            new XpoDokumentMagazynowy(sesja) { RodzajDokumentu = "WZD_INDEKS_BDO", MiejsceOdbioru = 2, BDO_WZD = "WZD/1", WZDIndeksNazwaMagazynu = "M2" }.Save();
+            DaneWZ wz = new DaneWZ(sesja) { NrMagazynu = "M2", RodzajDokumentu = "WZD_INDEKS_BDO", BDO_WZD = "WZD/1", Ran = "R1" };
+            wz.Indeksy.Add(new DaneWZ_Indeks(sesja) { NrMagazynu = "M2", Kod = "1601", Ilość = 2.5m });
+            wz.Indeksy.Add(new DaneWZ_Indeks(sesja) { NrMagazynu = "M2", Kod = "160214", Ilość = 1.25m });
+            wz.Indeksy.Add(new DaneWZ_Indeks(sesja) { NrMagazynu = "M2", Kod = "160214", Ilość = 7m, BDO = 1 });
+            wz.Save();
+            new CeleryWgKodu(sesja) { KodOdpadu = "160100", Nazwa = "Pojazdy wycofane z eksploatacji" }.Save();
+            new CeleryWgKodu(sesja) { KodOdpadu = "160214", Nazwa = "Zużyte urządzenia" }.Save();
+
+            string plik = Path.Combine(Application.StartupPath, "SprawozdaniePWO", "Szablony", "Roczne", "Sprawozdanie_Eksport_PWO_2022.xlsx");
+            Directory.CreateDirectory(Path.GetDirectoryName(plik));
+            File.Delete(plik);
+            List<string> komunikaty = new List<string>();
+            using (ZamykajOkna(komunikaty))
+            using (SprawozdanieRoczne_PWO okno = new SprawozdanieRoczne_PWO())
+            {
+                okno.Show();
+                Baza.Pole<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").Value = 2022;
+                Baza.Wywolaj(okno, "Przycisk_PobierzWojewodztwa_Click");
+                Baza.Wywolaj(okno, "Przycisk_GenerujSprawozdanie_Click");
+            }
+            Assert.Empty(komunikaty);
+            using (XLWorkbook skoroszyt = new XLWorkbook(plik))
+            {
+                IXLWorksheet arkusz = skoroszyt.Worksheet(1);
+                Assert.Equal("Opole", arkusz.Cell(16, 2).GetString());
+                Assert.Equal(new[] { "16 01 00", "Pojazdy wycofane z eksploatacji", "2.5" }, new[] { 2, 3, 4 }.Select(k => arkusz.Cell(26, k).GetString()));
+                Assert.Equal(new[] { "16 02 14", "Zużyte urządzenia", "1.25" }, new[] { 2, 3, 4 }.Select(k => arkusz.Cell(27, k).GetString()));
+                Assert.Equal(3.75m, arkusz.Cell(28, 4).GetValue<decimal>());
             }
         }
     }
