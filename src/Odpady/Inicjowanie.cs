@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Linq.Expressions;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
 
@@ -12,6 +13,8 @@ namespace Allemex.Odpady
     public class Inicjowanie
     {
         public static MagazynDanych Magazyny { get; } = new MagazynDanych();
+
+        public static UnitOfWork UOW => DaneWspolne.Sesja;
 
         /// <summary>
         /// Sesja otwartej bazy; null, dopóki baza nie jest otwarta
@@ -39,6 +42,23 @@ namespace Allemex.Odpady
         public T FindFirstObject<T>(Func<T, bool> Warunek)
         {
             return Aplikacja.Sesja.Query<T>().AsEnumerable().FirstOrDefault(Warunek);
+        }
+
+        public bool ExistsFirstObject<T>(Expression<Func<T, bool>> Warunek)
+        {
+            return Aplikacja.Sesja.Query<T>().Any(Warunek);
+        }
+
+        /// <summary>Najwcześniejsza data obiektów; bez obiektów dzisiejsza</summary>
+        public DateTime Min<T>(Expression<Func<T, DateTime>> Pole)
+        {
+            return Aplikacja.Sesja.Query<T>().Select(Pole).AsEnumerable().DefaultIfEmpty(DateTime.Today).Min();
+        }
+
+        /// <summary>Najpóźniejsza data obiektów; bez obiektów dzisiejsza</summary>
+        public DateTime Max<T>(Expression<Func<T, DateTime>> Pole)
+        {
+            return Aplikacja.Sesja.Query<T>().Select(Pole).AsEnumerable().DefaultIfEmpty(DateTime.Today).Max();
         }
     }
 }

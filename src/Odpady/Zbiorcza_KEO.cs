@@ -7,29 +7,12 @@ using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraSplashScreen;
-using Allemex.Dodatki.Zaawansowane.KodyDodatkowe;
-using  Allemex.Odpady.Dodatki.Enova;
-using Allemex.Odpady.Dodatki.DokumentyPZ;
-using Allemex.Magazyny.Dodatki.KodyDodatkowe;
-using Allemex.Dodatki.KodyDodatkowe;
-using Allemex.Dodatki.XpoMetody;
-using Allemex.Dodatki.XpoMetody.Raporty;
-using Allemex.Dodatki.XpoMetody.Rozszerzone;
 using Allemex.Odpady.Dialog;
 using Allemex.Kontrahenci;
-using Allemex.Pracownicy;
 using DevExpress.XtraLayout;
 using Allemex.Odpady.ViewModel;
 using System.Collections.Generic;
-using Allemex.Odpady.OKZ_2014_MS;
-using Allemex.Odpady.PracujKontrahenci;
 using Allemex.Odpady.Raporty;
-using Allemex.Odpady.XPMetody;
-using Allemex.Odpady.Model.Klasy;
-using Allemex.WsTerminala.Dodatki;
-using Allemex.Odpady.Dodatki.OKZ;
 
 namespace Allemex.Odpady
 {
@@ -172,7 +155,7 @@ namespace Allemex.Odpady
 			}
 
 			TempKEO tKEO;
-			List<TempKEO_Pozycja> TempKEOPozycja = null;
+			TempKEOPozycja = null;
 			int strona = 0;
 			for(int i = 0; i < Dane.Count; i++)
 			{
@@ -209,9 +192,12 @@ namespace Allemex.Odpady
 			Drukuj(true, null);
 		}
 
+		List<TempKEO_Pozycja> TempKEOPozycja;
+
 		void Drukuj(bool podglad, DevExpress.Xpo.XPCollection<xKPO> lista)
 		{
 			KartaEwidencji_Odpadow_v2 raport = new KartaEwidencji_Odpadow_v2("Norweska");
+			raport.DataSource = TempKEOPozycja;
 			raport.Parametr_DataPrzyjecia.Type = typeof(System.DateTime);
 			raport.Parametr_DataPrzyjecia.Value = DateTime.Now;
 			if(podglad)

@@ -41,6 +41,10 @@ namespace Allemex.Odpady
         private DateTime fData;
         public DateTime Data { get { return fData; } set { SetPropertyValue("Data", ref fData, value); } }
 
+        /// <summary>Kod odpadu karty, nadawany pozycjom przy ich rejestracji (QuickKEO)</summary>
+        [NonPersistent]
+        public string Kod { get; set; }
+
         private string fNumer;
         public string Numer { get { return fNumer; } set { SetPropertyValue("Numer", ref fNumer, value); } }
 

@@ -194,5 +194,8 @@ namespace DevExpress.XtraEditors.Repository
                 OnChanged();
             }
         }
+
+        /// <summary>Kept: the popup shows the DisplayMember's column.</summary>
+        public XtraGrid.Views.Grid.GridView PopupView { get; set; }
     }
 }

@@ -62,6 +62,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        /// <summary>Ignored: the table marks the focused row its own way.</summary>
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
         /// <summary>Raised after the user's edit was written to the row's object.</summary>
         public event Base.CellValueChangedEventHandler CellValueChanged;
 
@@ -131,6 +136,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
         }
+    }
+
+    /// <summary>Ignored: the table shows its own focus.</summary>
+    public class GridOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+    }
+
+    public enum DrawFocusRectStyle
+    {
+        None,
+        CellFocus,
+        RowFocus,
+        RowFullFocus
     }
 
     /// <summary>View options the designer sets; the stand-in has no group panel.</summary>

@@ -18,6 +18,14 @@ namespace DevExpress.XtraReports.UI
         public virtual string Text { get; set; }
         public XRControl Parent { get; internal set; }
         public XRControlCollection Controls { get; private set; }
+        public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
+
+        /// <summary>Wpisuje do powiązanych właściwości (Text) wartości pól wiersza danych.</summary>
+        internal void Powiaz(object wiersz)
+        {
+            foreach (XRBinding b in DataBindings.Where(b => b.PropertyName == "Text"))
+                Text = string.Format(b.FormatString ?? "{0}", wiersz.GetType().GetProperty(b.DataMember)?.GetValue(wiersz));
+        }
 
         /// <summary>Wszystkie kontrolki w głąb drzewa (także w podpasmach i raportach zagnieżdżonych).</summary>
         public IEnumerable<T> AllControls<T>() where T : XRControl
@@ -67,6 +75,34 @@ namespace DevExpress.XtraReports.UI
         {
             this[index].Parent = null;
             base.RemoveItem(index);
+        }
+    }
+
+    /// <summary>Powiązanie właściwości kontrolki z polem wiersza źródła danych raportu.</summary>
+    public class XRBinding
+    {
+        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
+        {
+            PropertyName = propertyName;
+            DataMember = dataMember;
+            FormatString = formatString;
+        }
+
+        public string PropertyName { get; private set; }
+        public string DataMember { get; private set; }
+        public string FormatString { get; private set; }
+    }
+
+    public class XRBindingCollection : Collection<XRBinding>
+    {
+        public void Add(string propertyName, object dataSource, string dataMember)
+        {
+            Add(new XRBinding(propertyName, dataSource, dataMember, null));
+        }
+
+        public void Add(string propertyName, object dataSource, string dataMember, string formatString)
+        {
+            Add(new XRBinding(propertyName, dataSource, dataMember, formatString));
         }
     }
 

@@ -23,6 +23,9 @@ namespace DevExpress.XtraReports.UI
         public BandCollection Bands { get; private set; }
         public List<Parameter> Parameters { get; private set; }
         public string DisplayName { get; set; }
+
+        /// <summary>Wiersze danych: pasmo szczegółów drukuje się raz dla każdego z nich.</summary>
+        public object DataSource { get; set; }
         public object Tag { get; set; }
 
         internal override IEnumerable<XRControl> Dzieci()
@@ -33,7 +36,19 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Pasma w kolejności wydruku (według rodzaju, pasma jednego rodzaju w kolejności dodania).</summary>
         internal override void Wypisz(List<string> wiersze)
         {
-            foreach (Band b in Bands.OrderBy(b => b.BandKind == BandKind.SubBand ? BandKind.Detail : b.BandKind)) b.Wypisz(wiersze);
+            foreach (Band b in Bands.OrderBy(b => b.BandKind == BandKind.SubBand ? BandKind.Detail : b.BandKind))
+            {
+                if (b.BandKind != BandKind.Detail || !(DataSource is System.Collections.IEnumerable wiersz))
+                {
+                    b.Wypisz(wiersze);
+                    continue;
+                }
+                foreach (object dane in wiersz)
+                {
+                    foreach (XRControl c in b.AllControls<XRControl>()) c.Powiaz(dane);
+                    b.Wypisz(wiersze);
+                }
+            }
         }
 
         /// <summary>Tekst wydruku: kolejne wiersze pasm i kontrolek.</summary>
