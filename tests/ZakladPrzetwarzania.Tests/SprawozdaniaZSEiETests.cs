@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using Allemex.Dodatki;
 using Allemex.Odpady;
 using Allemex.Odpady.Sprawozdania.ZSEiE;
+using Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania;
+using DevExpress.Xpo;
 using Allemex.Odpady.ViewModel;
 using Allemex.Odpady.Wydruki.ZSEiE;
 using Xunit;
@@ -61,6 +63,52 @@ namespace ZakladPrzetwarzania.Tests
                 okno.GetType().GetMethod("MenuDrukuj_Podglad_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(okno, new object[] { okno, null });
             }
             Assert.Contains("| 1 - Urządzenia chłodnicze |  | 3.75 | 3.75 | 0.5 |", podglady.Single());
+        }
+
+        [Fact]
+        public void ZakladPrzetwarzania_KwartalZKartEwidencjiISprzetuWTabelachIPodgladzie()
+        {
+            Baza.Nowa();
+            Session sesja = Aplikacja.Sesja;
+            xKEO karta = new xKEO(sesja) { KodOdpadu = "16 02 14", RodzajOdpadu = "Zużyte urządzenia", DataWystawienia = new DateTime(2024, 1, 2) };
+            karta.Save();
+            new xKEO_Pozycja(sesja) { IdKarty = karta.Id, Data = new DateTime(2024, 2, 10), Metoda = "R4", Przekazanie_Masa = 2m }.Save();
+            new xKEO_Pozycja(sesja) { IdKarty = karta.Id, Data = new DateTime(2024, 3, 5), Metoda = "D10", Przekazanie_Masa = 1m }.Save();
+            new xKEO_Pozycja(sesja) { IdKarty = karta.Id, Data = new DateTime(2024, 4, 5), Metoda = "R4", Przekazanie_Masa = 9m }.Save();
+            xKPO kpo = new xKPO(sesja);
+            kpo.Save();
+            new xKPO_Sprzet(sesja) { Dokument = kpo, NumerGrupy = "1", Masa = 3500m, ZrodloPochodzenia = 1, Data = new DateTime(2024, 2, 20) }.Save();
+
+            // Okna wyboru karty okresu kontroli (po jednym na Lp tabel 3-8) zatwierdzają pierwszą kartę z listy
+            Timer zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                foreach (Form okno in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    okno.DialogResult = DialogResult.OK;
+                }
+            };
+            using (zegar)
+            using (Sprawozdanie_ZakladPrzetwarzania_2018 okno = new Sprawozdanie_ZakladPrzetwarzania_2018())
+            {
+                okno.Show();
+                Baza.Pole<DevExpress.XtraBars.BarEditItem>(okno, "RokSprawozdawczy").EditValue = "2024";
+                Baza.Pole<DevExpress.XtraBars.BarEditItem>(okno, "kontener_kwartal").EditValue = "I";
+                zegar.Start();
+                okno.GetType().GetMethod("PrzyciskGenerujSprawozdanie_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(okno, new object[] { okno, null });
+                zegar.Stop();
+                var vModel = Baza.Pole<SprawozdaniaZSEiE_2018_ViewModel>(okno, "vModel");
+                Assert.Equal(new[] { "16 02 14 R 2", "16 02 14 U 1" }, vModel.ZP_tabela_01_02.Select(w => w.NazwaNumerGrupy + " " + w.Proces + " " + w.Masa));
+                // Lp 1: masa KPO 3,5 + masa wg źródła 3,5 + 0,001 * 3,5 z pozycji PPO wybranej karty
+                Assert.Equal(7.0035m, vModel.ZP_tabela_03_04.Single(w => w.R1_Lp == 1).Wartosc);
+
+                okno.GetType().GetMethod("MenuDrukuj_PodgladWydruku_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(okno, new object[] { okno, null });
+            }
+            Form podglad = Application.OpenForms["PrintPreview"];
+            Assert.Contains("kwartał 1/2024", podglad.Text);
+            Assert.Contains("| 1 | 2.000 | R |", podglad.Controls[0].Text);
+            Assert.Contains("| 1 | 7.004 |", podglad.Controls[0].Text);
+            podglad.Close();
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraBars (bar items): each item becomes tool strip items and raises ItemClick.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -180,6 +181,9 @@ namespace DevExpress.XtraBars
 
         public int EditWidth { get; set; } = 100;
 
+        /// <summary>Raised when EditValue is set or the user changes the value.</summary>
+        public event EventHandler EditValueChanged;
+
         public object EditValue
         {
             get { return editValue; }
@@ -187,7 +191,14 @@ namespace DevExpress.XtraBars
             {
                 editValue = value;
                 UpdateCreated(ShowValue);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        private void Edited(object value)
+        {
+            editValue = value;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar)
@@ -196,19 +207,26 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemCheckEdit)
             {
                 ToolStripMenuItem check = new ToolStripMenuItem { CheckOnClick = true };
-                check.CheckedChanged += (sender, e) => editValue = check.Checked;
+                check.CheckedChanged += (sender, e) => Edited(check.Checked);
                 strip = check;
             }
             else if (Edit is RepositoryItemDateEdit)
             {
                 DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Short, Width = EditWidth };
-                picker.ValueChanged += (sender, e) => editValue = picker.Value;
+                picker.ValueChanged += (sender, e) => Edited(picker.Value);
                 strip = new ToolStripControlHost(picker) { AutoSize = false, Width = EditWidth };
+            }
+            else if (Edit is RepositoryItemComboBox items)
+            {
+                ToolStripComboBox combo = new ToolStripComboBox { AutoSize = false, Width = EditWidth, DropDownStyle = ComboBoxStyle.DropDownList };
+                combo.Items.AddRange(items.Items.ToArray());
+                combo.SelectedIndexChanged += (sender, e) => Edited(combo.SelectedItem);
+                strip = combo;
             }
             else
             {
                 ToolStripTextBox box = new ToolStripTextBox { AutoSize = false, Width = EditWidth };
-                box.TextChanged += (sender, e) => editValue = box.Text;
+                box.TextChanged += (sender, e) => Edited(box.Text);
                 strip = box;
             }
             ShowValue(strip);
@@ -242,6 +260,10 @@ namespace DevExpress.XtraBars
                     DateTime date = Convert.ToDateTime(editValue);
                     picker.Value = date < picker.MinDate ? picker.MinDate : date > picker.MaxDate ? picker.MaxDate : date;
                 }
+            }
+            else if (strip is ToolStripComboBox combo)
+            {
+                combo.SelectedItem = editValue;
             }
             else if (strip is ToolStripTextBox box)
             {

@@ -4,23 +4,12 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using Allemex.Utils;
-using Allemex.Treaty;
-using Allemex.API.Controls;
-using Allemex.API.Testing;
-using DevExpress.XtraPrinting;
-using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraReports.UI;
 using System.Collections;
 using DevExpress.XtraReports.Parameters;
 using System.Linq;
-using Allemex.Logistyka;
 using Allemex.Data;
-using Allemex.Data.dataset_tableadapters;
 using System.ComponentModel;
-using DevExpress.XtraPdfViewer;
-using Allemex.DAO.DataEntity;
-using Allemex.Data.dataset_RejestracjePrzekazun_View_TableAdapters;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 
@@ -31,6 +20,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
         private DateTime data_od;
         private DateTime data_do;
         ZZSEE.SprawozdanieKwartalne.SprawozdanieZZSEE sprawozdanie;
+        Instalacja form_instalacja;
         Wydruki.ZSEiE.SprawozdaniaZSEiE_2018_ViewModel vModel;
 
         private System.ComponentModel.IContainer components;
@@ -115,7 +105,12 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
 
         private ICollection<PozycjaRaportu> PobierzDane(Session sesja, int TypProcesu)
         {
-            return null;
+            // Wpisy kart ewidencji z okresu przekazane do procesu: 0 recykling (R3-R5), 1 pozostały odzysk (R), 2 unieszkodliwianie (D)
+            return sesja.Query<xKEO_Pozycja>().Where(p => p.Data >= data_od && p.Data <= data_do && p.Metoda != null && p.Przekazanie_Masa != 0).AsEnumerable()
+                .Where(p => (new[] { "R3", "R4", "R5" }.Contains(p.Metoda.Trim().ToUpper()) ? 0 : p.Metoda.Trim().ToUpper().StartsWith("R") ? 1 : p.Metoda.Trim().ToUpper().StartsWith("D") ? 2 : -1) == TypProcesu)
+                .GroupBy(p => sesja.GetObjectByKey<xKEO>(p.IdKarty))
+                .Select(g => new PozycjaRaportu { KodOdpadu = g.Key?.KodOdpadu, RodzajOdpadu = g.Key?.RodzajOdpadu, Przekazano = g.Sum(p => p.Przekazanie_Masa) })
+                .ToList();
         }
 
         private List<PozycjaRaportu> Dane_Recykling;
@@ -125,6 +120,26 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
 
         private void Otworz()
         {
+            Session sesja = DM.Kontekst;
+            data_od = Convert.ToDateTime(DataOd.EditValue).Date;
+            data_do = Convert.ToDateTime(DataDo.EditValue).Date;
+            form_instalacja = sesja.Query<Instalacja>().FirstOrDefault() ?? new Instalacja(sesja);
+            vModel = new Wydruki.ZSEiE.SprawozdaniaZSEiE_2018_ViewModel { Instalacja = form_instalacja };
+            Dane_Recykling = PobierzDane(sesja, 0).ToList();
+            Dane_Odzysk = PobierzDane(sesja, 1).ToList();
+            Dane_Unieszkodliwianie = PobierzDane(sesja, 2).ToList();
+            // Wiersze tabeli 1/2: kod odpadu z procesem, do którego go przekazano
+            foreach (var wiersz in Dane_Recykling.Select(p => new { p.KodOdpadu, Proces = "R" }).Concat(Dane_Odzysk.Select(p => new { p.KodOdpadu, Proces = "O" })).Concat(Dane_Unieszkodliwianie.Select(p => new { p.KodOdpadu, Proces = "U" })))
+                vModel.ZP_tabela_01_02.Add(new Wydruki.ZSEiE.SprawozdaniaZSEiE_2018_ViewModel.ZP_Tabela_1_2 { R1_Lp = vModel.ZP_tabela_01_02.Count + 1, NazwaNumerGrupy = wiersz.KodOdpadu ?? "", Proces = wiersz.Proces });
+            // Przyjęty zużyty sprzęt z okresu: Lp formularza to numer grupy sprzętu
+            foreach (xKPO_Sprzet sprzet in sesja.Query<xKPO_Sprzet>().Where(p => p.Data >= data_od && p.Data <= data_do && !p.SprawozdaniaZSEiE_Pomin).ToList())
+            {
+                int lp;
+                int.TryParse(sprzet.NumerGrupy, out lp);
+                vModel.ZP_tabela_05_06.Add(new Wydruki.ZSEiE.SprawozdaniaZSEiE_2018_ViewModel.ZP_Tabela_5_6(sesja) { R1_Lp = lp, MasaOdpadow = sprzet.MasaMg, KMB = sprzet.KartaEwidencji_KodOdpadu });
+                vModel.ZP_tabela_07_08_R1.Add(new Wydruki.ZSEiE.SprawozdaniaZSEiE_2018_ViewModel.ZP_Tabela_7_8(sesja) { R1_Lp = lp, Ilosc = sprzet.MasaMg, ZrodloPochodzenia = sprzet.ZrodloPochodzenia, KMB = sprzet.KartaEwidencji_KodOdpadu });
+                vModel.ZPR_Pozycje.Add(new Wydruki.ZSEiE.SprawozdaniaZSEiE_2018_ViewModel.ZPR_Pozycja { R1_Lp = lp, Ilosc = sprzet.MasaMg, Uwaga_PPO_R1 = sprzet.Dokument == null ? 0 : 1 });
+            }
         }
 
         /// <summary>
@@ -147,6 +162,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // Order matters. Tables 3 to 6 read MasaOdpadow and Ilosc from ZP_tabela_05_06 and
             // ZP_tabela_07_08_R1. Tables 7 and 8 then add PDS amounts into those same rows. Moving
             // 7 and 8 earlier would count those amounts in the sums of 3 to 6.
+            Otworz();
             GenerujTabele_1();
             GenerujTabele_2();
             GenerujTabele_3();
@@ -155,6 +171,10 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             GenerujTabele_6();
             GenerujTabele_7();
             GenerujTabele_8();
+            ZPtabela1.DataSource = ZPTabela2.DataSource = vModel.ZP_tabela_01_02;
+            ZPTabela3.DataSource = ZPTabela4.DataSource = vModel.ZP_tabela_03_04;
+            ZPTabela5.DataSource = ZPTabela6.DataSource = vModel.ZP_tabela_05_06;
+            ZPTabela7.DataSource = ZPTabela8.DataSource = vModel.ZP_tabela_07_08_R1;
         }
         /// <summary>
         /// Same in-memory role as PozycjaRaportu, for equipment amounts per group, kind and source
@@ -645,10 +665,19 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
 
         private void kontener_kwartal_EditValueChanged(object sender, EventArgs e)
         {
+            // Wybrany kwartał roku sprawozdawczego ustawia okres sprawozdania
+            int kwartal = repositoryItemComboBox1.Items.IndexOf(kontener_kwartal.EditValue) + 1;
+            int rok;
+            if (kwartal < 1 || !int.TryParse(Convert.ToString(RokSprawozdawczy.EditValue), out rok))
+                return;
+            DataOd.EditValue = new DateTime(rok, kwartal * 3 - 2, 1);
+            DataDo.EditValue = new DateTime(rok, kwartal * 3, 1).AddMonths(1).AddDays(-1);
         }
 
         private void Sprawozdanie_ZakladPrzetwarzania_2018_Load(object sender, EventArgs e)
         {
+            RokSprawozdawczy.EditValue = DateTime.Today.Year.ToString();
+            kontener_kwartal.EditValue = repositoryItemComboBox1.Items[(DateTime.Today.Month - 1) / 3];
         }
 
         protected override void Dispose(bool disposing)
@@ -861,16 +890,19 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // RokSprawozdawczy
             // 
             this.RokSprawozdawczy.Edit = this.repositoryItemTextEdit1;
+            this.RokSprawozdawczy.Caption = "Rok";
             this.RokSprawozdawczy.Name = "RokSprawozdawczy";
             // 
             // kontener_kwartal
             // 
             this.kontener_kwartal.Edit = this.repositoryItemComboBox1;
+            this.kontener_kwartal.Caption = "Kwartał";
             this.kontener_kwartal.Name = "kontener_kwartal";
             this.kontener_kwartal.EditValueChanged += new System.EventHandler(this.kontener_kwartal_EditValueChanged);
             // 
             // PrzyciskGenerujSprawozdanie
             // 
+            this.PrzyciskGenerujSprawozdanie.Caption = "Generuj sprawozdanie";
             this.PrzyciskGenerujSprawozdanie.Name = "PrzyciskGenerujSprawozdanie";
             this.PrzyciskGenerujSprawozdanie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskGenerujSprawozdanie_ItemClick);
             // 
@@ -879,15 +911,18 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.barSubItem1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku)});
+            this.barSubItem1.Caption = "Drukuj";
             this.barSubItem1.Name = "barSubItem1";
             // 
             // MenuDrukuj_Drukuj
             // 
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
             this.MenuDrukuj_Drukuj.Name = "MenuDrukuj_Drukuj";
             this.MenuDrukuj_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Drukuj_ItemClick);
             // 
             // MenuDrukuj_PodgladWydruku
             // 
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
             this.MenuDrukuj_PodgladWydruku.Name = "MenuDrukuj_PodgladWydruku";
             this.MenuDrukuj_PodgladWydruku.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_PodgladWydruku_ItemClick);
             // 
@@ -898,26 +933,31 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // DataOd
             // 
             this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.Caption = "Data od";
             this.DataOd.Name = "DataOd";
             // 
             // DataDo
             // 
             this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.Caption = "Data do";
             this.DataDo.Name = "DataDo";
             // 
             // UwzgledniajPPO
             // 
             this.UwzgledniajPPO.Edit = this.repositoryItemCheckEdit2;
+            this.UwzgledniajPPO.Caption = "Uwzględniaj PPO";
             this.UwzgledniajPPO.Name = "UwzgledniajPPO";
             // 
             // PNS_Przetworzone
             // 
             this.PNS_Przetworzone.Edit = this.repositoryItemCheckEdit3;
+            this.PNS_Przetworzone.Caption = "PNS przetworzone";
             this.PNS_Przetworzone.Name = "PNS_Przetworzone";
             // 
             // repository items
             // 
             this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
+            this.repositoryItemComboBox1.Items.AddRange(new object[] { "I", "II", "III", "IV" });
             this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
             this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
             this.repositoryItemTextEdit3.Name = "repositoryItemTextEdit3";
@@ -946,6 +986,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // 
             this.xtraTabPage5.Controls.Add(this.ZPtabela1);
             this.xtraTabPage5.Name = "xtraTabPage5";
+            this.xtraTabPage5.Text = "Tabela 1";
             // 
             // ZPtabela1
             // 
@@ -967,6 +1008,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // 
             // colNazwaNumerGrupy
             // 
+            this.colNazwaNumerGrupy.Caption = "Kod odpadu";
             this.colNazwaNumerGrupy.FieldName = "NazwaNumerGrupy";
             this.colNazwaNumerGrupy.Name = "colNazwaNumerGrupy";
             this.colNazwaNumerGrupy.Visible = true;
@@ -974,6 +1016,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // 
             // colMasa
             // 
+            this.colMasa.Caption = "Masa [Mg]";
             this.colMasa.FieldName = "Masa";
             this.colMasa.Name = "colMasa";
             this.colMasa.Visible = true;
@@ -981,6 +1024,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // 
             // colProces
             // 
+            this.colProces.Caption = "Proces";
             this.colProces.FieldName = "Proces";
             this.colProces.Name = "colProces";
             this.colProces.Visible = true;
@@ -990,6 +1034,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // 
             this.xtraTabPage1.Controls.Add(this.ZPTabela2);
             this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Text = "Tabela 2";
             // 
             // ZPTabela2
             // 
@@ -1000,12 +1045,17 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.ZPTabela2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView6});
             this.gridView6.GridControl = this.ZPTabela2;
+            this.gridView6.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaNumerGrupy", Caption = "Kod odpadu", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Proces", Caption = "Proces", Visible = true, VisibleIndex = 2 }});
             this.gridView6.Name = "gridView6";
             // 
             // xtraTabPage2
             // 
             this.xtraTabPage2.Controls.Add(this.ZPTabela3);
             this.xtraTabPage2.Name = "xtraTabPage2";
+            this.xtraTabPage2.Text = "Tabela 3";
             // 
             // ZPTabela3
             // 
@@ -1016,12 +1066,16 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.ZPTabela3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView7});
             this.gridView7.GridControl = this.ZPTabela3;
+            this.gridView7.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wartosc", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 1 }});
             this.gridView7.Name = "gridView7";
             // 
             // xtraTabPage3
             // 
             this.xtraTabPage3.Controls.Add(this.ZPTabela4);
             this.xtraTabPage3.Name = "xtraTabPage3";
+            this.xtraTabPage3.Text = "Tabela 4";
             // 
             // ZPTabela4
             // 
@@ -1032,12 +1086,16 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.ZPTabela4.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView8});
             this.gridView8.GridControl = this.ZPTabela4;
+            this.gridView8.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wartosc", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 1 }});
             this.gridView8.Name = "gridView8";
             // 
             // xtraTabPage4
             // 
             this.xtraTabPage4.Controls.Add(this.ZPTabela5);
             this.xtraTabPage4.Name = "xtraTabPage4";
+            this.xtraTabPage4.Text = "Tabela 5";
             // 
             // ZPTabela5
             // 
@@ -1048,12 +1106,17 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.ZPTabela5.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView9});
             this.gridView9.GridControl = this.ZPTabela5;
+            this.gridView9.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "LitaryMachina", Caption = "Wyliczony", Visible = true, VisibleIndex = 2 }});
             this.gridView9.Name = "gridView9";
             // 
             // xtraTabPage6
             // 
             this.xtraTabPage6.Controls.Add(this.ZPTabela6);
             this.xtraTabPage6.Name = "xtraTabPage6";
+            this.xtraTabPage6.Text = "Tabela 6";
             // 
             // ZPTabela6
             // 
@@ -1064,12 +1127,17 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.ZPTabela6.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView10});
             this.gridView10.GridControl = this.ZPTabela6;
+            this.gridView10.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "LitaryMachina", Caption = "Wyliczony", Visible = true, VisibleIndex = 2 }});
             this.gridView10.Name = "gridView10";
             // 
             // xtraTabPage7
             // 
             this.xtraTabPage7.Controls.Add(this.ZPTabela7);
             this.xtraTabPage7.Name = "xtraTabPage7";
+            this.xtraTabPage7.Text = "Tabela 7";
             // 
             // ZPTabela7
             // 
@@ -1080,12 +1148,17 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.ZPTabela7.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView11});
             this.gridView11.GridControl = this.ZPTabela7;
+            this.gridView11.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ZrodloPochodzenia", Caption = "Źródło pochodzenia", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilosc", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 2 }});
             this.gridView11.Name = "gridView11";
             // 
             // xtraTabPage8
             // 
             this.xtraTabPage8.Controls.Add(this.ZPTabela8);
             this.xtraTabPage8.Name = "xtraTabPage8";
+            this.xtraTabPage8.Text = "Tabela 8";
             // 
             // ZPTabela8
             // 
@@ -1096,6 +1169,10 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.ZPTabela8.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView12});
             this.gridView12.GridControl = this.ZPTabela8;
+            this.gridView12.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ZrodloPochodzenia", Caption = "Źródło pochodzenia", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilosc", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 2 }});
             this.gridView12.Name = "gridView12";
             // 
             // gridView2 - gridView5
@@ -1112,7 +1189,9 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
+            this.ClientSize = new System.Drawing.Size(900, 550);
             this.Name = "Sprawozdanie_ZakladPrzetwarzania_2018";
+            this.Text = "Sprawozdanie zakładu przetwarzania";
             this.Load += new System.EventHandler(this.Sprawozdanie_ZakladPrzetwarzania_2018_Load);
             ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
