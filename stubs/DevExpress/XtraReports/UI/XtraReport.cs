@@ -95,6 +95,10 @@ namespace DevExpress.XtraReports.UI
                 Name = "Tekst", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false,
                 Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = TekstWydruku()
             });
+            Button zamknij = new Button { Name = "Zamknij", Text = "Zamknij", Dock = DockStyle.Bottom };
+            zamknij.Click += (s, e) => okno.Close();
+            okno.Controls.Add(zamknij);
+            okno.CancelButton = zamknij;
             return okno;
         }
     }
