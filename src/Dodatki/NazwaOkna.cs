@@ -15,6 +15,9 @@ namespace Allemex.Dodatki
             { "MenuSprawozdania_SprawozdanieRoczne_PWO", typeof(Allemex.Odpady.SprawozdanieRoczne_PWO) },
             { "MenuSprawozdania_Sprzet_Zaklad", typeof(Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania.Sprawozdanie_ZakladPrzetwarzania_2018) },
             { "MenuSprawozdania_Sprzet_Zbierajacy", typeof(Allemex.Odpady.Sprawozdania.ZSEiE.Sprawozdanie_Zbierajacy_ZSEiE_Okno) },
+            { "MenuSlowniki_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
+            { "MenuCRM_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
+            { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
         };
 
         /// <summary>

@@ -28,6 +28,9 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public object Tag { get; set; }
 
+        /// <summary>Szerszy podgląd dla wydruku poziomego.</summary>
+        public bool Landscape { get; set; }
+
         internal override IEnumerable<XRControl> Dzieci()
         {
             return Bands;
@@ -89,7 +92,7 @@ namespace DevExpress.XtraReports.UI
 
         private Form Podglad()
         {
-            Form okno = new Form { Name = "PrintPreview", Text = DisplayName ?? "Podgląd wydruku", Size = new Size(900, 700), StartPosition = FormStartPosition.CenterScreen };
+            Form okno = new Form { Name = "PrintPreview", Text = DisplayName ?? "Podgląd wydruku", Size = Landscape ? new Size(1000, 650) : new Size(800, 700), StartPosition = FormStartPosition.CenterScreen };
             okno.Controls.Add(new TextBox
             {
                 Name = "Tekst", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false,
