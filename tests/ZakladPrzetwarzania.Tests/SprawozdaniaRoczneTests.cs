@@ -100,5 +100,29 @@ namespace ZakladPrzetwarzania.Tests
                 Assert.Equal(3.75m, arkusz.Cell(28, 4).GetValue<decimal>());
             }
         }
+
+        [Fact]
+        public void PWO_BezDokumentowRoku_ArkuszZSamaSumaZero()
+        {
+            Baza.Nowa();
+            string plik = Path.Combine(Application.StartupPath, "SprawozdaniePWO", "Szablony", "Roczne", "Sprawozdanie_Eksport_PWO_2021.xlsx");
+            Directory.CreateDirectory(Path.GetDirectoryName(plik));
+            File.Delete(plik);
+            List<string> komunikaty = new List<string>();
+            using (ZamykajOkna(komunikaty))
+            using (SprawozdanieRoczne_PWO okno = new SprawozdanieRoczne_PWO())
+            {
+                okno.Show();
+                Baza.Pole<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").Value = 2021;
+                Baza.Wywolaj(okno, "Przycisk_PobierzWojewodztwa_Click");
+                Baza.Wywolaj(okno, "Przycisk_GenerujSprawozdanie_Click");
+            }
+            Assert.Empty(komunikaty);
+            using (XLWorkbook skoroszyt = new XLWorkbook(plik))
+            {
+                Assert.Equal("RAZEM:", skoroszyt.Worksheet(1).Cell(26, 3).GetString());
+                Assert.Equal(0m, skoroszyt.Worksheet(1).Cell(26, 4).GetValue<decimal>());
+            }
+        }
     }
 }
