@@ -103,7 +103,6 @@ namespace DevExpress.Spreadsheet
 
         public object Value
         {
-            get { return komorka.Value.ToString(); }
             set { komorka.Value = XLCellValue.FromObject(value); }
         }
     }
