@@ -13,6 +13,7 @@ namespace Allemex.Dodatki
             { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
             { "MenuSprawozdania_SprawozdanieRoczne_Budowy", typeof(Allemex.Odpady.SprawozdanieRoczne_Budowy) },
             { "MenuSprawozdania_SprawozdanieRoczne_PWO", typeof(Allemex.Odpady.SprawozdanieRoczne_PWO) },
+            { "PolecenieWystawKEO", typeof(Allemex.Odpady.Kontrahent_ZbiorczaKEO) },
             { "MenuSprawozdania_Sprzet_Zaklad", typeof(Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania.Sprawozdanie_ZakladPrzetwarzania_2018) },
             { "MenuSprawozdania_Sprzet_Zbierajacy", typeof(Allemex.Odpady.Sprawozdania.ZSEiE.Sprawozdanie_Zbierajacy_ZSEiE_Okno) },
             { "MenuSlowniki_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },

@@ -7,6 +7,7 @@ using Allemex.Odpady;
 using Allemex.Odpady.Sprawozdania.ZSEiE;
 using Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania;
 using DevExpress.Xpo;
+using Allemex.Kontrahenci;
 using Allemex.Odpady.ViewModel;
 using Allemex.Odpady.Wydruki.ZSEiE;
 using Xunit;
@@ -108,6 +109,41 @@ namespace ZakladPrzetwarzania.Tests
             Assert.Contains("kwartał 1/2024", podglad.Text);
             Assert.Contains("| 1 | 2.000 | R |", podglad.Controls[0].Text);
             Assert.Contains("| 1 | 7.004 |", podglad.Controls[0].Text);
+            podglad.Close();
+        }
+
+        [Fact]
+        public void ZbiorczaKEO_KodyKartKontrahentaIPodgladPozycji()
+        {
+            Baza.Nowa();
+            Session sesja = Aplikacja.Sesja;
+            xKontrahent kontrahent = new xKontrahent(sesja) { Nazwa = "Eko-Recykling" };
+            kontrahent.Save();
+            ObiektOdbioru obiekt = new ObiektOdbioru(sesja) { Podmiot = kontrahent };
+            obiekt.Save();
+            foreach (string kod in new[] { "16 02 14", "17 04 05" })
+            {
+                xKEO karta = new xKEO(sesja) { KodOdpadu = kod, ObiektOdbioru = obiekt, DataWystawienia = new DateTime(2024, 3, 1) };
+                karta.Save();
+                new xKEO_Pozycja(sesja) { IdKarty = karta.Id, Numer = "PZ/1", Data = new DateTime(2024, 3, 4), Przyjecie_Masa = 1.5m }.Save();
+                new xKEO_Pozycja(sesja) { IdKarty = karta.Id, Numer = "PZ/2", Data = new DateTime(2024, 3, 4), Przyjecie_Masa = 0.25m }.Save();
+            }
+            using (Kontrahent_ZbiorczaKEO okno = new Kontrahent_ZbiorczaKEO())
+            {
+                okno.Show();
+                var lista = Baza.Pole<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_KodOdpadu");
+                Baza.Pole<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmb_Kontrahent").EditValue = Baza.Pole<XPCollection>(okno, "Dane").Cast<xKontrahent>().Single();
+                Baza.Wywolaj(okno, "Przycisk_GenerujKody_Click");
+                Assert.Equal(new[] { "16 02 14", "17 04 05" }, lista.Properties.Items.Cast<string>().OrderBy(k => k));
+                lista.Text = "17 04 05";
+                // Domyślny okres kończy się dzień po dacie ostatniej karty; wpisy z 4 marca wymagają dłuższego
+                Baza.Pole<DevExpress.XtraEditors.DateEdit>(okno, "DataDo").EditValue = new DateTime(2024, 3, 31);
+                Baza.Wywolaj(okno, "Przycisk_OK_Click");
+            }
+            Form podglad = Application.OpenForms["PrintPreview"];
+            // Dwa wpisy z tego samego dnia zgrupowane w jeden wiersz karty
+            Assert.Contains("| 1 | 04.03.2024 | PZ/1, PZ/2 | 17 04 05 | Eko-Recykling | 1.750 | 0.000 |", podglad.Controls[0].Text);
+            Assert.DoesNotContain("16 02 14", podglad.Controls[0].Text);
             podglad.Close();
         }
     }

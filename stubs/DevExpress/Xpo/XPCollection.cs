@@ -100,11 +100,18 @@ namespace DevExpress.Xpo
             criteria = value;
         }
 
+        /// <summary>The order of the objects (none: the order they were read in).</summary>
+        public SortingCollection Sorting { get; } = new SortingCollection();
+
         internal List<object> Current
         {
             get
             {
                 Refresh();
+                if (Sorting.Count > 0)
+                {
+                    items.Sort(Sorting.Compare);
+                }
                 return items;
             }
         }

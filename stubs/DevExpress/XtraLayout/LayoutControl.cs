@@ -44,6 +44,9 @@ namespace DevExpress.XtraLayout
 
         /// <summary>Hidden by its Visibility.</summary>
         internal bool Hidden { get; set; }
+
+        /// <summary>Ignored: the caption label takes its text's size.</summary>
+        public Size TextSize { get; set; }
     }
 
     /// <summary>A splitter between items of a row: here it only takes its place.</summary>
