@@ -1,4 +1,5 @@
-// Stand-in for DevExpress XtraEditors (DateEdit): a date picker whose EditValue is its date (null leaves today).
+// Stand-in for DevExpress XtraEditors (DateEdit): a date picker whose EditValue is its date (null leaves today; a date
+// outside the picker's range shows as its nearest end).
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -29,7 +30,15 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return Value; }
-            set { if (value != null && value != DBNull.Value) Value = Convert.ToDateTime(value); }
+            set
+            {
+                if (value == null || value == DBNull.Value)
+                {
+                    return;
+                }
+                DateTime date = Convert.ToDateTime(value);
+                Value = date < MinDate ? MinDate : date > MaxDate ? MaxDate : date;
+            }
         }
     }
 }
