@@ -150,15 +150,15 @@ namespace Allemex.Odpady
                     string SQL =
                             " SELECT " + Environment.NewLine +
                             " PrzyjecieSprzetu.NrPozycji as PrzyjecieSprzetu_NumerPrzyjecia," + Environment.NewLine +
-                            " PrzyjecieSprzetuPozycja.ZrodloPochodzenia as PrzyjecieSprzetuPozycja_ZrodloPochodzenia, " + Environment.NewLine +
+                            " PrzyjecieSprzetuPozycja.ZrodloPochodzenia as ZrodloPochodzenia, " + Environment.NewLine +
                          "PrzyjecieSprzetu.NrPozycji as PrzyjecieSprzetu_NumerPrzyjecia," + System.Environment.NewLine +
-                        "KartaPrzekazaniaOdpadow.DataWystawienia as KartaPrzekazaniaOdpadow_DataWystawienia," + System.Environment.NewLine +
+                        "KartaPrzekazaniaOdpadow.DataWystawienia as DataWystawienia," + System.Environment.NewLine +
                         "PrzyjecieSprzetu.DataPrzyjecia as PrzyjecieSprzetu_DataPrzyjecia," + System.Environment.NewLine +
-                        "Przekazujacy.Nazwa as Przekazujacy_Nazwa," + System.Environment.NewLine +
-                        "Zleceniodawca.Nazwa as Zleceniodawca_Nazwa," + System.Environment.NewLine +
+                        "Przekazujacy.Nazwa as Przekazujacy," + System.Environment.NewLine +
+                        "Zleceniodawca.Nazwa as Zleceniodawca," + System.Environment.NewLine +
                         "PozSkupu.Rej as PrzyjecieSprzetuPozycja_POJAZD," + System.Environment.NewLine +
-                        "Surowce.Nazwa as Surowce_Nazwa," + System.Environment.NewLine +
-                        "PrzyjecieSprzetuPozycja.Ilosc as PrzyjecieSprzetuPozycja_Ilosc," + System.Environment.NewLine +
+                        "Surowce.Nazwa as NazwaSprzetu," + System.Environment.NewLine +
+                        "PrzyjecieSprzetuPozycja.Ilosc as IloscZebrana," + System.Environment.NewLine +
                         "PrzyjecieSprzetuPozycja.Opakowania as PrzyjecieSprzetuPozycja_Opakowania," + System.Environment.NewLine +
                         "PrzyjecieSprzetuPozycja.SposobPakowania as PrzyjecieSprzetuPozycja_SposobPakowania," + System.Environment.NewLine +
                         "PrzyjecieSprzetuPozycja.PrzewidywaneZagrozenie as PrzyjecieSprzetuPozycja_PrzewidywaneZagrozenie" + System.Environment.NewLine +

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 
 namespace Allemex.Odpady
@@ -129,10 +128,10 @@ namespace Allemex.Odpady
 
 
 
-                    "SELECT OdpadyGrupaRodzaj.IdB as Grupa_IdB, OdpadyGrupaRodzaj.Nazwa as Grupa_Nazwa, " + Environment.NewLine +
-                    "OdpadyGrupaRodzaj.IdC as Rodzaj_IdC, OdpadyGrupaRodzaj.Nazwa1 as Rodzaj_Nazwa, " + Environment.NewLine +
+                    "SELECT OdpadyGrupaRodzaj.IdB as NumerGrupy, OdpadyGrupaRodzaj.Nazwa as NazwaGrupy, " + Environment.NewLine +
+                    "OdpadyGrupaRodzaj.IdC as NumerRodzaju, OdpadyGrupaRodzaj.Nazwa1 as NazwaRodzaju, " + Environment.NewLine +
                     "stb.ID as StawkiTransportowe_Id, congen.generujnrpozycji(stb.ID, 'PozycjaRozliczeniaWorkow', '', 'NrPozycji') as Transport_NrPozycji, " + Environment.NewLine +
-                    "zleca.Zleceniodawca_Nazwa as Zleceniodawca_Nazwa, zleca.Zleceniodawca_NIP as Zleceniodawca_NIP, " + Environment.NewLine +
+                    "zleca.Zleceniodawca_Nazwa as Zleceniodawca, zleca.Zleceniodawca_NIP as Zleceniodawca_NIP, " + Environment.NewLine +
                     "zleca.Zleceniodawca_Ulica, zleca.Zleceniodawca_NrDomu, zleca.Zleceniodawca_MiejscowoscKodPocztowy, zleca.Zleceniodawca_Wojewodztwo, stb.DataTransportu as Transport_DataTransportu, " + Environment.NewLine +
                     "stb.Wartosc as Transport_Wartosc " + Environment.NewLine +
                     "FROM stawkitransportowebazowe as stb " + Environment.NewLine +
@@ -151,6 +150,7 @@ namespace Allemex.Odpady
                 SQL = SQL.Replace("@ZapytanieRok", Zapytanie_Rok);
                 SQL = SQL.Replace("@ZapytanieOkres", Zapytanie_Okres);
 
+                Dane.MgmtDB.Odpady.PozycjeRaportuGetData(SQL, ref raport, typeof(PozycjaRaportu));
                 Lista.DataSource = raport;
                 Lista.RefreshDataSource();
 

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 
-using DevExpress.XtraSpreadsheet;
-using DevExpress.Spreadsheet;
 
 
 namespace Allemex.Odpady

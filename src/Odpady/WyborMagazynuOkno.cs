@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using System;
 
-using Allemex.API;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using Allemex.Odpady;

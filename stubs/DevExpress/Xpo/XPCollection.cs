@@ -312,7 +312,8 @@ namespace DevExpress.Xpo
         // IBindingList, ITypedList, ISupportInitialize
         //
 
-        bool IBindingList.AllowNew => false;
+        /// <summary>A new object is made in the collection's session (the owner's for an association) and added.</summary>
+        bool IBindingList.AllowNew => true;
 
         bool IBindingList.AllowEdit => true;
 
@@ -332,7 +333,9 @@ namespace DevExpress.Xpo
 
         object IBindingList.AddNew()
         {
-            throw new NotSupportedException();
+            object o = Activator.CreateInstance(ElementType, Owner?.Session ?? Session);
+            AddCore(o);
+            return o;
         }
 
         void IBindingList.AddIndex(PropertyDescriptor property)

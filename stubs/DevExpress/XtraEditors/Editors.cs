@@ -22,6 +22,15 @@ namespace DevExpress.XtraEditors
 
     public class HyperLinkEdit : LinkLabel
     {
+        /// <summary>Raised when the user clicks the link.</summary>
+        public event Controls.OpenLinkEventHandler OpenLink;
+
+        protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
+        {
+            base.OnLinkClicked(e);
+            OpenLink?.Invoke(this, new Controls.OpenLinkEventArgs(EditValue));
+        }
+
         public object EditValue
         {
             get { return Text; }

@@ -37,6 +37,9 @@ namespace DevExpress.XtraEditors
             set { Value = Fit(value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value)); }
         }
 
+        /// <summary>The text shown in the box.</summary>
+        public string EditText => Text;
+
         private decimal Fit(decimal number)
         {
             if (!Properties.IsFloatValue)

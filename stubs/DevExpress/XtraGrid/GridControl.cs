@@ -77,6 +77,12 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>Reads the data source again.</summary>
+        public void RefreshDataSource()
+        {
+            ShowData();
+        }
+
         public void BeginInit()
         {
             initializing++;
@@ -126,6 +132,8 @@ namespace DevExpress.XtraGrid
                     + "|" + view.OptionsBehavior.Editable + "|" + rows.FirstOrDefault()?.GetType().FullName;
                 table.SuspendLayout();
                 table.Rows.Clear();
+                table.AllowUserToAddRows = view.OptionsBehavior.Editable && view.OptionsView.NewItemRowPosition != NewItemRowPosition.None
+                    && List() is IBindingList nowe && nowe.AllowNew;
                 if (layout != shownLayout)
                 {
                     shownLayout = layout;
@@ -314,6 +322,20 @@ namespace DevExpress.XtraGrid
                 return;
             }
             DataGridViewRow tableRow = table.Rows[e.RowIndex];
+            if (tableRow.Tag == null && !tableRow.IsNewRow && List() is IBindingList list && list.AllowNew)
+            {
+                // The new row the user typed in: a new object of the list.
+                writing = true;
+                try
+                {
+                    rows.Add(list.AddNew());
+                }
+                finally
+                {
+                    writing = false;
+                }
+                tableRow.Tag = rows.Count - 1;
+            }
             if (!(tableRow.Tag is int handle) || handle >= rows.Count)
             {
                 return;

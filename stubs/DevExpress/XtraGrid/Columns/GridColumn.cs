@@ -26,6 +26,9 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The cell editor: a check edit shows check boxes; other editors edit the text.</summary>
         public RepositoryItem ColumnEdit { get; set; }
 
+        /// <summary>Declared type of a computed value: the stand-in reads it from the property as any other.</summary>
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
     }
 

@@ -94,6 +94,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl?.ShowData();
         }
 
+        /// <summary>The stand-in shows no groups: nothing to expand or collapse.</summary>
+        public void ExpandAllGroups()
+        {
+        }
+
+        public void CollapseAllGroups()
+        {
+        }
+
         internal void OnCellValueChanged(Base.CellValueChangedEventArgs e)
         {
             CellValueChanged?.Invoke(this, e);
@@ -125,5 +134,15 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
+
+        /// <summary>Other than None: an empty last row where the user types a new object (of an IBindingList that allows new).</summary>
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+    }
+
+    public enum NewItemRowPosition
+    {
+        None,
+        Top,
+        Bottom
     }
 }

@@ -1,0 +1,39 @@
+// Stand-in for DevExpress XtraEditors (DateEdit, MemoEdit): a date picker and a many-line text box.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A date picker; EditValue and DateTime are its date (null sets today).</summary>
+    public class DateEdit : DateTimePicker
+    {
+        public DateEdit()
+        {
+            Format = DateTimePickerFormat.Short;
+        }
+
+        public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
+
+        public DateTime DateTime
+        {
+            get { return Value; }
+            set { Value = value; }
+        }
+
+        public object EditValue
+        {
+            get { return Value; }
+            set { Value = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit()
+        {
+            Multiline = true;
+            ScrollBars = ScrollBars.Vertical;
+        }
+    }
+}
