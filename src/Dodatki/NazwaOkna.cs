@@ -11,6 +11,11 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
         {
             { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
+            { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Lista", typeof(Odpady.ProtokolPrzyjeciaSprzetu_Lista) },
+            { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Zestawienie", typeof(Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno) },
+            { "MenuRaporty_Sprzet_ZestawienieZebranychKPO", typeof(Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno) },
+            { "MenuZawiadczenia_ListaDPR_Okno", typeof(Odpady.EDPO_DPR_Lista) },
+            { "MenuZawiadczenia_ListaDPO_Okno", typeof(Odpady.EDPO_DPR_Lista) },
         };
 
         /// <summary>

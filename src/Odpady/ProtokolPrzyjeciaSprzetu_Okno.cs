@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using DevExpress.Xpo;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -182,10 +184,89 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void ProtokolPrzyjeciaSprzetu_Okno_Shown(object sender, EventArgs e)
 		{
+			if (Dokument.Session.IsNewObject(Dokument))
+			{
+				Dokument.DataWystawienia = DateTime.Today;
+				Dokument.DataWprowadzenia = DateTime.Today;
+				Dokument.MiesiacRozliczenia = DateTime.Today.Month;
+				Dokument.RokRozliczenia = DateTime.Today.Year;
+				Dokument.PrzyjecieZbierajacy = true;
+				Dokument.MagazynId = Allemex.Odpady.Magazyn.PobierzDomyslny(Dokument.Session)?.Id ?? 0;
+				Dokument.Seria = Dokument.Session.Query<PZS_SeriaDokumentow>().OrderByDescending(p => p.Domyslna).FirstOrDefault();
+			}
+			Numer.EditValue = Dokument.Numer;
+			DataWystawienia.DateTime = Dokument.DataWystawienia;
+			DataWprowadzenia.DateTime = Dokument.DataWprowadzenia;
+			NumerKwituWagowego.EditValue = Dokument.NumerKwituWagowego;
+			NumerZlecenia.EditValue = Dokument.NumerZlecenia;
+			NumerRejestracyjnySamochodu.EditValue = Dokument.NumerRejestracyjnySamochodu;
+			EkoMaster.EditValue = Dokument.EkoMaster;
+			Notatka.EditValue = Dokument.Notatka;
+			MiesiacRozliczenia.SelectedIndex = Dokument.MiesiacRozliczenia - 1;
+			RokRozliczenia.EditValue = Dokument.RokRozliczenia;
+			RodzajPrzekazujacego.SelectedIndex = Dokument.RodzajPrzekazujacego;
+			PrzyjecieZbierajacy.Checked = Dokument.PrzyjecieZbierajacy;
+			PokazStrony();
+			ListaTowarow.DataSource = Dokument.Pozycje;
+			ListaKodow.DataSource = Dokument.Kody;
+			PokazOdpady();
+		}
+
+		/// <summary>
+		/// Strony protokołu, magazyn i seria w polach okna
+		/// </summary>
+		private void PokazStrony()
+		{
+			Zleceniodawca.EditValue = Dokument.Zleceniodawca?.Nazwa;
+			Przekazujacy.EditValue = Dokument.Przekazujacy?.Nazwa;
+			Transportujacy.EditValue = Dokument.Transportujacy?.Nazwa;
+			Fakturujacy.EditValue = Dokument.Fakturujacy?.Nazwa;
+			Magazyn.EditValue = Dokument.NazwaMagazynu;
+			Link_WybierzSerie.EditValue = Dokument.Seria?.Nazwa ?? "Wybierz serię";
+		}
+
+		/// <summary>
+		/// Masy pozycji kodów zsumowane według kodu odpadu
+		/// </summary>
+		private void PokazOdpady()
+		{
+			ListaOdpadow.DataSource = Dokument.Kody.GroupBy(k => k.KodOdpadu).Select(g => new
+			{
+				KodOdpadu = g.Key,
+				Masa = g.Sum(k => k.Masa),
+				MasaMg = Dane.Odpady.KonwersjaWagi(g.Sum(k => k.Masa), null, null),
+				KEO_Numer = g.Select(k => k.KEO_Numer).FirstOrDefault(n => n != null)
+			}).ToList();
+		}
+
+		/// <summary>
+		/// Kontrahent o nazwie zawierającej wpisany tekst (pierwszy według nazwy), null gdy tekst pusty lub brak takiego
+		/// </summary>
+		private Allemex.Kontrahenci.xKontrahent Szukaj(TextEdit Pole)
+		{
+			string tekst = Convert.ToString(Pole.EditValue).Trim();
+			if (tekst == "")
+				return null;
+			return Dokument.Session.Query<Allemex.Kontrahenci.xKontrahent>().ToList()
+				.Where(k => k.Nazwa != null && k.Nazwa.IndexOf(tekst, StringComparison.CurrentCultureIgnoreCase) >= 0)
+				.OrderBy(k => k.Nazwa).FirstOrDefault();
 		}
 
 		private void WidokListyTowarow_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
 		{
+			// Grupa wpisana numerem albo nazwą: numer i nazwa ze słownika grup sprzętu
+			var pozycja = (ProtokolPrzyjeciaSprzetu_Pozycja)WidokListyTowarow.GetRow(e.RowHandle);
+			if (e.Column == ProtokolPrzyjeciaSprzetu_Okno_NazwaGrupy && pozycja != null)
+			{
+				xRodzajSprzetuIZuzytegoWSprzetu grupa = Dokument.Session.Query<xRodzajSprzetuIZuzytegoWSprzetu>().ToList()
+					.FirstOrDefault(g => g.Nazwa_Grupa == null && (g.Numer == pozycja.NazwaGrupy || g.Nazwa == pozycja.NazwaGrupy));
+				if (grupa != null)
+				{
+					pozycja.NumerGrupy = grupa.Numer;
+					pozycja.NazwaGrupy = grupa.Nazwa;
+				}
+			}
+			WidokListyTowarow.RefreshData();
 		}
 
 		private void Link_WybierzZleceniodawce_OpenLink(object sender, OpenLinkEventArgs e)
@@ -202,14 +283,45 @@ namespace Allemex.Odpady
 
 		private void Link_WybierzMagazyn_OpenLink(object sender, OpenLinkEventArgs e)
 		{
+			using (var okno = new WyborMagazynuOkno())
+			{
+				if (okno.ShowDialog(this) == DialogResult.OK)
+				{
+					Dokument.MagazynId = okno.IdMagazynu;
+					PokazStrony();
+				}
+			}
 		}
 
 		private void PrzyciskOK_Click(object sender, EventArgs e)
 		{
+			Dokument.DataWystawienia = DataWystawienia.DateTime.Date;
+			Dokument.DataWprowadzenia = DataWprowadzenia.DateTime.Date;
+			Dokument.NumerKwituWagowego = Convert.ToString(NumerKwituWagowego.EditValue);
+			Dokument.NumerZlecenia = Convert.ToString(NumerZlecenia.EditValue);
+			Dokument.NumerRejestracyjnySamochodu = Convert.ToString(NumerRejestracyjnySamochodu.EditValue);
+			Dokument.EkoMaster = Convert.ToString(EkoMaster.EditValue);
+			Dokument.Notatka = Convert.ToString(Notatka.EditValue);
+			Dokument.MiesiacRozliczenia = MiesiacRozliczenia.SelectedIndex + 1;
+			Dokument.RokRozliczenia = Convert.ToInt32(RokRozliczenia.EditValue);
+			Dokument.RodzajPrzekazujacego = Math.Max(0, RodzajPrzekazujacego.SelectedIndex);
+			Dokument.PrzyjecieZbierajacy = PrzyjecieZbierajacy.Checked;
+			// Protokół bez magazynu trafia na magazyn domyślny
+			if (Dokument.MagazynId == 0)
+				Dokument.MagazynId = Allemex.Odpady.Magazyn.PobierzDomyslny(Dokument.Session)?.Id ?? 0;
+			if (string.IsNullOrEmpty(Convert.ToString(Numer.EditValue)) && Dokument.Seria != null)
+				Dokument.GenerujNumer();
+			else
+				Dokument.Numer = Convert.ToString(Numer.EditValue);
+			Dokument.Save();
+			((UnitOfWork)Dokument.Session).CommitChanges();
+			DialogResult = DialogResult.OK;
+			Close();
 		}
 
 		private void WidokListyKodow_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
 		{
+			PokazOdpady();
 		}
 
 		private void PrzyciskPrzypiszKPO_Click(object sender, EventArgs e)
@@ -226,10 +338,32 @@ namespace Allemex.Odpady
 
 		private void Link_WybierzSerie_OpenLink(object sender, OpenLinkEventArgs e)
 		{
+			var menu = new ContextMenuStrip();
+			foreach (PZS_SeriaDokumentow seria in Dokument.Session.Query<PZS_SeriaDokumentow>().ToList())
+			{
+				PZS_SeriaDokumentow wybrana = seria;
+				menu.Items.Add(seria.Nazwa, null, (s, a) =>
+				{
+					Dokument.Seria = wybrana;
+					PokazStrony();
+				});
+			}
+			menu.Show(Link_WybierzSerie, new System.Drawing.Point(0, Link_WybierzSerie.Height));
 		}
 
 		private void PrzyciskPrzypiszZrodlo_Click(object sender, EventArgs e)
 		{
+			int[] zaznaczone = WidokListyTowarow.GetSelectedRows();
+			if (zaznaczone.Length == 0)
+				return;
+			using (var okno = new WyborZrodlaPochodzeniaOkno())
+			{
+				if (okno.ShowDialog(this) != DialogResult.OK)
+					return;
+				foreach (int wiersz in zaznaczone)
+					((ProtokolPrzyjeciaSprzetu_Pozycja)WidokListyTowarow.GetRow(wiersz)).ZrodloPochodzenia = okno.Zrodlo;
+			}
+			WidokListyTowarow.RefreshData();
 		}
 
 		private void WidokListyOdpadow_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
@@ -242,14 +376,32 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void Zleceniodawca_Szukaj_Leave(object sender, EventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = Szukaj(Zleceniodawca_Szukaj);
+			if (kontrahent == null)
+				return;
+			Dokument.Zleceniodawca = kontrahent;
+			Zleceniodawca_Szukaj.EditValue = "";
+			PokazStrony();
 		}
 
 		private void Przekazujacy_Szukaj_Leave(object sender, EventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = Szukaj(Przekazujacy_Szukaj);
+			if (kontrahent == null)
+				return;
+			Dokument.Przekazujacy = kontrahent;
+			Przekazujacy_Szukaj.EditValue = "";
+			PokazStrony();
 		}
 
 		private void Transportujacy_Szukaj_Leave(object sender, EventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = Szukaj(Transportujacy_Szukaj);
+			if (kontrahent == null)
+				return;
+			Dokument.Transportujacy = kontrahent;
+			Transportujacy_Szukaj.EditValue = "";
+			PokazStrony();
 		}
 
 		private void MenuDrukowanie_KPO_ItemClick(object sender, ItemClickEventArgs e)
@@ -270,18 +422,46 @@ namespace Allemex.Odpady
 
 		private void PrzyciskPodgladWydruku_Click(object sender, EventArgs e)
 		{
+			Wydruk().ShowPreview();
+		}
+
+		/// <summary>
+		/// Wydruk protokołu: nagłówek, strony i pozycje sprzętu z masami
+		/// </summary>
+		private DevExpress.XtraReports.UI.XtraReport Wydruk()
+		{
+			var wydruk = new DevExpress.XtraReports.UI.XtraReport { DisplayName = "Protokół przyjęcia sprzętu nr " + Numer.EditValue };
+			var naglowek = new DevExpress.XtraReports.UI.ReportHeaderBand();
+			foreach (string tekst in new[] {
+				"PROTOKÓŁ PRZYJĘCIA SPRZĘTU nr " + Numer.EditValue,
+				"Data wystawienia: " + DataWystawienia.DateTime.ToShortDateString() + ", magazyn: " + Magazyn.EditValue,
+				"Zleceniodawca: " + Zleceniodawca.EditValue, "Przekazujący: " + Przekazujacy.EditValue,
+				"Transportujący: " + Transportujacy.EditValue + ", pojazd: " + NumerRejestracyjnySamochodu.EditValue,
+				"Kwit wagowy: " + NumerKwituWagowego.EditValue + ", zlecenie: " + NumerZlecenia.EditValue })
+				naglowek.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Text = tekst });
+			var szczegoly = new DevExpress.XtraReports.UI.DetailBand();
+			foreach (ProtokolPrzyjeciaSprzetu_Pozycja p in Dokument.Pozycje)
+				szczegoly.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Text = p.NazwaSprzetu + "; grupa " + p.PelnaGrupa + "; " + p.IloscSztuk + " szt.; " + p.Masa + " kg; " + p.ZrodloPochodzenia_Opis });
+			var stopka = new DevExpress.XtraReports.UI.ReportFooterBand();
+			stopka.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Text = "Razem: " + Dokument.Masa + " kg" });
+			wydruk.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { naglowek, szczegoly, stopka });
+			return wydruk;
 		}
 
 		private void MenuDrukowanie_Protokol_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			Wydruk().Print();
 		}
 
 		private void Przycisk_UsunPowiazanieZKPO_Click(object sender, EventArgs e)
 		{
+			foreach (ProtokolPrzyjeciaSprzetu_Pozycja pozycja in Dokument.Pozycje)
+				pozycja.KartaPrzekazaniaOdpadow_Id = 0;
 		}
 
 		private void PrzyciskAnuluj_Click(object sender, EventArgs e)
 		{
+			Close();
 		}
 
 		/// <summary>
@@ -290,14 +470,23 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void ProtokolPrzyjeciaSprzetu_Okno_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (DialogResult != DialogResult.OK && XtraMessageBox.Show("Czy zamknąć protokół bez zapisania zmian?", Allemex.Dodatki.Aplikacja.Nazwa,
+				MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				e.Cancel = true;
 		}
 
 		private void Przycisk_UsunPozycjeKodow_Click(object sender, EventArgs e)
 		{
+			foreach (object kod in WidokListyKodow.GetSelectedRows().Select(WidokListyKodow.GetRow).ToList())
+				((ProtokolPrzyjeciaSprzetu_Kod)kod).Delete();
+			PokazOdpady();
 		}
 
 		private void Przycisk_WeryfikujKody_Click(object sender, EventArgs e)
 		{
+			Dokument.WeryfikujKody();
+			WidokListyKodow.RefreshData();
+			PokazOdpady();
 		}
 
 		private void Menu_PrzypiszKEZSEiE_Automatycznie_ItemClick(object sender, ItemClickEventArgs e)
@@ -310,6 +499,15 @@ namespace Allemex.Odpady
 
 		private void Menu_PrzypiszKEO_Automatycznie_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			// Karta KEO kodu odpadu z roku wystawienia protokołu
+			foreach (ProtokolPrzyjeciaSprzetu_Kod kod in Dokument.Kody.Where(k => !string.IsNullOrEmpty(k.KodOdpadu)))
+			{
+				xKEO karta = xKEO.Znajdz(Dokument.Session, DataWystawienia.DateTime.Year, kod.KodOdpadu);
+				if (karta != null)
+					kod.KEO = karta;
+			}
+			WidokListyKodow.RefreshData();
+			PokazOdpady();
 		}
 
 		private void Menu_PrzypiszKEO_Recznie_ItemClick(object sender, ItemClickEventArgs e)
@@ -322,6 +520,12 @@ namespace Allemex.Odpady
 
 		private void Fakturujacy_Szukaj_Leave(object sender, EventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = Szukaj(Fakturujacy_Szukaj);
+			if (kontrahent == null)
+				return;
+			Dokument.Fakturujacy = kontrahent;
+			Fakturujacy_Szukaj.EditValue = "";
+			PokazStrony();
 		}
 
 		private void Link_WybierzFakturujacego_OpenLink(object sender, OpenLinkEventArgs e)

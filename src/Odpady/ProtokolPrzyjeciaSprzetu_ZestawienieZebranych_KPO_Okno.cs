@@ -120,8 +120,7 @@ namespace Allemex.Odpady
 
         private void PrzyciskPodgladWydruku_Click(object sender, EventArgs e)
         {
-
-
+            WydrukListy.Utworz(Text + " " + DataOd.DateTime.ToShortDateString() + " - " + DataDo.DateTime.ToShortDateString(), WidokListy, raport).ShowPreview();
         }
         /// <summary>
         /// Runs the report query and rebinds the grid. PrzyciskOtworz.BeforeShow and AfterShow

@@ -199,8 +199,7 @@ namespace Allemex.Odpady
 
         private void PrzyciskPodgladWydruku_Click(object sender, EventArgs e)
         {
-
-
+            WydrukListy.Utworz(Text + " " + DataOd.DateTime.ToShortDateString() + " - " + DataDo.DateTime.ToShortDateString(), WidokListy, raport).ShowPreview();
         }
 
         protected override void Dispose(bool disposing)

@@ -1,5 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using System;
+using System.Linq;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
@@ -37,11 +38,22 @@ namespace Allemex.Odpady
 
         private void WyborMagazynuOkno_Load(object sender, EventArgs e)
         {
-
+            cmbMagazyn.Properties.Items.AddRange(Magazyn.GenerujListe(Dodatki.Aplikacja.Sesja).ToArray<object>());
+            if (IdMagazynu != 0)
+                Magazyn.Wybierz(cmbMagazyn, IdMagazynu);
+            else
+                Magazyn.WybierzDomyslny(cmbMagazyn);
         }
 
         private void przycisk_ok_Click(object sender, EventArgs e)
         {
+            Magazyn magazyn = cmbMagazyn.EditValue as Magazyn;
+            if (magazyn == null)
+                return;
+            IdMagazynu = magazyn.Id;
+            NazwaMagazynu = magazyn.NazwaMagazynu;
+            OpisMagazynu = magazyn.OpisMagazynu ?? "";
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         /// <summary>
@@ -57,6 +69,7 @@ namespace Allemex.Odpady
 
         private void cmbMagazyn_SelectedIndexChanged(object sender, EventArgs e)
         {
+            memoOpisMagazynu.EditValue = (cmbMagazyn.EditValue as Magazyn)?.OpisMagazynu;
         }
     }
 }

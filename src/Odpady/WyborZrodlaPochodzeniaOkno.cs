@@ -24,6 +24,8 @@ namespace Allemex.Odpady
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (ZrodloPochodzenia.SelectedItem != null)
+                DialogResult = DialogResult.OK;
         }
 
     }

@@ -158,6 +158,7 @@ namespace ZakladPrzetwarzania
             this.MenuFaktury_FakturaVAT = new DevExpress.XtraBars.BarButtonItem();
             this.MenuFaktury_FVATKorekta = new DevExpress.XtraBars.BarButtonItem();
             this.MenuRaporty_Sprzet = new DevExpress.XtraBars.BarSubItem();
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO = new DevExpress.XtraBars.BarButtonItem();
             this.MenuDodatki_ProtokolPrzyjeciaSprzetu_Lista = new DevExpress.XtraBars.BarButtonItem();
             this.MenuPlanowanie = new DevExpress.XtraBars.BarSubItem();
             this.MenuPlanowanie_PlanZP_Lista = new DevExpress.XtraBars.BarButtonItem();
@@ -438,6 +439,7 @@ namespace ZakladPrzetwarzania
             this.MenuRaporty_Akcyza_ZestawienieDokumentow,
             this.MenuAkcyza_Raporty_KEWW_Lista,
             this.MenuRaporty_Sprzet,
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO,
             this.MenuZaswiadczenia,
             this.MenuZawiadczenia_ListaDPO_Okno,
             this.MenuZawiadczenia_ListaDPR_Okno,
@@ -1388,6 +1390,15 @@ namespace ZakladPrzetwarzania
             this.MenuRaporty_Sprzet.Caption = "Raporty sprzętu";
             this.MenuRaporty_Sprzet.Id = 96;
             this.MenuRaporty_Sprzet.Name = "MenuRaporty_Sprzet";
+            this.MenuRaporty_Sprzet.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty_Sprzet_ZestawienieZebranychKPO)});
+            // 
+            // MenuRaporty_Sprzet_ZestawienieZebranychKPO
+            // 
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.Caption = "Zestawienie zebranych - KPO";
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.Id = 191;
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.Name = "MenuRaporty_Sprzet_ZestawienieZebranychKPO";
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
             // 
             // MenuZaswiadczenia
             // 
@@ -2899,6 +2910,7 @@ namespace ZakladPrzetwarzania
         private DevExpress.XtraBars.BarButtonItem MenuFaktury_FakturaVAT;
         private DevExpress.XtraBars.BarButtonItem MenuFaktury_FVATKorekta;
         private DevExpress.XtraBars.BarSubItem MenuRaporty_Sprzet;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Sprzet_ZestawienieZebranychKPO;
         private DevExpress.XtraBars.BarButtonItem MenuDodatki_ProtokolPrzyjeciaSprzetu_Lista;
         private DevExpress.XtraBars.BarSubItem MenuPlanowanie;
         private DevExpress.XtraBars.BarButtonItem MenuPlanowanie_PlanZP_Lista;

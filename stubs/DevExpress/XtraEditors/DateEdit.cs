@@ -5,7 +5,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A date picker; EditValue and DateTime are its date (null sets today).</summary>
+    /// <summary>A date picker; EditValue and DateTime are its date (null or a date before the picker's first sets today).</summary>
     public class DateEdit : DateTimePicker
     {
         public DateEdit()
@@ -18,13 +18,13 @@ namespace DevExpress.XtraEditors
         public DateTime DateTime
         {
             get { return Value; }
-            set { Value = value; }
+            set { Value = value < MinDate ? DateTime.Today : value; }
         }
 
         public object EditValue
         {
             get { return Value; }
-            set { Value = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
+            set { DateTime = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
         }
     }
 

@@ -49,6 +49,7 @@ namespace DevExpress.XtraGrid
             table.CellValueChanged += Table_CellValueChanged;
             table.CurrentCellDirtyStateChanged += Table_CurrentCellDirtyStateChanged;
             table.DataError += Table_DataError;
+            table.CellDoubleClick += (sender, e) => (mainView as GridView)?.OnDoubleClick();
             Controls.Add(table);
         }
 

@@ -103,6 +103,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
+        /// <summary>Raised when the user double-clicks the grid.</summary>
+        public event EventHandler DoubleClick;
+
+        internal void OnDoubleClick()
+        {
+            DoubleClick?.Invoke(this, EventArgs.Empty);
+        }
+
         internal void OnCellValueChanged(Base.CellValueChangedEventArgs e)
         {
             CellValueChanged?.Invoke(this, e);
