@@ -914,6 +914,7 @@ namespace Allemex.Odpady
 			// WidokListyTowarow
 			// 
 			this.WidokListyTowarow.GridControl = this.ListaTowarow;
+			this.WidokListyTowarow.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
 			this.WidokListyTowarow.Name = "WidokListyTowarow";
 			this.WidokListyTowarow.OptionsView.ShowGroupPanel = false;
 			this.WidokListyTowarow.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.ProtokolPrzyjeciaSprzetu_Okno_NazwaSprzetu, this.ProtokolPrzyjeciaSprzetu_Okno_PelnaGrupa, this.ProtokolPrzyjeciaSprzetu_Okno_NazwaGrupy, this.ProtokolPrzyjeciaSprzetu_Okno_IloscSztukSprzetu, this.ProtokolPrzyjeciaSprzetu_Okno_MasaSprzetu, this.ProtokolPrzyjeciaSprzetu_Okno_MasaSprzetu2001, this.ProtokolPrzyjeciaSprzetu_Okno_MasaSprzetu1602, this.ProtokolPrzyjeciaSprzetu_Okno_ZrodloPochodzenia });

@@ -162,7 +162,7 @@ namespace DevExpress.XtraGrid
                     FocusHandle(index >= 0 ? index : Math.Min(focused, rows.Count - 1));
                     foreach (DataGridViewRow row in table.Rows)
                     {
-                        if (selectedRows.Contains(rows[(int)row.Tag]))
+                        if (row.Tag is int h && selectedRows.Contains(rows[h]))
                         {
                             row.Selected = true;
                         }
