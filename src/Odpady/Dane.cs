@@ -44,8 +44,8 @@ namespace Allemex.Odpady
             {
                 if (Miesiac < 0)
                     return true;
-                int rok;
-                return Miesiac < 12 && int.TryParse(Rok, out rok) && rok >= 2000 && rok <= 2100;
+                decimal rok;
+                return Miesiac < 12 && decimal.TryParse(Rok, out rok) && rok >= 2000 && rok <= 2100;
             }
         }
 
@@ -55,7 +55,7 @@ namespace Allemex.Odpady
             {
                 /// <summary>
                 /// Wykonuje zapytanie na pliku otwartej bazy i tworzy po jednym wierszu T na rekord: kolumny wpisane
-                /// do właściwości o tej samej nazwie
+                /// do właściwości o tej samej nazwie. Błąd bazy pokazuje komunikat i daje pustą listę.
                 /// </summary>
                 public static void PozycjeRaportuGetData<T>(string SQL, ref List<T> Lista) where T : new()
                 {
@@ -72,6 +72,20 @@ namespace Allemex.Odpady
                 private static List<object> Wiersze(string SQL, Type Typ)
                 {
                     var wynik = new List<object>();
+                    try
+                    {
+                        Czytaj(SQL, Typ, wynik);
+                    }
+                    catch (SqliteException blad)
+                    {
+                        wynik.Clear();
+                        XtraMessageBox.Show("Nie udało się wykonać zapytania zestawienia:\n" + blad.Message, Aplikacja.Nazwa, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    return wynik;
+                }
+
+                private static void Czytaj(string SQL, Type Typ, List<object> wynik)
+                {
                     string polaczenie = ((SQLiteConnectionProvider)((SimpleDataLayer)Aplikacja.Sesja.DataLayer).ConnectionProvider).ConnectionString;
                     PropertyDescriptorCollection wlasciwosci = TypeDescriptor.GetProperties(Typ);
                     using (var baza = new SqliteConnection(polaczenie))
@@ -97,7 +111,6 @@ namespace Allemex.Odpady
                             }
                         }
                     }
-                    return wynik;
                 }
             }
         }

@@ -19,8 +19,7 @@ namespace Allemex.Odpady
         public ProtokolPrzyjeciaSprzetu_Lista()
         {
             InitializeComponent();
-            Dane = new XPCollection<ProtokolPrzyjeciaSprzetu>(Aplikacja.Sesja, CriteriaOperator.Parse("Usuniety = false"));
-            Lista.DataSource = Dane;
+            Odswiez();
         }
 
         /// <summary>
@@ -37,10 +36,13 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>
+        /// Protokoły nieusunięte, czytane z bazy w nowej sesji (z pozycjami zapisanymi w oknie protokołu)
+        /// </summary>
         public void Odswiez()
         {
-            Dane.Reload();
-            WidokListy.RefreshData();
+            Dane = new XPCollection<ProtokolPrzyjeciaSprzetu>(new Session(Aplikacja.Sesja.DataLayer), CriteriaOperator.Parse("Usuniety = false"));
+            Lista.DataSource = Dane;
         }
 
         private ProtokolPrzyjeciaSprzetu Wybrany => WidokListy.GetFocusedRow() as ProtokolPrzyjeciaSprzetu;

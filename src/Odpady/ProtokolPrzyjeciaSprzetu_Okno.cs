@@ -259,14 +259,13 @@ namespace Allemex.Odpady
 			if (e.Column == ProtokolPrzyjeciaSprzetu_Okno_NazwaGrupy && pozycja != null)
 			{
 				xRodzajSprzetuIZuzytegoWSprzetu grupa = Dokument.Session.Query<xRodzajSprzetuIZuzytegoWSprzetu>().ToList()
-					.FirstOrDefault(g => g.Nazwa_Grupa == null && (g.Numer == pozycja.NazwaGrupy || g.Nazwa == pozycja.NazwaGrupy));
+					.FirstOrDefault(g => g.Nazwa_Grupa == null && (g.Numer == pozycja.NumerGrupy || g.Nazwa == pozycja.NumerGrupy));
 				if (grupa != null)
 				{
 					pozycja.NumerGrupy = grupa.Numer;
 					pozycja.NazwaGrupy = grupa.Nazwa;
 				}
 			}
-			WidokListyTowarow.RefreshData();
 		}
 
 		private void Link_WybierzZleceniodawce_OpenLink(object sender, OpenLinkEventArgs e)

@@ -113,6 +113,7 @@ namespace DevExpress.XtraGrid
             }
             Follow(List() as IBindingList);
             int focused = FocusedHandle;
+            int focusedColumn = table.CurrentCell?.ColumnIndex ?? 0;
             object focusedRow = RowObject(focused);
             List<object> selectedRows = SelectedHandles().Select(RowObject).Where(r => r != null).ToList();
             int firstShown = table.FirstDisplayedScrollingRowIndex;
@@ -133,8 +134,6 @@ namespace DevExpress.XtraGrid
                     + "|" + view.OptionsBehavior.Editable + "|" + rows.FirstOrDefault()?.GetType().FullName;
                 table.SuspendLayout();
                 table.Rows.Clear();
-                table.AllowUserToAddRows = view.OptionsBehavior.Editable && view.OptionsView.NewItemRowPosition != NewItemRowPosition.None
-                    && List() is IBindingList nowe && nowe.AllowNew;
                 if (layout != shownLayout)
                 {
                     shownLayout = layout;
@@ -150,6 +149,10 @@ namespace DevExpress.XtraGrid
                         int index = table.Rows.Add(shownColumns.Select(c => ReadValue(row, c.FieldName)).ToArray());
                         table.Rows[index].Tag = handle;
                     }
+                    if (NewItemRow(view))
+                    {
+                        table.Rows.Add();
+                    }
                 }
                 if (sortedBy != null && table.Columns.Contains(sortedBy))
                 {
@@ -159,7 +162,7 @@ namespace DevExpress.XtraGrid
                 if (focused != InvalidRowHandle && rows.Count > 0)
                 {
                     int index = rows.IndexOf(focusedRow);
-                    FocusHandle(index >= 0 ? index : Math.Min(focused, rows.Count - 1));
+                    FocusHandle(index >= 0 ? index : Math.Min(focused, rows.Count - 1), focusedColumn);
                     foreach (DataGridViewRow row in table.Rows)
                     {
                         if (row.Tag is int h && selectedRows.Contains(rows[h]))
@@ -185,7 +188,7 @@ namespace DevExpress.XtraGrid
             get { return table.CurrentRow?.Tag is int handle ? handle : InvalidRowHandle; }
         }
 
-        internal void FocusHandle(int handle)
+        internal void FocusHandle(int handle, int column = 0)
         {
             DataGridViewRow row = table.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Tag is int h && h == handle);
             if (row == null)
@@ -193,7 +196,7 @@ namespace DevExpress.XtraGrid
                 return;
             }
             table.ClearSelection();
-            DataGridViewCell first = row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            DataGridViewCell first = row.Cells.Cast<DataGridViewCell>().Skip(column).FirstOrDefault(c => c.Visible) ?? row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
             if (first != null)
             {
                 table.CurrentCell = first;
@@ -323,19 +326,9 @@ namespace DevExpress.XtraGrid
                 return;
             }
             DataGridViewRow tableRow = table.Rows[e.RowIndex];
-            if (tableRow.Tag == null && !tableRow.IsNewRow && List() is IBindingList list && list.AllowNew)
+            if (tableRow.Tag == null)
             {
-                // The new row the user typed in: a new object of the list.
-                writing = true;
-                try
-                {
-                    rows.Add(list.AddNew());
-                }
-                finally
-                {
-                    writing = false;
-                }
-                tableRow.Tag = rows.Count - 1;
+                AddObject(tableRow);
             }
             if (!(tableRow.Tag is int handle) || handle >= rows.Count)
             {
@@ -369,6 +362,28 @@ namespace DevExpress.XtraGrid
             if (written)
             {
                 (mainView as GridView)?.OnCellValueChanged(new CellValueChangedEventArgs(handle, column, cell.Value));
+            }
+        }
+
+        /// <summary>The user began typing in the empty last row: that row shows a new object of the list (no refresh meanwhile).</summary>
+        /// <summary>The view asks for an empty last row (with no handle) where typing adds an object to the list.</summary>
+        private bool NewItemRow(GridView view)
+        {
+            return view.OptionsBehavior.Editable && view.OptionsView.NewItemRowPosition != NewItemRowPosition.None
+                && List() is IBindingList list && list.AllowNew;
+        }
+
+        /// <summary>A value typed in the empty last row: a new object of the list; the grid is shown again with a new empty row.</summary>
+        private void AddObject(DataGridViewRow edited)
+        {
+            if (mainView is GridView view && NewItemRow(view))
+            {
+                IBindingList list = (IBindingList)List();
+                Follow(null);
+                rows.Add(list.AddNew());
+                Follow(list);
+                edited.Tag = rows.Count - 1;
+                PostRefresh();
             }
         }
 

@@ -143,7 +143,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowGroupPanel { get; set; } = true;
 
-        /// <summary>Other than None: an empty last row where the user types a new object (of an IBindingList that allows new).</summary>
+        /// <summary>Other than None: an empty last row where typing adds a new object (to an IBindingList that allows new).</summary>
         public NewItemRowPosition NewItemRowPosition { get; set; }
     }
 
