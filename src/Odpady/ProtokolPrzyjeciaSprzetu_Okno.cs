@@ -1065,6 +1065,7 @@ namespace Allemex.Odpady
 			// 
 			this.WidokListyOdpadow.GridControl = this.ListaOdpadow;
 			this.WidokListyOdpadow.Name = "WidokListyOdpadow";
+			this.WidokListyOdpadow.OptionsBehavior.Editable = false;
 			this.WidokListyOdpadow.OptionsView.ShowGroupPanel = false;
 			this.WidokListyOdpadow.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn16, this.gridColumn17, this.gridColumn18, this.gridColumn19 });
 			// 
