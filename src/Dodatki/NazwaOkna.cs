@@ -16,6 +16,9 @@ namespace Allemex.Dodatki
             { "MenuRaporty_Sprzet_ZestawienieZebranychKPO", typeof(Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno) },
             { "MenuZawiadczenia_ListaDPR_Okno", typeof(Odpady.EDPO_DPR_Lista) },
             { "MenuZawiadczenia_ListaDPO_Okno", typeof(Odpady.EDPO_DPR_Lista) },
+            { "MenuSlowniki_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
+            { "MenuCRM_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
+            { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
         };
 
         /// <summary>

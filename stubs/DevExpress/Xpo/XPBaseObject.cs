@@ -93,25 +93,6 @@ namespace DevExpress.Xpo
             session.DeleteObject(this);
         }
 
-        private Dictionary<string, object> delayed;
-
-        /// <summary>A [Delayed] member's value, kept by the object itself (the stand-in loads it with the row).</summary>
-        protected T GetDelayedPropertyValue<T>(string propertyName)
-        {
-            return delayed != null && delayed.TryGetValue(propertyName, out var value) ? (T)value : default(T);
-        }
-
-        protected void SetDelayedPropertyValue<T>(string propertyName, T value)
-        {
-            if (delayed == null)
-            {
-                delayed = new Dictionary<string, object>();
-            }
-            object old = GetDelayedPropertyValue<T>(propertyName);
-            delayed[propertyName] = value;
-            OnChanged(propertyName, old, value);
-        }
-
         protected bool SetPropertyValue<T>(string propertyName, ref T propertyValueHolder, T newValue)
         {
             if (EqualityComparer<T>.Default.Equals(propertyValueHolder, newValue))
@@ -123,6 +104,26 @@ namespace DevExpress.Xpo
             OnChanged(propertyName, oldValue, newValue);
             return true;
         }
+
+        /// <summary>A [Delayed] property's value: the stand-in loads it with the object and keeps it here.</summary>
+        protected T GetDelayedPropertyValue<T>(string propertyName)
+        {
+            return delayed != null && delayed.TryGetValue(propertyName, out var value) ? (T)value : default(T);
+        }
+
+        protected bool SetDelayedPropertyValue<T>(string propertyName, T newValue)
+        {
+            T oldValue = GetDelayedPropertyValue<T>(propertyName);
+            if (EqualityComparer<T>.Default.Equals(oldValue, newValue))
+            {
+                return false;
+            }
+            (delayed ?? (delayed = new Dictionary<string, object>()))[propertyName] = newValue;
+            OnChanged(propertyName, oldValue, newValue);
+            return true;
+        }
+
+        private Dictionary<string, object> delayed;
 
         /// <summary>Marks the object modified (unless it is being loaded) and raises PropertyChanged.</summary>
         protected virtual void OnChanged(string propertyName, object oldValue, object newValue)

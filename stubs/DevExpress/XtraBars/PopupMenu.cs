@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraBars (PopupMenu): a context menu made of its links' items.
+// Stand-in for DevExpress XtraBars (PopupMenu): the links a BarManager shows as a control's context menu.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -13,9 +13,9 @@ namespace DevExpress.XtraBars
             container?.Add(this);
         }
 
-        public BarManager Manager { get; set; }
-
         public string Name { get; set; }
+
+        public BarManager Manager { get; set; }
 
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
 
