@@ -441,7 +441,7 @@ namespace Allemex.Odpady
             this.Kontener_OK.Name = "Kontener_OK";
             this.Kontener_OK.Size = new System.Drawing.Size(100, 27);
             this.Kontener_OK.TextVisible = false;
-            this.Kontener_OK.Visibility = DevExpress.XtraLayout.LayoutVisibility.Never;
+            this.Kontener_OK.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // 
             // Kontener_Anuluj
             // 
@@ -450,13 +450,13 @@ namespace Allemex.Odpady
             this.Kontener_Anuluj.Name = "Kontener_Anuluj";
             this.Kontener_Anuluj.Size = new System.Drawing.Size(100, 27);
             this.Kontener_Anuluj.TextVisible = false;
-            this.Kontener_Anuluj.Visibility = DevExpress.XtraLayout.LayoutVisibility.Never;
+            this.Kontener_Anuluj.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // 
             // ListaKontenerow_Okno
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(900, 500);
+            this.ClientSize = new System.Drawing.Size(780, 480);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -319,7 +320,7 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Odpady.Interfejs.Oddzial Odd = (Odpady.Interfejs.Oddzial)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.DefinicjaOddzialu Odd = (Allemex.Kontrahenci.DefinicjaOddzialu)lok.WybranyWiersz;
                     if (Odd == null)
                     {
                         return;
@@ -370,7 +371,7 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Odpady.Interfejs.Kontrahent Odd = (Odpady.Interfejs.Kontrahent)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.xKontrahent Odd = (Allemex.Kontrahenci.xKontrahent)lok.WybranyWiersz;
                     if (Odd == null)
                     {
                         return;

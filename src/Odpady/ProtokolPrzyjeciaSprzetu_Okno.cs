@@ -252,6 +252,19 @@ namespace Allemex.Odpady
 				.OrderBy(k => k.Nazwa).FirstOrDefault();
 		}
 
+		/// <summary>
+		/// Kontrahent wskazany na liście kontrahentów w trybie wyboru (w sesji protokołu), null po Anuluj
+		/// </summary>
+		private Allemex.Kontrahenci.xKontrahent WybierzKontrahenta(Allemex.Kontrahenci.xKontrahent Obecny)
+		{
+			using (var okno = new Allemex.Kontrahenci.ListaKontrahentow_Okno())
+			{
+				okno.xModel = Obecny == null ? null : Allemex.Dodatki.Aplikacja.Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Obecny.Oid);
+				okno.Otworz();
+				return okno.DialogResult == DialogResult.OK && okno.xModel != null ? Dokument.Session.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(okno.xModel.Oid) : null;
+			}
+		}
+
 		private void WidokListyTowarow_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
 		{
 			// Grupa wpisana numerem albo nazwą: numer i nazwa ze słownika grup sprzętu
@@ -270,14 +283,29 @@ namespace Allemex.Odpady
 
 		private void Link_WybierzZleceniodawce_OpenLink(object sender, OpenLinkEventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = WybierzKontrahenta(Dokument.Zleceniodawca);
+			if (kontrahent == null)
+				return;
+			Dokument.Zleceniodawca = kontrahent;
+			PokazStrony();
 		}
 
 		private void Link_WybierzPrzekazujacego_OpenLink(object sender, OpenLinkEventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = WybierzKontrahenta(Dokument.Przekazujacy);
+			if (kontrahent == null)
+				return;
+			Dokument.Przekazujacy = kontrahent;
+			PokazStrony();
 		}
 
 		private void Link_WybierzTransportujacego_OpenLink(object sender, OpenLinkEventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = WybierzKontrahenta(Dokument.Transportujacy);
+			if (kontrahent == null)
+				return;
+			Dokument.Transportujacy = kontrahent;
+			PokazStrony();
 		}
 
 		private void Link_WybierzMagazyn_OpenLink(object sender, OpenLinkEventArgs e)
@@ -529,6 +557,11 @@ namespace Allemex.Odpady
 
 		private void Link_WybierzFakturujacego_OpenLink(object sender, OpenLinkEventArgs e)
 		{
+			Allemex.Kontrahenci.xKontrahent kontrahent = WybierzKontrahenta(Dokument.Fakturujacy);
+			if (kontrahent == null)
+				return;
+			Dokument.Fakturujacy = kontrahent;
+			PokazStrony();
 		}
 
 		/// <summary>

@@ -191,6 +191,9 @@ namespace DevExpress.XtraBars
     {
         private object editValue;
 
+        /// <summary>Raised when the user checks or unchecks a check edit.</summary>
+        public event EventHandler EditValueChanged;
+
         public RepositoryItem Edit { get; set; }
 
         public int EditWidth { get; set; } = 100;
@@ -211,7 +214,11 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemCheckEdit)
             {
                 ToolStripMenuItem check = new ToolStripMenuItem { CheckOnClick = true };
-                check.CheckedChanged += (sender, e) => editValue = check.Checked;
+                check.CheckedChanged += (sender, e) =>
+                {
+                    editValue = check.Checked;
+                    EditValueChanged?.Invoke(this, EventArgs.Empty);
+                };
                 strip = check;
             }
             else if (Edit is RepositoryItemDateEdit)
