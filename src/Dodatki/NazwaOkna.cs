@@ -32,6 +32,7 @@ namespace Allemex.Dodatki
             { "MenuSlowniki_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
             { "MenuCRM_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
             { "MenuCRM_TerminarzOdbioruKontenerow_Okno", okno => ((Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno)okno).Otworz() },
+            { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Zestawienie", okno => ((Allemex.Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno)okno).Otworz() },
         };
 
         /// <summary>
