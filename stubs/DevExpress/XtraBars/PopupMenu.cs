@@ -1,6 +1,8 @@
 // Stand-in for DevExpress XtraBars (PopupMenu): the links a BarManager shows as a control's context menu.
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
@@ -16,5 +18,17 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
 
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
+
+        /// <summary>Shows the items at the point of the control; a chosen item raises its ItemClick.</summary>
+        public void ShowPopup(Control control, Point point)
+        {
+            var menu = new ContextMenuStrip();
+            foreach (LinkPersistInfo link in LinksPersistInfo)
+            {
+                link.Item.Manager = Manager;
+                menu.Items.Add(link.Item.CreateToolStripItem(true, false));
+            }
+            menu.Show(control, point);
+        }
     }
 }

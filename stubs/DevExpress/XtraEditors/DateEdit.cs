@@ -1,11 +1,11 @@
-// Stand-in for DevExpress XtraEditors (DateEdit): a date picker whose EditValue is its date (null leaves today; a date
-// outside the picker's range shows as its nearest end).
+// Stand-in for DevExpress XtraEditors (DateEdit, MemoEdit): a date picker and a many-line text box.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
+    /// <summary>A date picker; EditValue and DateTime are its date (null or a date before the picker's first sets today).</summary>
     public class DateEdit : DateTimePicker
     {
         public DateEdit()
@@ -24,21 +24,22 @@ namespace DevExpress.XtraEditors
         public DateTime DateTime
         {
             get { return Value; }
-            set { Value = value; }
+            set { Value = value < MinDate ? DateTime.Today : value > MaxDate ? MaxDate : value; }
         }
 
         public object EditValue
         {
             get { return Value; }
-            set
-            {
-                if (value == null || value == DBNull.Value)
-                {
-                    return;
-                }
-                DateTime date = Convert.ToDateTime(value);
-                Value = date < MinDate ? MinDate : date > MaxDate ? MaxDate : date;
-            }
+            set { DateTime = value == null || value == DBNull.Value ? DateTime.Today : Convert.ToDateTime(value); }
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit()
+        {
+            Multiline = true;
+            ScrollBars = ScrollBars.Vertical;
         }
     }
 }

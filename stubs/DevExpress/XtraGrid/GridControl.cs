@@ -28,6 +28,8 @@ namespace DevExpress.XtraGrid
 
         private readonly DataGridView table;
         private readonly TextBox filterPanel;
+        private GridColumn customSorted;
+        private bool customDescending;
         private readonly List<object> rows = new List<object>();
         private List<GridColumn> shownColumns = new List<GridColumn>();
         private string shownLayout;
@@ -53,7 +55,7 @@ namespace DevExpress.XtraGrid
             table.CellValueChanged += Table_CellValueChanged;
             table.CurrentCellDirtyStateChanged += Table_CurrentCellDirtyStateChanged;
             table.DataError += Table_DataError;
-            table.SortCompare += Table_SortCompare;
+            table.ColumnHeaderMouseClick += Table_ColumnHeaderMouseClick;
             table.CellFormatting += Table_CellFormatting;
             table.KeyDown += (sender, e) => OnKeyDown(e);
             table.PreviewKeyDown += (sender, e) => e.IsInputKey |= e.KeyCode == Keys.Enter || e.KeyCode == Keys.Delete;
@@ -90,6 +92,12 @@ namespace DevExpress.XtraGrid
                 dataSource = value;
                 ShowData();
             }
+        }
+
+        /// <summary>Reads the data source again.</summary>
+        public void RefreshDataSource()
+        {
+            ShowData();
         }
 
         public void BeginInit()
@@ -138,6 +146,7 @@ namespace DevExpress.XtraGrid
             }
             CriteriaOperator filter = CriteriaOperator.Parse(view.ActiveFilterString);
             int focused = FocusedHandle;
+            int focusedColumn = table.CurrentCell?.ColumnIndex ?? 0;
             object focusedRow = RowObject(focused);
             List<object> selectedRows = SelectedHandles().Select(RowObject).Where(r => r != null).ToList();
             int firstShown = table.FirstDisplayedScrollingRowIndex;
@@ -163,6 +172,7 @@ namespace DevExpress.XtraGrid
                     shownLayout = layout;
                     shownColumns = columns;
                     sortedBy = null;
+                    customSorted = null;
                     MakeColumns(view);
                 }
                 if (shownColumns.Count > 0)
@@ -177,19 +187,27 @@ namespace DevExpress.XtraGrid
                         table.Rows[index].DefaultCellStyle.BackColor = style.Appearance.BackColor;
                         table.Rows[index].DefaultCellStyle.ForeColor = style.Appearance.ForeColor;
                     }
+                    if (NewItemRow(view))
+                    {
+                        table.Rows.Add();
+                    }
                 }
                 if (sortedBy != null && table.Columns.Contains(sortedBy))
                 {
                     table.Sort(sortedBy, direction);
                 }
+                else if (customSorted != null)
+                {
+                    SortCustom();
+                }
                 // The focused and selected objects stay so; when the focused one is gone its place is focused.
                 if (focused != InvalidRowHandle && rows.Count > 0)
                 {
                     int index = rows.IndexOf(focusedRow);
-                    FocusHandle(index >= 0 ? index : Math.Min(focused, rows.Count - 1));
+                    FocusHandle(index >= 0 ? index : Math.Min(focused, rows.Count - 1), focusedColumn);
                     foreach (DataGridViewRow row in table.Rows)
                     {
-                        if (selectedRows.Contains(rows[(int)row.Tag]))
+                        if (row.Tag is int h && selectedRows.Contains(rows[h]))
                         {
                             row.Selected = true;
                         }
@@ -231,7 +249,7 @@ namespace DevExpress.XtraGrid
             get { return table.CurrentRow?.Tag is int handle ? handle : InvalidRowHandle; }
         }
 
-        internal void FocusHandle(int handle)
+        internal void FocusHandle(int handle, int column = 0)
         {
             DataGridViewRow row = table.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Tag is int h && h == handle);
             if (row == null)
@@ -239,7 +257,7 @@ namespace DevExpress.XtraGrid
                 return;
             }
             table.ClearSelection();
-            DataGridViewCell first = row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            DataGridViewCell first = row.Cells.Cast<DataGridViewCell>().Skip(column).FirstOrDefault(c => c.Visible) ?? row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
             if (first != null)
             {
                 table.CurrentCell = first;
@@ -313,18 +331,54 @@ namespace DevExpress.XtraGrid
             view.ActiveFilterString = filterPanel.Text;
         }
 
-        /// <summary>A column whose SortMode is Custom is sorted by the view's CustomColumnSort.</summary>
-        private void Table_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
+        /// <summary>A click on the header of a column whose SortMode is Custom sorts it by the view's CustomColumnSort.</summary>
+        private void Table_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            GridColumn column = e.Column.Index < shownColumns.Count ? shownColumns[e.Column.Index] : null;
-            if (column?.SortMode != ColumnSortMode.Custom || !(mainView is GridView view))
+            GridColumn column = e.ColumnIndex >= 0 && e.ColumnIndex < shownColumns.Count ? shownColumns[e.ColumnIndex] : null;
+            if (column?.SortMode == ColumnSortMode.Custom)
+            {
+                customDescending = customSorted == column && !customDescending;
+                customSorted = column;
+                SortCustom();
+            }
+        }
+
+        private void SortCustom()
+        {
+            int index = shownColumns.IndexOf(customSorted);
+            if (index < 0 || !(mainView is GridView view))
             {
                 return;
             }
-            CustomColumnSortEventArgs args = new CustomColumnSortEventArgs(column, e.CellValue1, e.CellValue2);
-            view.OnCustomColumnSort(args);
-            e.SortResult = args.Result;
-            e.Handled = args.Handled;
+            table.Sort(new CustomComparer(view, customSorted, index, customDescending));
+            table.Columns[index].HeaderCell.SortGlyphDirection = customDescending ? SortOrder.Descending : SortOrder.Ascending;
+        }
+
+        /// <summary>Compares two table rows by the view's CustomColumnSort (unhandled: by the values' text).</summary>
+        private class CustomComparer : IComparer
+        {
+            private readonly GridView view;
+            private readonly GridColumn column;
+            private readonly int index;
+            private readonly bool descending;
+
+            public CustomComparer(GridView view, GridColumn column, int index, bool descending)
+            {
+                this.view = view;
+                this.column = column;
+                this.index = index;
+                this.descending = descending;
+            }
+
+            public int Compare(object x, object y)
+            {
+                object value1 = ((DataGridViewRow)x).Cells[index].Value;
+                object value2 = ((DataGridViewRow)y).Cells[index].Value;
+                CustomColumnSortEventArgs args = new CustomColumnSortEventArgs(column, value1, value2);
+                view.OnCustomColumnSort(args);
+                int result = args.Handled ? args.Result : string.CompareOrdinal(Convert.ToString(value1), Convert.ToString(value2));
+                return descending ? -result : result;
+            }
         }
 
         /// <summary>A column with a colour editor shows its colour (a Color or an ARGB int) as the cell's background.</summary>
@@ -334,7 +388,7 @@ namespace DevExpress.XtraGrid
                 && (e.Value is Color || e.Value is int))
             {
                 e.CellStyle.BackColor = e.Value is int argb ? Color.FromArgb(argb) : (Color)e.Value;
-                e.CellStyle.ForeColor = e.CellStyle.BackColor;
+                e.CellStyle.ForeColor = e.CellStyle.SelectionBackColor = e.CellStyle.SelectionForeColor = e.CellStyle.BackColor;
             }
         }
 
@@ -360,7 +414,7 @@ namespace DevExpress.XtraGrid
                 Type type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 DataGridViewColumn shown = column.ColumnEdit is RepositoryItemCheckEdit || type == typeof(bool)
                     ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
-                    : new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.Automatic };
+                    : new DataGridViewTextBoxColumn { SortMode = column.SortMode == ColumnSortMode.Custom ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.Automatic };
                 shown.Name = column.FieldName ?? column.Name;
                 shown.HeaderText = column.Caption ?? column.FieldName;
                 shown.FillWeight = column.Width > 0 ? Math.Min(column.Width, 1000) : 100;
@@ -449,6 +503,10 @@ namespace DevExpress.XtraGrid
                 return;
             }
             DataGridViewRow tableRow = table.Rows[e.RowIndex];
+            if (tableRow.Tag == null)
+            {
+                AddObject(tableRow);
+            }
             if (!(tableRow.Tag is int handle) || handle >= rows.Count)
             {
                 return;
@@ -481,6 +539,28 @@ namespace DevExpress.XtraGrid
             if (written)
             {
                 (mainView as GridView)?.OnCellValueChanged(new CellValueChangedEventArgs(handle, column, cell.Value));
+            }
+        }
+
+        /// <summary>The user began typing in the empty last row: that row shows a new object of the list (no refresh meanwhile).</summary>
+        /// <summary>The view asks for an empty last row (with no handle) where typing adds an object to the list.</summary>
+        private bool NewItemRow(GridView view)
+        {
+            return view.OptionsBehavior.Editable && view.OptionsView.NewItemRowPosition != NewItemRowPosition.None
+                && List() is IBindingList list && list.AllowNew;
+        }
+
+        /// <summary>A value typed in the empty last row: a new object of the list; the grid is shown again with a new empty row.</summary>
+        private void AddObject(DataGridViewRow edited)
+        {
+            if (mainView is GridView view && NewItemRow(view))
+            {
+                IBindingList list = (IBindingList)List();
+                Follow(null);
+                rows.Add(list.AddNew());
+                Follow(list);
+                edited.Tag = rows.Count - 1;
+                PostRefresh();
             }
         }
 

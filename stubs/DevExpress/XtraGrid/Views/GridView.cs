@@ -184,6 +184,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl?.ShowData();
         }
 
+        /// <summary>The stand-in shows no groups: nothing to expand or collapse.</summary>
+        public void ExpandAllGroups()
+        {
+        }
+
+        public void CollapseAllGroups()
+        {
+        }
+
         internal void OnRowStyle(RowStyleEventArgs e)
         {
             RowStyle?.Invoke(this, e);
@@ -268,8 +277,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Ignored: rows keep the table's height.</summary>
         public bool RowAutoHeight { get; set; }
 
+        /// <summary>Other than None: an empty last row where typing adds a new object (to an IBindingList that allows new).</summary>
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+
         /// <summary>ShowAlways shows a panel above the rows where the filter criteria is typed (Enter applies it).</summary>
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+    }
+
+    public enum NewItemRowPosition
+    {
+        None,
+        Top,
+        Bottom
     }
 
     public enum ShowFilterPanelMode
