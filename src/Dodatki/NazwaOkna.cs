@@ -11,6 +11,11 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
         {
             { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
+            { "MenuSprawozdania_SprawozdanieRoczne_Budowy", typeof(Allemex.Odpady.SprawozdanieRoczne_Budowy) },
+            { "MenuSprawozdania_SprawozdanieRoczne_PWO", typeof(Allemex.Odpady.SprawozdanieRoczne_PWO) },
+            { "PolecenieWystawKEO", typeof(Allemex.Odpady.Kontrahent_ZbiorczaKEO) },
+            { "MenuSprawozdania_Sprzet_Zaklad", typeof(Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania.Sprawozdanie_ZakladPrzetwarzania_2018) },
+            { "MenuSprawozdania_Sprzet_Zbierajacy", typeof(Allemex.Odpady.Sprawozdania.ZSEiE.Sprawozdanie_Zbierajacy_ZSEiE_Okno) },
             { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Lista", typeof(Odpady.ProtokolPrzyjeciaSprzetu_Lista) },
             { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Zestawienie", typeof(Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno) },
             { "MenuRaporty_Sprzet_ZestawienieZebranychKPO", typeof(Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno) },

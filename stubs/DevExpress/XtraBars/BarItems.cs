@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraBars (bar items): each item becomes tool strip items and raises ItemClick.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -54,6 +55,12 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
 
         public object Tag { get; set; }
+
+        /// <summary>Kept and not drawn: the stand-in's items show their captions.</summary>
+        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+
+        /// <summary>Kept: the stand-in's items show their captions.</summary>
+        public BarItemPaintStyle PaintStyle { get; set; }
 
         /// <summary>The text of every strip item made for this item; may be set from any thread.</summary>
         public string Caption
@@ -191,12 +198,12 @@ namespace DevExpress.XtraBars
     {
         private object editValue;
 
-        /// <summary>Raised when the user checks or unchecks a check edit.</summary>
-        public event EventHandler EditValueChanged;
-
         public RepositoryItem Edit { get; set; }
 
         public int EditWidth { get; set; } = 100;
+
+        /// <summary>Raised when EditValue is set or the user changes the value.</summary>
+        public event EventHandler EditValueChanged;
 
         public object EditValue
         {
@@ -205,7 +212,14 @@ namespace DevExpress.XtraBars
             {
                 editValue = value;
                 UpdateCreated(ShowValue);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        private void Edited(object value)
+        {
+            editValue = value;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override ToolStripItem CreateStripItem(bool inMenu, bool onStatusBar)
@@ -214,23 +228,26 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemCheckEdit)
             {
                 ToolStripMenuItem check = new ToolStripMenuItem { CheckOnClick = true };
-                check.CheckedChanged += (sender, e) =>
-                {
-                    editValue = check.Checked;
-                    EditValueChanged?.Invoke(this, EventArgs.Empty);
-                };
+                check.CheckedChanged += (sender, e) => Edited(check.Checked);
                 strip = check;
             }
             else if (Edit is RepositoryItemDateEdit)
             {
                 DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Short, Width = EditWidth };
-                picker.ValueChanged += (sender, e) => editValue = picker.Value;
+                picker.ValueChanged += (sender, e) => Edited(picker.Value);
                 strip = new ToolStripControlHost(picker) { AutoSize = false, Width = EditWidth };
+            }
+            else if (Edit is RepositoryItemComboBox items)
+            {
+                ToolStripComboBox combo = new ToolStripComboBox { AutoSize = false, Width = EditWidth, DropDownStyle = ComboBoxStyle.DropDownList };
+                combo.Items.AddRange(items.Items.ToArray());
+                combo.SelectedIndexChanged += (sender, e) => Edited(combo.SelectedItem);
+                strip = combo;
             }
             else
             {
                 ToolStripTextBox box = new ToolStripTextBox { AutoSize = false, Width = EditWidth };
-                box.TextChanged += (sender, e) => editValue = box.Text;
+                box.TextChanged += (sender, e) => Edited(box.Text);
                 strip = box;
             }
             ShowValue(strip);
@@ -264,6 +281,10 @@ namespace DevExpress.XtraBars
                     DateTime date = Convert.ToDateTime(editValue);
                     picker.Value = date < picker.MinDate ? picker.MinDate : date > picker.MaxDate ? picker.MaxDate : date;
                 }
+            }
+            else if (strip is ToolStripComboBox combo)
+            {
+                combo.SelectedItem = editValue;
             }
             else if (strip is ToolStripTextBox box)
             {

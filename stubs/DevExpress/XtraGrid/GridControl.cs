@@ -71,6 +71,9 @@ namespace DevExpress.XtraGrid
         /// <summary>Ignored: the stand-in's grid has no context menus.</summary>
         public object MenuManager { get; set; }
 
+        /// <summary>Kept: the columns' ColumnEdit is what the stand-in reads.</summary>
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+
         public BaseView MainView
         {
             get { return mainView; }
@@ -109,6 +112,17 @@ namespace DevExpress.XtraGrid
                 initializing--;
             }
             ShowData();
+        }
+
+        /// <summary>Holds the refresh until EndUpdate, as BeginInit does.</summary>
+        public void BeginUpdate()
+        {
+            BeginInit();
+        }
+
+        public void EndUpdate()
+        {
+            EndInit();
         }
 
         /// <summary>Fills the table again from the data source, keeping the focused and selected rows and the sort.</summary>
@@ -269,6 +283,11 @@ namespace DevExpress.XtraGrid
                 selected = new[] { FocusedHandle };
             }
             return selected;
+        }
+
+        internal int RowCount
+        {
+            get { return rows.Count; }
         }
 
         internal object CellValue(int handle, string fieldName)

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -84,6 +85,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        /// <summary>Ignored: the table marks the focused row its own way.</summary>
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
         /// <summary>Raised for each row shown: the handler may set the row's colours in e.Appearance.</summary>
         public event RowStyleEventHandler RowStyle;
 
@@ -154,6 +160,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRow(int rowHandle)
         {
             return GridControl?.RowObject(rowHandle);
+        }
+
+        public int RowCount
+        {
+            get { return GridControl?.RowCount ?? 0; }
+        }
+
+        /// <summary>The rows' objects in the order of the data source.</summary>
+        public Data.CurrencyDataController DataController
+        {
+            get { return new Data.CurrencyDataController(Enumerable.Range(0, RowCount).Select(GetRow).ToList()); }
         }
 
         public object GetFocusedRow()
@@ -232,6 +249,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
+    /// <summary>Ignored: the table shows its own focus.</summary>
+    public class GridOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+    }
+
+    public enum DrawFocusRectStyle
+    {
+        None,
+        CellFocus,
+        RowFocus,
+        RowFullFocus
+    }
+
     /// <summary>The view's columns; the string indexer finds a column by its FieldName (null when none).</summary>
     public class GridColumnCollection : List<GridColumn>
     {
@@ -242,6 +273,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
+
+        /// <summary>Ignored: rows keep the table's height.</summary>
+        public bool RowAutoHeight { get; set; }
 
         /// <summary>Other than None: an empty last row where typing adds a new object (to an IBindingList that allows new).</summary>
         public NewItemRowPosition NewItemRowPosition { get; set; }
