@@ -11,6 +11,16 @@ namespace Allemex.Dodatki
         private static readonly Dictionary<String, Type> Okna = new Dictionary<String, Type>()
         {
             { "MenuSlowniki_Waluty", typeof(Slownik_Waluta_Lista) },
+            { "MenuSprawozdania_SprawozdanieRoczne_Budowy", typeof(Allemex.Odpady.SprawozdanieRoczne_Budowy) },
+            { "MenuSprawozdania_SprawozdanieRoczne_PWO", typeof(Allemex.Odpady.SprawozdanieRoczne_PWO) },
+            { "PolecenieWystawKEO", typeof(Allemex.Odpady.Kontrahent_ZbiorczaKEO) },
+            { "MenuSprawozdania_Sprzet_Zaklad", typeof(Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania.Sprawozdanie_ZakladPrzetwarzania_2018) },
+            { "MenuSprawozdania_Sprzet_Zbierajacy", typeof(Allemex.Odpady.Sprawozdania.ZSEiE.Sprawozdanie_Zbierajacy_ZSEiE_Okno) },
+            { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Lista", typeof(Odpady.ProtokolPrzyjeciaSprzetu_Lista) },
+            { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Zestawienie", typeof(Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno) },
+            { "MenuRaporty_Sprzet_ZestawienieZebranychKPO", typeof(Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno) },
+            { "MenuZawiadczenia_ListaDPR_Okno", typeof(Odpady.EDPO_DPR_Lista) },
+            { "MenuZawiadczenia_ListaDPO_Okno", typeof(Odpady.EDPO_DPR_Lista) },
             { "MenuSlowniki_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
             { "MenuCRM_Kontenery", typeof(Allemex.Odpady.ListaKontenerow_Okno) },
             { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
@@ -28,6 +38,7 @@ namespace Allemex.Dodatki
             { "MenuSlowniki_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
             { "MenuCRM_Kontenery", okno => ((Allemex.Odpady.ListaKontenerow_Okno)okno).Otworz() },
             { "MenuCRM_TerminarzOdbioruKontenerow_Okno", okno => ((Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno)okno).Otworz() },
+            { "MenuDodatki_ProtokolPrzyjeciaSprzetu_Zestawienie", okno => ((Allemex.Odpady.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno)okno).Otworz() },
         };
 
         /// <summary>

@@ -83,6 +83,12 @@ namespace Allemex.Odpady
         public int RodzajKarty { get { return fRodzajKarty; } set { SetPropertyValue("RodzajKarty", ref fRodzajKarty, value); } }
         public int IdBudowy { get { return fIdBudowy; } set { SetPropertyValue("IdBudowy", ref fIdBudowy, value); } }
 
+        /// <summary>
+        /// Kod wiążący pozycję z pozycjami dokumentów sprzętu (sprawozdanie zakładu przetwarzania)
+        /// </summary>
+        private string fKMB;
+        public string KMB { get { return fKMB; } set { SetPropertyValue("KMB", ref fKMB, value); } }
+
         private bool fProwizja;
         public bool Prowizja { get { return fProwizja; } set { SetPropertyValue("Prowizja", ref fProwizja, value); } }
 

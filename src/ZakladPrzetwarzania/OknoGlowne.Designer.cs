@@ -158,6 +158,7 @@ namespace ZakladPrzetwarzania
             this.MenuFaktury_FakturaVAT = new DevExpress.XtraBars.BarButtonItem();
             this.MenuFaktury_FVATKorekta = new DevExpress.XtraBars.BarButtonItem();
             this.MenuRaporty_Sprzet = new DevExpress.XtraBars.BarSubItem();
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO = new DevExpress.XtraBars.BarButtonItem();
             this.MenuDodatki_ProtokolPrzyjeciaSprzetu_Lista = new DevExpress.XtraBars.BarButtonItem();
             this.MenuPlanowanie = new DevExpress.XtraBars.BarSubItem();
             this.MenuPlanowanie_PlanZP_Lista = new DevExpress.XtraBars.BarButtonItem();
@@ -219,6 +220,8 @@ namespace ZakladPrzetwarzania
             this.MenuZaswiadczenia_ZPR_Lista = new DevExpress.XtraBars.BarButtonItem();
             this.MenuUstawienia_ZPR_Ustawienia_Okno = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO = new DevExpress.XtraBars.BarButtonItem();
             this.PanelPolecenia = new DevExpress.XtraBars.Docking.DockPanel();
             this.controlContainer1 = new DevExpress.XtraBars.Docking.ControlContainer();
             this.MenuUstawienia_Akcyza = new DevExpress.XtraBars.BarButtonItem();
@@ -438,6 +441,7 @@ namespace ZakladPrzetwarzania
             this.MenuRaporty_Akcyza_ZestawienieDokumentow,
             this.MenuAkcyza_Raporty_KEWW_Lista,
             this.MenuRaporty_Sprzet,
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO,
             this.MenuZaswiadczenia,
             this.MenuZawiadczenia_ListaDPO_Okno,
             this.MenuZawiadczenia_ListaDPR_Okno,
@@ -455,6 +459,8 @@ namespace ZakladPrzetwarzania
             this.barSubItem15,
             this.Przycisk_Sprawozdanie_Komunalne_2016_Uzupelnienie_Lista,
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno,
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy,
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO,
             this.MenuCRM,
             this.MenuCRM_PanelKontrahenta,
             this.MenuCRM_MapaKontrahentow,
@@ -533,7 +539,7 @@ namespace ZakladPrzetwarzania
             this.barSubItem13,
             this.barSubItem14});
             this.PaskiNarzedzi.MainMenu = this.MenuGlowne;
-            this.PaskiNarzedzi.MaxItemId = 191;
+            this.PaskiNarzedzi.MaxItemId = 193;
             this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckEdit1,
             this.repositoryItemTextEdit1});
@@ -1388,6 +1394,15 @@ namespace ZakladPrzetwarzania
             this.MenuRaporty_Sprzet.Caption = "Raporty sprzętu";
             this.MenuRaporty_Sprzet.Id = 96;
             this.MenuRaporty_Sprzet.Name = "MenuRaporty_Sprzet";
+            this.MenuRaporty_Sprzet.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty_Sprzet_ZestawienieZebranychKPO)});
+            // 
+            // MenuRaporty_Sprzet_ZestawienieZebranychKPO
+            // 
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.Caption = "Zestawienie zebranych - KPO";
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.Id = 191;
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.Name = "MenuRaporty_Sprzet_ZestawienieZebranychKPO";
+            this.MenuRaporty_Sprzet_ZestawienieZebranychKPO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
             // 
             // MenuZaswiadczenia
             // 
@@ -1438,7 +1453,9 @@ namespace ZakladPrzetwarzania
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_Sprawozdanie_ZbieranieBaterii),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_SprawozdanieKwartalne_OdpadyKomunalne_Okno),
             new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem15),
-            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_SprawozdanieRoczne_Budowy),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSprawozdania_SprawozdanieRoczne_PWO)});
             this.MenuSprawozdania.Name = "MenuSprawozdania";
             // 
             // MenuSprawozdania_RSO
@@ -1522,6 +1539,20 @@ namespace ZakladPrzetwarzania
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno.Id = 113;
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno.Name = "MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno";
             this.MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
+            // 
+            // MenuSprawozdania_SprawozdanieRoczne_Budowy
+            // 
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.Caption = "Sprawozdanie roczne - BUDOWY";
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.Id = 191;
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.Name = "MenuSprawozdania_SprawozdanieRoczne_Budowy";
+            this.MenuSprawozdania_SprawozdanieRoczne_Budowy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
+            // 
+            // MenuSprawozdania_SprawozdanieRoczne_PWO
+            // 
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.Caption = "Sprawozdanie roczne - PWO";
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.Id = 192;
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.Name = "MenuSprawozdania_SprawozdanieRoczne_PWO";
+            this.MenuSprawozdania_SprawozdanieRoczne_PWO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ElementMenu_ItemClick);
             // 
             // MenuCRM
             // 
@@ -2899,6 +2930,7 @@ namespace ZakladPrzetwarzania
         private DevExpress.XtraBars.BarButtonItem MenuFaktury_FakturaVAT;
         private DevExpress.XtraBars.BarButtonItem MenuFaktury_FVATKorekta;
         private DevExpress.XtraBars.BarSubItem MenuRaporty_Sprzet;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Sprzet_ZestawienieZebranychKPO;
         private DevExpress.XtraBars.BarButtonItem MenuDodatki_ProtokolPrzyjeciaSprzetu_Lista;
         private DevExpress.XtraBars.BarSubItem MenuPlanowanie;
         private DevExpress.XtraBars.BarButtonItem MenuPlanowanie_PlanZP_Lista;
@@ -2960,6 +2992,8 @@ namespace ZakladPrzetwarzania
         private DevExpress.XtraBars.BarButtonItem MenuZaswiadczenia_ZPR_Lista;
         private DevExpress.XtraBars.BarButtonItem MenuUstawienia_ZPR_Ustawienia_Okno;
         private DevExpress.XtraBars.BarButtonItem MenuSprawozdania_Sprawozdanie_OdpadyZZS_Okno;
+        private DevExpress.XtraBars.BarButtonItem MenuSprawozdania_SprawozdanieRoczne_Budowy;
+        private DevExpress.XtraBars.BarButtonItem MenuSprawozdania_SprawozdanieRoczne_PWO;
         private DevExpress.XtraBars.Docking.DockPanel PanelPolecenia;
         private DevExpress.XtraBars.Docking.ControlContainer controlContainer1;
         private DevExpress.XtraBars.BarButtonItem MenuUstawienia_Akcyza;

@@ -11,14 +11,20 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             Format = DateTimePickerFormat.Short;
+            ValueChanged += (sender, e) => EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        public event EventHandler EditValueChanged;
+
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
+
+        /// <summary>Ignored: the stand-in has no shared styles.</summary>
+        public object StyleController { get; set; }
 
         public DateTime DateTime
         {
             get { return Value; }
-            set { Value = value < MinDate ? DateTime.Today : value; }
+            set { Value = value < MinDate ? DateTime.Today : value > MaxDate ? MaxDate : value; }
         }
 
         public object EditValue

@@ -71,6 +71,9 @@ namespace DevExpress.XtraGrid
         /// <summary>Ignored: the stand-in's grid has no context menus.</summary>
         public object MenuManager { get; set; }
 
+        /// <summary>Kept: the columns' ColumnEdit is what the stand-in reads.</summary>
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+
         public BaseView MainView
         {
             get { return mainView; }
@@ -91,6 +94,12 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>Reads the data source again.</summary>
+        public void RefreshDataSource()
+        {
+            ShowData();
+        }
+
         public void BeginInit()
         {
             initializing++;
@@ -103,6 +112,17 @@ namespace DevExpress.XtraGrid
                 initializing--;
             }
             ShowData();
+        }
+
+        /// <summary>Holds the refresh until EndUpdate, as BeginInit does.</summary>
+        public void BeginUpdate()
+        {
+            BeginInit();
+        }
+
+        public void EndUpdate()
+        {
+            EndInit();
         }
 
         /// <summary>Fills the table again from the data source, keeping the focused and selected rows and the sort.</summary>
@@ -126,6 +146,7 @@ namespace DevExpress.XtraGrid
             }
             CriteriaOperator filter = CriteriaOperator.Parse(view.ActiveFilterString);
             int focused = FocusedHandle;
+            int focusedColumn = table.CurrentCell?.ColumnIndex ?? 0;
             object focusedRow = RowObject(focused);
             List<object> selectedRows = SelectedHandles().Select(RowObject).Where(r => r != null).ToList();
             int firstShown = table.FirstDisplayedScrollingRowIndex;
@@ -166,6 +187,10 @@ namespace DevExpress.XtraGrid
                         table.Rows[index].DefaultCellStyle.BackColor = style.Appearance.BackColor;
                         table.Rows[index].DefaultCellStyle.ForeColor = style.Appearance.ForeColor;
                     }
+                    if (NewItemRow(view))
+                    {
+                        table.Rows.Add();
+                    }
                 }
                 if (sortedBy != null && table.Columns.Contains(sortedBy))
                 {
@@ -179,10 +204,10 @@ namespace DevExpress.XtraGrid
                 if (focused != InvalidRowHandle && rows.Count > 0)
                 {
                     int index = rows.IndexOf(focusedRow);
-                    FocusHandle(index >= 0 ? index : Math.Min(focused, rows.Count - 1));
+                    FocusHandle(index >= 0 ? index : Math.Min(focused, rows.Count - 1), focusedColumn);
                     foreach (DataGridViewRow row in table.Rows)
                     {
-                        if (selectedRows.Contains(rows[(int)row.Tag]))
+                        if (row.Tag is int h && selectedRows.Contains(rows[h]))
                         {
                             row.Selected = true;
                         }
@@ -224,7 +249,7 @@ namespace DevExpress.XtraGrid
             get { return table.CurrentRow?.Tag is int handle ? handle : InvalidRowHandle; }
         }
 
-        internal void FocusHandle(int handle)
+        internal void FocusHandle(int handle, int column = 0)
         {
             DataGridViewRow row = table.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Tag is int h && h == handle);
             if (row == null)
@@ -232,7 +257,7 @@ namespace DevExpress.XtraGrid
                 return;
             }
             table.ClearSelection();
-            DataGridViewCell first = row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            DataGridViewCell first = row.Cells.Cast<DataGridViewCell>().Skip(column).FirstOrDefault(c => c.Visible) ?? row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
             if (first != null)
             {
                 table.CurrentCell = first;
@@ -258,6 +283,11 @@ namespace DevExpress.XtraGrid
                 selected = new[] { FocusedHandle };
             }
             return selected;
+        }
+
+        internal int RowCount
+        {
+            get { return rows.Count; }
         }
 
         internal object CellValue(int handle, string fieldName)
@@ -473,6 +503,10 @@ namespace DevExpress.XtraGrid
                 return;
             }
             DataGridViewRow tableRow = table.Rows[e.RowIndex];
+            if (tableRow.Tag == null)
+            {
+                AddObject(tableRow);
+            }
             if (!(tableRow.Tag is int handle) || handle >= rows.Count)
             {
                 return;
@@ -505,6 +539,28 @@ namespace DevExpress.XtraGrid
             if (written)
             {
                 (mainView as GridView)?.OnCellValueChanged(new CellValueChangedEventArgs(handle, column, cell.Value));
+            }
+        }
+
+        /// <summary>The user began typing in the empty last row: that row shows a new object of the list (no refresh meanwhile).</summary>
+        /// <summary>The view asks for an empty last row (with no handle) where typing adds an object to the list.</summary>
+        private bool NewItemRow(GridView view)
+        {
+            return view.OptionsBehavior.Editable && view.OptionsView.NewItemRowPosition != NewItemRowPosition.None
+                && List() is IBindingList list && list.AllowNew;
+        }
+
+        /// <summary>A value typed in the empty last row: a new object of the list; the grid is shown again with a new empty row.</summary>
+        private void AddObject(DataGridViewRow edited)
+        {
+            if (mainView is GridView view && NewItemRow(view))
+            {
+                IBindingList list = (IBindingList)List();
+                Follow(null);
+                rows.Add(list.AddNew());
+                Follow(list);
+                edited.Tag = rows.Count - 1;
+                PostRefresh();
             }
         }
 

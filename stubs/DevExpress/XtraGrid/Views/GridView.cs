@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -84,6 +85,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        /// <summary>Ignored: the table marks the focused row its own way.</summary>
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
         /// <summary>Raised for each row shown: the handler may set the row's colours in e.Appearance.</summary>
         public event RowStyleEventHandler RowStyle;
 
@@ -156,6 +162,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GridControl?.RowObject(rowHandle);
         }
 
+        public int RowCount
+        {
+            get { return GridControl?.RowCount ?? 0; }
+        }
+
+        /// <summary>The rows' objects in the order of the data source.</summary>
+        public Data.CurrencyDataController DataController
+        {
+            get { return new Data.CurrencyDataController(Enumerable.Range(0, RowCount).Select(GetRow).ToList()); }
+        }
+
         public object GetFocusedRow()
         {
             return GetRow(FocusedRowHandle);
@@ -178,6 +195,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RefreshData()
         {
             GridControl?.ShowData();
+        }
+
+        /// <summary>The stand-in shows no groups: nothing to expand or collapse.</summary>
+        public void ExpandAllGroups()
+        {
+        }
+
+        public void CollapseAllGroups()
+        {
         }
 
         internal void OnRowStyle(RowStyleEventArgs e)
@@ -236,6 +262,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
+    /// <summary>Ignored: the table shows its own focus.</summary>
+    public class GridOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+    }
+
+    public enum DrawFocusRectStyle
+    {
+        None,
+        CellFocus,
+        RowFocus,
+        RowFullFocus
+    }
+
     /// <summary>The view's columns; the string indexer finds a column by its FieldName (null when none).</summary>
     public class GridColumnCollection : List<GridColumn>
     {
@@ -247,8 +287,21 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowGroupPanel { get; set; } = true;
 
+        /// <summary>Ignored: rows keep the table's height.</summary>
+        public bool RowAutoHeight { get; set; }
+
+        /// <summary>Other than None: an empty last row where typing adds a new object (to an IBindingList that allows new).</summary>
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+
         /// <summary>ShowAlways shows a panel above the rows where the filter criteria is typed (Enter applies it).</summary>
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+    }
+
+    public enum NewItemRowPosition
+    {
+        None,
+        Top,
+        Bottom
     }
 
     public enum ShowFilterPanelMode
