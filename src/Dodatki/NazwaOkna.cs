@@ -26,6 +26,7 @@ namespace Allemex.Dodatki
             { "MenuCRM_TerminarzOdbioruKontenerow_Okno", typeof(Allemex.Odpady.ListaEtykietTerminarzaKontenerow_Okno) },
             { "PoleceniePokazListeKontrahentow", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
             { "PolecenieDodajKontrahenta", typeof(Allemex.Kontrahenci.ListaKontrahentow_Okno) },
+            { "PolecenieWystawKPO", typeof(Allemex.Odpady.KPOOkno_Uproszczona_NowaKarta) },
         };
 
         /// <summary>

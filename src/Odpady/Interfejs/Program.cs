@@ -68,11 +68,17 @@ namespace Allemex.Odpady.Interfejs
         {
             DaneKontenery = new TabelaPodreczna(sesja, typeof(Kontener));
             DaneKontrahenci = new TabelaPodreczna(sesja, typeof(Allemex.Kontrahenci.xKontrahent));
+            DaneKodEwidencyjny = new TabelaPodreczna(sesja, typeof(KodEwidencyjny));
+            DaneKodZewTerenowychKodUslug = new TabelaPodreczna(sesja, typeof(KodZewTerenowychKodUslug));
         }
 
         public TabelaPodreczna DaneKontenery { get; private set; }
 
         public TabelaPodreczna DaneKontrahenci { get; private set; }
+
+        public TabelaPodreczna DaneKodEwidencyjny { get; private set; }
+
+        public TabelaPodreczna DaneKodZewTerenowychKodUslug { get; private set; }
     }
 
     public static class BazaOperacjeRozszerzenia

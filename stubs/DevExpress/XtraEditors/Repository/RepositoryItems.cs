@@ -63,6 +63,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         /// <summary>Accepted and ignored: the stand-in's editors take any text.</summary>
         public MaskProperties Mask { get; } = new MaskProperties();
+
+        /// <summary>Kept only: the stand-in's editors show values in their own format.</summary>
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
