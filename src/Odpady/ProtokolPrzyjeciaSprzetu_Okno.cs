@@ -355,12 +355,47 @@ namespace Allemex.Odpady
 		{
 		}
 
+		/// <summary>
+		/// Karta KPO z protokołu: przekazujący, transportujący, data, pojazd i po pozycji odpadu na każdą pozycję kodów
+		/// (masa w Mg, karta KEO, magazyn); numer z serii odpadów, karta zapisana, pozycje sprzętu powiązane z nią
+		/// </summary>
 		private void PrzyciskGenerujKPO_Click(object sender, EventArgs e)
 		{
+			var sesja = new UnitOfWork(Dokument.Session.DataLayer);
+			xKPO karta = xKPO.Nowa(sesja);
+			karta.DataWystawienia = DataWystawienia.DateTime.Date;
+			karta.NumerRejestracyjny = Convert.ToString(NumerRejestracyjnySamochodu.EditValue);
+			if (Dokument.Przekazujacy != null)
+				karta.PodajDaneKontrahenta(sesja, Dokument.Przekazujacy.Oid);
+			if (Dokument.Transportujacy != null)
+				karta.PodajDaneTransportujacego(sesja, Dokument.Transportujacy.Oid);
+			var kody = Dokument.Kody.ToList();
+			for (int i = 0; i < kody.Count; i++)
+			{
+				xKPO_Odpady odpad = i == 0 ? karta.PoleTowar : new xKPO_Odpady(sesja) { Dokument = karta, Data = DateTime.Now, Jednostka = "Mg" };
+				odpad.KodOdpadu = kody[i].KodOdpadu;
+				odpad.MasaOdpadow = Dane.Odpady.KonwersjaWagi(kody[i].Masa, kody[i].NumerGrupy, null);
+				odpad.IdKEO = kody[i].KEO?.Id ?? 0;
+				odpad.KartaEwidencji = kody[i].KEO_Numer;
+				odpad.IdMagazynu = Dokument.MagazynId;
+			}
+			sesja.CommitChanges();
+			foreach (ProtokolPrzyjeciaSprzetu_Pozycja pozycja in Dokument.Pozycje)
+				pozycja.KartaPrzekazaniaOdpadow_Id = karta.Id;
 		}
 
+		/// <summary>
+		/// Karta KPO powiązana z pozycjami protokołu w oknie KPO; OK zapisuje jej zmiany
+		/// </summary>
 		private void PrzyciskOtworzKPO_Click(object sender, EventArgs e)
 		{
+			var sesja = new UnitOfWork(Dokument.Session.DataLayer);
+			xKPO karta = sesja.GetObjectByKey<xKPO>(Dokument.Pozycje.Select(p => p.KartaPrzekazaniaOdpadow_Id).FirstOrDefault(id => id > 0));
+			if (karta == null)
+				return;
+			using (var okno = new KPOOkno_Uproszczona { Sesja = sesja, xModel = karta })
+				if (okno.ShowDialog(this) == DialogResult.OK)
+					sesja.CommitChanges();
 		}
 
 		private void Link_WybierzSerie_OpenLink(object sender, OpenLinkEventArgs e)

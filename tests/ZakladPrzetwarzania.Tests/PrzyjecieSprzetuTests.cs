@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Mono.Data.Sqlite;
 using Xunit;
+using Odpowiedzi = ZakladPrzetwarzania.Tests.KonteneryTests.Odpowiedzi;
 
 namespace ZakladPrzetwarzania.Tests
 {
@@ -70,6 +71,31 @@ namespace ZakladPrzetwarzania.Tests
                 Baza.Wywolaj(okno, "PrzyciskOK_Click");
             }
             Assert.Equal("2", new XPCollection<ProtokolPrzyjeciaSprzetu_Kod>(new Session()).Single().NumerGrupy);
+        }
+
+        [Fact]
+        public void GenerujKPO_KartaZPozycjiKodowWSeriiPowiazanaZPozycjami_OtworzKPOPokazujeJa()
+        {
+            Baza.Nowa();
+            int id = ZapiszProtokol();
+            using (var okno = new ProtokolPrzyjeciaSprzetu_Okno { Dokument = new UnitOfWork(Aplikacja.Sesja.DataLayer).GetObjectByKey<ProtokolPrzyjeciaSprzetu>(id) })
+            {
+                okno.Show();
+                Baza.Wywolaj(okno, "ProtokolPrzyjeciaSprzetu_Okno_Shown");
+                Baza.Wywolaj(okno, "Przycisk_WeryfikujKody_Click");
+                foreach (ProtokolPrzyjeciaSprzetu_Kod kod in okno.Dokument.Kody)
+                    kod.KodOdpadu = kod.ZrodloPochodzenia == 0 ? "20 01 35*" : "16 02 13*";
+                Baza.Wywolaj(okno, "PrzyciskGenerujKPO_Click");
+                String otwarta = null;
+                using (new Odpowiedzi(f => { otwarta = ((KPOOkno_Uproszczona)f).xModel.Numer; f.DialogResult = DialogResult.Cancel; }))
+                    Baza.Wywolaj(okno, "PrzyciskOtworzKPO_Click");
+                Baza.Wywolaj(okno, "PrzyciskOK_Click");
+                xKPO karta = new XPCollection<xKPO>(new Session()).Single();
+                Assert.Equal(new Object[] { "1/" + DateTime.Today.Year + "/KPO", new DateTime(2026, 3, 5), "Elektro-Recykling Sp. z o.o.", karta.Numer },
+                    new Object[] { karta.Numer, karta.DataWystawienia, karta.NazwaKontrahenta, otwarta });
+                Assert.Equal(new[] { "16 02 13*:0.0125", "20 01 35*:0.04" }, karta.Odpady.Select(o => o.KodOdpadu + ":" + o.MasaOdpadow).OrderBy(t => t));
+                Assert.All(new XPCollection<ProtokolPrzyjeciaSprzetu_Pozycja>(new Session()), p => Assert.Equal(karta.Id, p.KartaPrzekazaniaOdpadow_Id));
+            }
         }
 
         [Fact]
