@@ -164,7 +164,7 @@ namespace Allemex.Odpady.Interfejs
         }
 
         /// <summary>
-        /// Odczytuje kontener ponownie z bazy
+        /// Doczytuje pola kontenera; magazyn obiektów czyta wszystkie pola razem z obiektem, więc nie ma czego doczytać
         /// </summary>
         public void FullReload()
         {
