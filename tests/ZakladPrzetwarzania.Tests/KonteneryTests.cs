@@ -180,8 +180,8 @@ namespace ZakladPrzetwarzania.Tests
 
             Action<Form> gdansk = f =>
             {
-                Baza.Pole<GridView>(f, "WidokListy").FocusedRowHandle = 1;
-                Baza.Pole<SimpleButton>(f, "PrzyciskOK").PerformClick();
+                ((ListaOddzialow)f).widok_listy.FocusedRowHandle = 1;
+                f.Controls.Find("PrzyciskOK", true).OfType<SimpleButton>().Single().PerformClick();
             };
             Action<Form> firma = f =>
             {
