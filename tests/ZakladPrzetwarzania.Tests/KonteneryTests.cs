@@ -192,7 +192,9 @@ namespace ZakladPrzetwarzania.Tests
             {
                 Kliknij(okno, "MenuSpecjalne_PrzypiszOddzial");
                 Assert.Equal(new[] { 12, 0, 12 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdOddzialu));
-                widok.FocusedRowHandle = 1;
+                Kontener("D", "4");
+                okno.Otworz();
+                widok.FocusedRowHandle = 3;
                 Kliknij(okno, "MenuSpecjalne_PrzypiszOddzial");
                 widok.FocusedRowHandle = 2;
                 Kliknij(okno, "MenuSpecjalne_PrzypiszKontrahenta");
@@ -200,8 +202,8 @@ namespace ZakladPrzetwarzania.Tests
             }
 
             Aplikacja.OtworzBaze(baza);
-            Assert.Equal(new[] { 12, 12, 12 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdOddzialu));
-            Assert.Equal(new[] { 0, 0, 77 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdKontrahenta));
+            Assert.Equal(new[] { 12, 0, 12, 12 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdOddzialu));
+            Assert.Equal(new[] { 0, 0, 77, 0 }, new XPCollection<Kontener>(Aplikacja.Sesja).OrderBy(k => k.Nazwa).Select(k => k.IdKontrahenta));
         }
 
         [Fact]

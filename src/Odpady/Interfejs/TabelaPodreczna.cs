@@ -10,7 +10,7 @@ namespace Allemex.Odpady.Interfejs
     /// Tabela podręczna: wiersze tabeli bazy (obiektów klasy) w DataTable. Każda kolumna X ma obok kolumnę
     /// "_Zr_NowaWartoscPola_X" z wartością odczytaną z bazy. Kolumny dodane do SchemaTable to kolumny do zapisu:
     /// OdswiezStrukturyTabel zapisuje do bazy ich zmienione wartości. Dopóki SchemaTable jest pusta, każde użycie
-    /// DataTable czyta tabelę z bazy od nowa.
+    /// DataTable czyta tabelę z bazy od nowa; potem zapis pracuje na tabeli przeczytanej po poprzednim zapisie.
     /// </summary>
     public class TabelaPodreczna
     {
@@ -92,6 +92,7 @@ namespace Allemex.Odpady.Interfejs
                 }
             }
             SchemaTable.Columns.Clear();
+            dane = null;
         }
     }
 }
