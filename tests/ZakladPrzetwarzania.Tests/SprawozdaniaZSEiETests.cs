@@ -93,6 +93,10 @@ namespace ZakladPrzetwarzania.Tests
             using (Sprawozdanie_ZakladPrzetwarzania_2018 okno = new Sprawozdanie_ZakladPrzetwarzania_2018())
             {
                 okno.Show();
+                // Podgląd przed generowaniem: okres z edytorów, bez wierszy
+                okno.GetType().GetMethod("MenuDrukuj_PodgladWydruku_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(okno, new object[] { okno, null });
+                Assert.Contains("kwartał " + ((DateTime.Today.Month + 2) / 3) + "/" + DateTime.Today.Year, Application.OpenForms["PrintPreview"].Text);
+                Application.OpenForms["PrintPreview"].Close();
                 Baza.Pole<DevExpress.XtraBars.BarEditItem>(okno, "RokSprawozdawczy").EditValue = "2024";
                 Baza.Pole<DevExpress.XtraBars.BarEditItem>(okno, "kontener_kwartal").EditValue = "I";
                 zegar.Start();

@@ -118,13 +118,21 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
         private List<PozycjaRaportu> Dane_Unieszkodliwianie;
         private List<ZZSEE.SprawozdanieKwartalne.ElementGrupySprawozdania> Dane_Sprawozdanie;
 
-        private void Otworz()
+        /// <summary>
+        /// Okres z edytorów dat, instalacja z bazy i pusty model sprawozdania: tyle, ile wydruk potrzebuje przed generowaniem
+        /// </summary>
+        private void UstawOkresIInstalacje(Session sesja)
         {
-            Session sesja = DM.Kontekst;
             data_od = Convert.ToDateTime(DataOd.EditValue).Date;
             data_do = Convert.ToDateTime(DataDo.EditValue).Date;
             form_instalacja = sesja.Query<Instalacja>().FirstOrDefault() ?? new Instalacja(sesja);
             vModel = new Wydruki.ZSEiE.SprawozdaniaZSEiE_2018_ViewModel { Instalacja = form_instalacja };
+        }
+
+        private void Otworz()
+        {
+            Session sesja = DM.Kontekst;
+            UstawOkresIInstalacje(sesja);
             Dane_Recykling = PobierzDane(sesja, 0).ToList();
             Dane_Odzysk = PobierzDane(sesja, 1).ToList();
             Dane_Unieszkodliwianie = PobierzDane(sesja, 2).ToList();
@@ -678,6 +686,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
         {
             RokSprawozdawczy.EditValue = DateTime.Today.Year.ToString();
             kontener_kwartal.EditValue = repositoryItemComboBox1.Items[(DateTime.Today.Month - 1) / 3];
+            UstawOkresIInstalacje(DM.Kontekst);
         }
 
         protected override void Dispose(bool disposing)
