@@ -380,15 +380,15 @@ class Polaczenie(socketserver.BaseRequestHandler):
         return odpowiedz or done()
 
     def instrukcja(self, sql, parametry, status, token):
-        m = re.match(r"\s*USE\s+\[?([^\]\s;]+)\]?\s*$", sql, re.I)
+        m = re.match(r"\s*(USE|CREATE\s+DATABASE)\s+(?:\[((?:[^\]]|\]\])+)\]|([^\s;]+))\s*$", sql, re.I)
+        nazwa = m and (m.group(3) or m.group(2).replace("]]", "]"))
+        if m and m.group(1).upper() == "USE":
+            return self.otworz(nazwa) + done(status, token=token)
         if m:
-            return self.otworz(m.group(1)) + done(status, token=token)
-        m = re.match(r"\s*CREATE\s+DATABASE\s+\[?([^\]\s;]+)\]?\s*$", sql, re.I)
-        if m:
-            if jest_baza(m.group(1)) or not re.match(r"^[\w-]+$", m.group(1)):
-                raise BladSQL(1801, "Database '%s' already exists. Choose a different database name." % m.group(1))
+            if jest_baza(nazwa):
+                raise BladSQL(1801, "Database '%s' already exists. Choose a different database name." % nazwa)
             os.makedirs(KATALOG, exist_ok=True)
-            sqlite3.connect(plik_bazy(m.group(1))).close()
+            sqlite3.connect(plik_bazy(nazwa)).close()
             return done(status, token=token)
         kursor = self.sqlite.execute(tlumacz(sql), parametry)
         if kursor.description is None:
