@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
+using Mono.Data.Sqlite;
 
 namespace Allemex.Dodatki
 {
@@ -69,7 +71,8 @@ namespace Allemex.Dodatki
 
         /// <summary>
         /// Otwiera bazę danych, ustawia wspólną sesję i tworzy domyślne waluty z kursami na dziś,
-        /// domyślny magazyn i domyślne serie dokumentów PPO, PZ, PZS i WKPO
+        /// domyślny magazyn i domyślne serie dokumentów PPO, PZ, PZS i WKPO; zakłada tabele i widoki, które czyta zestawienie
+        /// zebranych - KPO, a których program nie zapisuje
         /// </summary>
         /// <param name="polaczenie">Ciąg połączenia z bazą danych</param>
         public static void OtworzBaze(String polaczenie)
@@ -78,6 +81,12 @@ namespace Allemex.Dodatki
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             Sesja = XpoDefault.Session;
             DataLayerModule.Demo = XpoDefault.Session;
+            using (var baza = new SqliteConnection(((SQLiteConnectionProvider)((SimpleDataLayer)Sesja.DataLayer).ConnectionProvider).ConnectionString))
+            using (var plik = new StreamReader(typeof(Aplikacja).Assembly.GetManifestResourceStream("ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO.sql")))
+            {
+                baza.Open();
+                new SqliteCommand(plik.ReadToEnd(), baza).ExecuteNonQuery();
+            }
 
             Slownik_Waluta euro = Slownik_Waluta.GenerujListe(Sesja).FirstOrDefault(p => p.Skrot == "EUR");
             if (euro == null)

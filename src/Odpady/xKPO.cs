@@ -10,7 +10,7 @@ namespace Allemex.Odpady
     /// Karta przekazania odpadów (KPO): nagłówek karty; towar, kod, ilość i cena są w jej pozycji (xKPO_Odpady)
     /// </summary>
     [OptimisticLocking(true)]
-    [Persistent("dokumenty_kpo")]
+    [Persistent("KartaPrzekazaniaOdpadow")]
     public class xKPO : XPLiteObject
     {
         private int fId;

@@ -102,19 +102,31 @@ namespace ZakladPrzetwarzania.Tests
         public void ZestawienieKPO_OkresIZapytanieNaTabelachProtokolu()
         {
             String baza = Baza.Nowa();
-            int id = ZapiszProtokol();
-            // Tabele skupu, które zapytanie zestawienia łączy z pozycjami protokołu
+            ZapiszProtokol();
+            Session sesja = new Session();
+            xKPO karta = new xKPO(sesja) { DataWystawienia = new DateTime(2026, 3, 6) };
+            karta.Save();
+            ProtokolPrzyjeciaSprzetu_Pozycja lodowka = new XPCollection<ProtokolPrzyjeciaSprzetu_Pozycja>(sesja).Single(p => p.ZrodloPochodzenia == 0);
+            lodowka.KartaPrzekazaniaOdpadow_Id = karta.Id;
+            lodowka.Save();
+            using (var okno = new ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno())
+            using (Odpowiedzi odp = new Odpowiedzi())
+            {
+                okno.Show();
+                Baza.Pole<DateEdit>(okno, "DataOd").DateTime = new DateTime(2026, 3, 1);
+                Baza.Pole<DateEdit>(okno, "DataDo").DateTime = new DateTime(2026, 3, 31);
+                // Bez wierszy skupu (tabele i widoki założone przy otwarciu bazy): pusto i bez komunikatu
+                Baza.Wywolaj(okno, "PrzyciskOtworz_Click");
+                Assert.Empty(Baza.Pole<System.Collections.IList>(okno, "raport"));
+                Assert.Empty(odp.Nieoczekiwane);
+            }
+            // Wiersze modułu skupu, z którymi zapytanie zestawienia łączy pozycje protokołu (jak w README)
             using (var polaczenie = new SqliteConnection(baza))
             {
                 polaczenie.Open();
                 new SqliteCommand(
-                    "CREATE TABLE Przekazujacy(Id, Nazwa); INSERT INTO Przekazujacy SELECT Oid, Nazwa FROM xKontrahent;" +
-                    "CREATE TABLE PozSkupu(Id, Rej, ZleceniaTransportow_Id, Odpady_Id, Surowce_Id); INSERT INTO PozSkupu VALUES(0, 'OP 123', 1, 1, 1);" +
-                    "CREATE TABLE ZleceniaTransportow(Id, Zleceniodawca_Id); INSERT INTO ZleceniaTransportow VALUES(1, 1);" +
-                    "CREATE TABLE Zleceniodawca(Id, Nazwa); INSERT INTO Zleceniodawca VALUES(1, 'Gmina Opole');" +
-                    "CREATE TABLE Odpady(Id); INSERT INTO Odpady VALUES(1); CREATE TABLE Surowce(Id, Nazwa); INSERT INTO Surowce VALUES(1, 'Sprzęt AGD');" +
-                    "CREATE TABLE KartaPrzekazaniaOdpadow(Id, DataWystawienia);" +
-                    "CREATE TABLE EwidencjaOpakowan2(RodzajOperacji_Id, Usuniety, DataPrzeliczenia, TypZdarzenia); INSERT INTO EwidencjaOpakowan2 VALUES(0, 0, '2026-03-05 10:00:00', 2);",
+                    "INSERT INTO PozSkupu VALUES(0, 'OP 123', 1, 1, 1); INSERT INTO ZleceniaTransportow VALUES(1, 1); INSERT INTO Odpady VALUES(1);" +
+                    "INSERT INTO Surowce VALUES(1, 'Sprzęt AGD'); INSERT INTO EwidencjaOpakowan2 VALUES(0, 0, '2026-03-05 10:00:00', 2);",
                     polaczenie).ExecuteNonQuery();
             }
             using (var okno = new ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno())
@@ -138,6 +150,8 @@ namespace ZakladPrzetwarzania.Tests
                 Assert.Equal(2, wiersze.Count);
                 Assert.Equal(new[] { 40m, 12.5m }, wiersze.Select(w => (decimal)w.GetType().GetProperty("IloscZebrana").GetValue(w)));
                 Assert.All(wiersze, w => Assert.Equal("Elektro-Recykling Sp. z o.o.", w.GetType().GetProperty("Przekazujacy").GetValue(w)));
+                Assert.All(wiersze, w => Assert.Equal("Elektro-Recykling Sp. z o.o. Sprzęt AGD", w.GetType().GetProperty("Zleceniodawca").GetValue(w) + " " + w.GetType().GetProperty("NazwaSprzetu").GetValue(w)));
+                Assert.Equal(new[] { new DateTime(2026, 3, 6), default(DateTime) }, wiersze.Select(w => (DateTime)w.GetType().GetProperty("DataWystawienia").GetValue(w)));
                 Assert.Equal(0.0125m, wiersze[1].GetType().GetProperty("IloscZebranaMg").GetValue(wiersze[1]));
             }
         }
