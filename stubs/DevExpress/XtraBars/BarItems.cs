@@ -247,6 +247,8 @@ namespace DevExpress.XtraBars
             else
             {
                 ToolStripTextBox box = new ToolStripTextBox { AutoSize = false, Width = EditWidth };
+                // Mono lays the text box out at its text's width unless it has a minimum width
+                box.TextBox.MinimumSize = new System.Drawing.Size(EditWidth, 0);
                 box.TextChanged += (sender, e) => Edited(box.Text);
                 strip = box;
             }
