@@ -81,7 +81,7 @@ namespace Allemex.Dodatki
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             Sesja = XpoDefault.Session;
             DataLayerModule.Demo = XpoDefault.Session;
-            using (var baza = new SqliteConnection(((SQLiteConnectionProvider)((SimpleDataLayer)Sesja.DataLayer).ConnectionProvider).ConnectionString))
+            using (var baza = new SqliteConnection(polaczenie))
             using (var plik = new StreamReader(typeof(Aplikacja).Assembly.GetManifestResourceStream("ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO.sql")))
             {
                 baza.Open();
