@@ -72,7 +72,7 @@ namespace Allemex.Dodatki
         /// <summary>
         /// Otwiera bazę danych, ustawia wspólną sesję i tworzy domyślne waluty z kursami na dziś,
         /// domyślny magazyn i domyślne serie dokumentów PPO, PZ, PZS i WKPO; zakłada tabele i widoki, które czyta zestawienie
-        /// zebranych - KPO, a których program nie zapisuje
+        /// zebranych - KPO: te, których program nie zapisuje, i tabele protokołów, kart KPO i kontrahentów
         /// </summary>
         /// <param name="polaczenie">Ciąg połączenia z bazą danych</param>
         public static void OtworzBaze(String polaczenie)
@@ -87,6 +87,7 @@ namespace Allemex.Dodatki
                 baza.Open();
                 new SqliteCommand(plik.ReadToEnd(), baza).ExecuteNonQuery();
             }
+            Sesja.UpdateSchema(typeof(Odpady.ProtokolPrzyjeciaSprzetu), typeof(Odpady.ProtokolPrzyjeciaSprzetu_Pozycja), typeof(Odpady.xKPO), typeof(Kontrahenci.xKontrahent));
 
             Slownik_Waluta euro = Slownik_Waluta.GenerujListe(Sesja).FirstOrDefault(p => p.Skrot == "EUR");
             if (euro == null)

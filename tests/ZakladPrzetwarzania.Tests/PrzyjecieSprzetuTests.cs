@@ -102,6 +102,17 @@ namespace ZakladPrzetwarzania.Tests
         public void ZestawienieKPO_OkresIZapytanieNaTabelachProtokolu()
         {
             String baza = Baza.Nowa();
+            using (var okno = new ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno())
+            using (Odpowiedzi odp = new Odpowiedzi())
+            {
+                okno.Show();
+                Baza.Pole<DateEdit>(okno, "DataOd").DateTime = new DateTime(2026, 3, 1);
+                Baza.Pole<DateEdit>(okno, "DataDo").DateTime = new DateTime(2026, 3, 31);
+                // Nowa baza, bez protokołów i kart KPO (tabele i widoki założone przy jej otwarciu): pusto i bez komunikatu
+                Baza.Wywolaj(okno, "PrzyciskOtworz_Click");
+                Assert.Empty(Baza.Pole<System.Collections.IList>(okno, "raport"));
+                Assert.Empty(odp.Nieoczekiwane);
+            }
             ZapiszProtokol();
             Session sesja = new Session();
             xKPO karta = new xKPO(sesja) { DataWystawienia = new DateTime(2026, 3, 6) };
@@ -109,17 +120,6 @@ namespace ZakladPrzetwarzania.Tests
             ProtokolPrzyjeciaSprzetu_Pozycja lodowka = new XPCollection<ProtokolPrzyjeciaSprzetu_Pozycja>(sesja).Single(p => p.ZrodloPochodzenia == 0);
             lodowka.KartaPrzekazaniaOdpadow_Id = karta.Id;
             lodowka.Save();
-            using (var okno = new ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno())
-            using (Odpowiedzi odp = new Odpowiedzi())
-            {
-                okno.Show();
-                Baza.Pole<DateEdit>(okno, "DataOd").DateTime = new DateTime(2026, 3, 1);
-                Baza.Pole<DateEdit>(okno, "DataDo").DateTime = new DateTime(2026, 3, 31);
-                // Bez wierszy skupu (tabele i widoki założone przy otwarciu bazy): pusto i bez komunikatu
-                Baza.Wywolaj(okno, "PrzyciskOtworz_Click");
-                Assert.Empty(Baza.Pole<System.Collections.IList>(okno, "raport"));
-                Assert.Empty(odp.Nieoczekiwane);
-            }
             // Wiersze modułu skupu, z którymi zapytanie zestawienia łączy pozycje protokołu (jak w README)
             using (var polaczenie = new SqliteConnection(baza))
             {

@@ -71,6 +71,15 @@ namespace DevExpress.Xpo
             return XPClassInfo.Get(typeof(T));
         }
 
+        /// <summary>Creates the tables of the given classes, or their missing columns.</summary>
+        public void UpdateSchema(params Type[] types)
+        {
+            foreach (Type type in types)
+            {
+                Provider.UpdateSchema(XPClassInfo.Get(type));
+            }
+        }
+
         public XPQuery<T> Query<T>()
         {
             return new XPQuery<T>(this);

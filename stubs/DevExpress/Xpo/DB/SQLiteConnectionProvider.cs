@@ -301,6 +301,15 @@ namespace DevExpress.Xpo.DB
             return t == typeof(byte[]) ? "BLOB" : "TEXT";
         }
 
+        /// <summary>Creates the class's table or its missing columns now, as its first use would.</summary>
+        internal void UpdateSchema(XPClassInfo info)
+        {
+            lock (sync)
+            {
+                Table(info);
+            }
+        }
+
         /// <summary>Reads every row: values in the order of info.PersistentProperties, null for columns the table lacks.</summary>
         internal List<object[]> SelectAll(XPClassInfo info)
         {
