@@ -11,6 +11,7 @@ python3 stubs/UslugiProducenta/serwer_uslug.py 18080 &
 serwery="$serwery $!"
 python3 stubs/Allegro/serwer_allegro.py 18084 &
 serwery="$serwery $!"
+mkdir -p src/bin/Debug/net48/BazySQL
 python3 stubs/SerwerSQL/serwer_sql.py 18083 src/bin/Debug/net48/BazySQL &
 serwery="$serwery $!"
 trap 'kill $serwery 2>/dev/null' EXIT
