@@ -91,8 +91,8 @@ namespace Allemex.Dodatki
             int i, X;
             // Pozostalo holds a pending clause value and Pozostalo2 the clause name it belongs to.
             // Dana holds the clause name just read, or a single space meaning "empty, start
-            // afresh".
-            string Tok, Profil, Dana, Pozostalo, Pozostalo2;
+            // afresh". Wartosc holds a value written in parentheses.
+            string Tok, Profil, Dana, Pozostalo, Pozostalo2, Wartosc;
             ProfilSQL P;
 
             //Pobranie
@@ -148,8 +148,8 @@ namespace Allemex.Dodatki
                         }
                     }
 
-                    //Usun dana
-                    CiagZnakow = CiagZnakow.Remove(0, Profil.Length + 1);
+                    //Usun dana (i wskazuje ']' lub koniec tekstu)
+                    CiagZnakow = CiagZnakow.Remove(0, Math.Min(i + 1, CiagZnakow.Length));
                 }
 
 
@@ -158,6 +158,9 @@ namespace Allemex.Dodatki
                 {
                     //Zapisz nazwe profilu
                     P.Nazwa = Profil;
+
+                    //Dane profilu koncza sie przed nastepnym '[', dopisany '{' zapisuje ostatnia klauzule
+                    CiagZnakow = CiagZnakow.Split('[')[0] + "{";
 
 
                     //Pobierz dane profilu
@@ -189,10 +192,10 @@ namespace Allemex.Dodatki
                                     }
                                 }
 
-                                // A pending value is written into P only when the next '{'
-                                // arrives, so a value still pending at '[' or at the end of the
-                                // text is not stored. Addresses without ':' got ':' and the
-                                // PostgreSQL port added above. For example, pending '=srv' with
+                                // A pending value is written into P when the next '{' arrives;
+                                // the '{' added after the profile's text stores the last one.
+                                // Addresses without ':' got ':' and the PostgreSQL port added
+                                // above. For example, pending '=srv' with
                                 // Port 5432 becomes '=srv:5432'.
                                 if (Pozostalo2 == "AdresSerwera") P.CiagPolaczenia = Pozostalo;
                                 if (Pozostalo2 == "BazaDanych") P.BazaDanych = Pozostalo;
@@ -210,8 +213,8 @@ namespace Allemex.Dodatki
 
                             // Three-state scan over the clause text. X=0 looks for '=', '+' or '-'
                             // and takes the text before it as the clause name. X=1 waits for '('
-                            // or ')' or the first space. X=3 skips spaces. Every state change sets
-                            // i to -1, so the scan restarts at the head of the shortened
+                            // or ')' or the first space or '{'. X=3 skips spaces. Every state
+                            // change sets i to -1, so the scan restarts at the head of the shortened
                             // CiagZnakow. For example, 'AdresSerwera=srv x' gives Dana
                             // 'AdresSerwera', then Pozostalo '=srv' (the operator stays at the
                             // front) and Pozostalo2 'AdresSerwera'.
@@ -253,13 +256,14 @@ namespace Allemex.Dodatki
                                                     //Jezeli pozostala dana
                                                     if (Dana != "")
                                                     {
-                                                        //Zapisz zastana dana
-                                                        if (Dana == "AdresSerwera") P.CiagPolaczenia = Dana;
-                                                        if (Dana == "BazaDanych") P.BazaDanych = Dana;
-                                                        if (Dana == "TransportAdresSerwera") P.Transport_AdresSerwera = Dana;
-                                                        if (Dana == "TransportBazaDanych") P.Transport_BazaDanych = Dana;
-                                                        if (Dana == "TransportHaslo") P.Transport_Haslo = Dana;
-                                                        if (Dana == "TransportUzytkownik") P.Transport_Uzytkownik = Dana;
+                                                        //Zapisz zastana dana: wartosc w nawiasie
+                                                        Wartosc = CiagZnakow.Substring(i + 1).Split(')')[0];
+                                                        if (Dana == "AdresSerwera") P.CiagPolaczenia = Wartosc;
+                                                        if (Dana == "BazaDanych") P.BazaDanych = Wartosc;
+                                                        if (Dana == "TransportAdresSerwera") P.Transport_AdresSerwera = Wartosc;
+                                                        if (Dana == "TransportBazaDanych") P.Transport_BazaDanych = Wartosc;
+                                                        if (Dana == "TransportHaslo") P.Transport_Haslo = Wartosc;
+                                                        if (Dana == "TransportUzytkownik") P.Transport_Uzytkownik = Wartosc;
 
                                                         //Przerwij operacje
                                                         break;
@@ -284,15 +288,16 @@ namespace Allemex.Dodatki
                                         }
 
 
-                                        //Sprawdz nazwe klauzuli
+                                        //Sprawdz nazwe klauzuli, wartosc konczy ')'
+                                        Wartosc = CiagZnakow.Split(')')[0];
                                         try
                                         {
-                                            if (Dana == "AdresSerwera") P.CiagPolaczenia = Dana; else
-                                            if (Dana == "BazaDanych") P.BazaDanych = Dana; else
-                                            if (Dana == "TransportAdresSerwera") P.Transport_AdresSerwera = Dana; else
-                                            if (Dana == "TransportBazaDanych") P.Transport_BazaDanych = Dana; else
-                                            if (Dana == "TransportHaslo") P.Transport_Haslo = Dana; else
-                                            if (Dana == "TransportUzytkownik") P.Transport_Uzytkownik = Dana;
+                                            if (Dana == "AdresSerwera") P.CiagPolaczenia = Wartosc; else
+                                            if (Dana == "BazaDanych") P.BazaDanych = Wartosc; else
+                                            if (Dana == "TransportAdresSerwera") P.Transport_AdresSerwera = Wartosc; else
+                                            if (Dana == "TransportBazaDanych") P.Transport_BazaDanych = Wartosc; else
+                                            if (Dana == "TransportHaslo") P.Transport_Haslo = Wartosc; else
+                                            if (Dana == "TransportUzytkownik") P.Transport_Uzytkownik = Wartosc;
                                         }
                                         catch (Exception)
                                         {
@@ -302,16 +307,16 @@ namespace Allemex.Dodatki
                                         //Przerwij operacje
                                         break;
                                     }
-                                    else if (Pozostalo == "" && Tmp2 == ' ')
+                                    else if (Pozostalo == "" && (Tmp2 == ' ' || Tmp2 == '{'))
                                     {
                                         //Cofnij o ewentualne znaki wyrownania '+' oraz '-'
                                         if (i > 1)
                                         {
                                             //Wywolanie nie wystapilo w drugiej pozycji, cytat po wykonaniu odpowiedniej czynnosci
                                             Pozostalo = CiagZnakow.Substring(0, i); CiagZnakow = CiagZnakow.Remove(0, Pozostalo.Length);
-                                            // Once Pozostalo is set, the space branch above no
-                                            // longer fires, so only '(' or ')' or the end of the
-                                            // text ends this scan.
+                                            // Once Pozostalo is set, the space and '{' branch above
+                                            // no longer fires, so only '(' or ')' or the end of
+                                            // the text ends this scan.
                                             Pozostalo2 = Dana; i = -1; X = 3;
                                         }
                                         else
@@ -721,9 +726,9 @@ namespace Allemex.Dodatki
 
                 if (Wlaczenie == 1)
                 {
-                    // Compared as collected, without the brackets that the section match above
-                    // puts around Profil. A match stops the search and returns P unfilled.
-                    if (Profil == Aplikacja.Silnik.UstawieniaProgramu.SQL_ProfilAktualny)
+                    // Compared in brackets, as the section match above does. A match stops the
+                    // search and returns P unfilled.
+                    if ("[" + Profil + "]" == Aplikacja.Silnik.UstawieniaProgramu.SQL_ProfilAktualny)
                     {
                         //Wylaczony profil
                         break;

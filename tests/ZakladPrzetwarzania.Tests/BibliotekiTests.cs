@@ -20,6 +20,12 @@ namespace ZakladPrzetwarzania.Tests
             Assert.Equal("=baza", biuro.BazaDanych);
             Assert.Equal("=tajne", biuro.Transport_Haslo);
 
+            ProfilSQL zwarty = ProfilSQL.Pobierz("[Biuro]{AdresSerwera=(srv) {BazaDanych=baza{TransportHaslo=tajne[Dom]{TransportHaslo=x {");
+            Assert.Equal("srv", zwarty.CiagPolaczenia);
+            Assert.Equal("=baza", zwarty.BazaDanych);
+            Assert.Equal("=tajne", zwarty.Transport_Haslo);
+            Assert.Null(ProfilSQL.Pobierz("![Biuro]{AdresSerwera=srv {").Nazwa);
+
             Aplikacja.Silnik.UstawieniaProgramu.SQL_ProfilAktualny = "[Dom]";
             Assert.Equal("=dom:1433", ProfilSQL.Pobierz(profile).CiagPolaczenia);
 
