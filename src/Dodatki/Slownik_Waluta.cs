@@ -120,8 +120,8 @@ namespace Allemex.Dodatki
         /// time of day included. If the currency only has later entries, the latest entry overall
         /// is used. For example, with entries on 1 Mar and 5 Mar, Data 3 Mar gives the 1 Mar rate
         /// and Data 28 Feb gives the 5 Mar rate. An unknown Symbol falls back to the entries of
-        /// Aplikacja.Klient.SlownikWaluta. A currency with no entries at all makes Last() throw
-        /// InvalidOperationException.
+        /// Aplikacja.Klient.SlownikWaluta, chosen the same way. A currency with no entries at all
+        /// makes Last() or First() throw InvalidOperationException.
         /// </summary>
         public static decimal Kurs(Session Sesja, string Symbol, DateTime Data)
         {
@@ -141,7 +141,7 @@ namespace Allemex.Dodatki
                     Kurs = Dane[0].Pozycje.OrderBy(p => p.DataKursu).Last().Kurs;
             }
             else
-                Kurs = Aplikacja.Klient.SlownikWaluta.Pozycje.Where(p => p.DataKursu <= Data).OrderByDescending(p => p.DataKursu).FirstOrDefault().Kurs; 
+                Kurs = Aplikacja.Klient.SlownikWaluta.Pozycje.OrderByDescending(p => p.DataKursu <= Data).ThenByDescending(p => p.DataKursu).First().Kurs; 
 
             return Kurs;
         }
@@ -166,7 +166,7 @@ namespace Allemex.Dodatki
                     Kurs = Dane[0].Pozycje.OrderBy(p => p.DataKursu).Last().Kurs;
             }
             else
-                Kurs = Aplikacja.Klient.SlownikWaluta.Pozycje.Where(p => p.DataKursu <= Data).OrderByDescending(p => p.DataKursu).FirstOrDefault().Kurs;
+                Kurs = Aplikacja.Klient.SlownikWaluta.Pozycje.OrderByDescending(p => p.DataKursu <= Data).ThenByDescending(p => p.DataKursu).First().Kurs;
 
             return Kurs;
         }
@@ -198,8 +198,8 @@ namespace Allemex.Dodatki
             }
             else
             {
-                DataKursu = Aplikacja.Klient.SlownikWaluta.Pozycje.Where(p => p.DataKursu <= Data).OrderByDescending(p => p.DataKursu).FirstOrDefault().DataKursu;
-                Kurs = Aplikacja.Klient.SlownikWaluta.Pozycje.Where(p => p.DataKursu <= Data).OrderByDescending(p => p.DataKursu).FirstOrDefault().Kurs; 
+                DataKursu = Aplikacja.Klient.SlownikWaluta.Pozycje.OrderByDescending(p => p.DataKursu <= Data).ThenByDescending(p => p.DataKursu).First().DataKursu;
+                Kurs = Aplikacja.Klient.SlownikWaluta.Pozycje.OrderByDescending(p => p.DataKursu <= Data).ThenByDescending(p => p.DataKursu).First().Kurs; 
 
             }        
 
@@ -367,9 +367,9 @@ namespace Allemex.Dodatki
 
         /// <summary>
         /// Fetches only the EUR rate into Aplikacja.Klient.SlownikWaluta. It walks back one day at
-        /// a time until an entry for the current day exists. Days with no NBP table fail to load
-        /// and are skipped by the empty catch. For example, Data on a Sunday tries Sunday, then
-        /// Saturday, and stores Friday.
+        /// a time until an entry for the current day exists. Days with no NBP table answer 404 and
+        /// are skipped; any other failure ends the walk with nothing stored. For example, Data on a
+        /// Sunday tries Sunday, then Saturday, and stores Friday.
         /// </summary>
         public static void PobierzKurs(DateTime Data)
         {
@@ -395,7 +395,7 @@ namespace Allemex.Dodatki
                         {
                             //Nowy obiekt
                             Slownik_Waluta_Pozycja SWP = new Slownik_Waluta_Pozycja(Aplikacja.Sesja);
-                            SWP.DataKursu = Data;
+                            SWP.DataKursu = Data.Date;
                             SWP.Kurs = Convert.ToDecimal(doc.SelectSingleNode("//Rates/Rate/Mid").InnerText, System.Globalization.CultureInfo.InvariantCulture);
                             SWP.Dokument = Aplikacja.Klient.SlownikWaluta;
 
@@ -407,9 +407,10 @@ namespace Allemex.Dodatki
                         }
                     }
                 }
-                catch
+                catch (Exception Blad)
                 {
-
+                    // Brak tabeli z danego dnia (404): sprobuj dzien wczesniej; inny blad przerywa pobieranie
+                    if (((Blad as WebException)?.Response as HttpWebResponse)?.StatusCode != HttpStatusCode.NotFound) break;
                 }
 
             } while (!Aplikacja.Klient.SlownikWaluta.Pozycje.Any(p => p.DataKursu == Data.Date));

@@ -79,6 +79,7 @@ namespace Allemex.Dodatki
 
             //Otwórz okno
             Okno.ShowDialog();
+            Okno.Dispose();
         }
 
         /// <summary>
@@ -104,6 +105,7 @@ namespace Allemex.Dodatki
 
                 //Otwórz okno
                 Okno.ShowDialog();
+                Okno.Dispose();
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Allemex.Dodatki;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
@@ -71,6 +72,10 @@ namespace ZakladPrzetwarzania.Tests
             Assert.Equal(new DateTime(2026, 3, 1), dataKursu);
 
             Assert.Equal(Aplikacja.Klient.SlownikWaluta.Pozycje.Single().Kurs, Slownik_Waluta.Kurs(Aplikacja.Sesja, "JPY", DateTime.Today));
+            Assert.Equal(Aplikacja.Klient.SlownikWaluta.Pozycje.Single().Kurs, Slownik_Waluta.Kurs(Aplikacja.Sesja, "JPY", DateTime.Today.AddDays(-1)));
+            Assert.Equal(Aplikacja.Klient.SlownikWaluta.Pozycje.Single().Kurs, Slownik_Waluta.Aktualny_Kurs(Aplikacja.Sesja, "JPY", DateTime.Today.AddDays(-1)));
+            Assert.Equal(Aplikacja.Klient.SlownikWaluta.Pozycje.Single().Kurs, Slownik_Waluta.Poprzedni_Kurs(Aplikacja.Sesja, "JPY", DateTime.Today.AddDays(-1), out dataKursu));
+            Assert.Equal(DateTime.Today, dataKursu);
         }
 
         [Fact]
@@ -78,14 +83,18 @@ namespace ZakladPrzetwarzania.Tests
         {
             Baza.Nowa();
 
-            using (new Serwer(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP, 3, (sciezka, tresc) => sciezka == "/api/exchangerates/rates/a/eur/2026-03-06/"
+            using (new Serwer(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP, 4, (sciezka, tresc) => sciezka == "/api/exchangerates/rates/a/eur/2026-03-06/" || sciezka == "/api/exchangerates/rates/a/eur/2026-03-10/"
                 ? Tuple.Create(200, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ExchangeRatesSeries><Rates><Rate><Mid>4.2875</Mid></Rate></Rates></ExchangeRatesSeries>")
                 : Tuple.Create(404, "404 NotFound - Not Found - Brak danych")))
             {
                 Slownik_Waluta.PobierzKurs(new DateTime(2026, 3, 8));
+                Assert.True(Task.Run(() => Slownik_Waluta.PobierzKurs(new DateTime(2026, 3, 10, 14, 30, 0))).Wait(TimeSpan.FromSeconds(30)));
             }
 
             Assert.Equal(4.2875m, Aplikacja.Klient.SlownikWaluta.Pozycje.Single(p => p.DataKursu == new DateTime(2026, 3, 6)).Kurs);
+            Assert.Equal(4.2875m, Aplikacja.Klient.SlownikWaluta.Pozycje.Single(p => p.DataKursu == new DateTime(2026, 3, 10)).Kurs);
+            Assert.True(Task.Run(() => Slownik_Waluta.PobierzKurs(new DateTime(2026, 3, 5))).Wait(TimeSpan.FromSeconds(30)));
+            Assert.Equal(3, Aplikacja.Klient.SlownikWaluta.Pozycje.Count);
         }
     }
 }
