@@ -21,31 +21,33 @@ namespace Allemex.Dodatki
         public static int GetNextValue(IDataLayer dataLayer, string sequencePrefix, int typDokumentu)
         {
             int result;
-            // The unit of work is opened and committed around the call, which itself works on
-            // XpoDefault.Session.
+            // The call works in the unit of work, which commits the incremented counter.
             using (UnitOfWork unitOfWork = new UnitOfWork(dataLayer))
             {
-                result = GetNextValue(sequencePrefix, typDokumentu);
+                result = GetNextValue(sequencePrefix, typDokumentu, unitOfWork);
                 unitOfWork.CommitChanges();
             }
             return result;
         }
 
-        public static int GetNextValue(string sequencePrefix, int typDokumentu)
+        public static int GetNextValue(string sequencePrefix, int typDokumentu, Session sesja = null)
         {
             // Pobranie generatora
             GeneratorSeriiNumeracji generator;
-            var session = XpoDefault.Session;
+            var session = sesja ?? XpoDefault.Session;
             // Finds the generator by document type only. InTransaction also matches objects not
             // yet committed in the session. If none is found, generator is null and the next line
             // throws.
             generator = session.FindObject<GeneratorSeriiNumeracji>(PersistentCriteriaEvaluationBehavior.InTransaction,
                 CriteriaOperator.Parse("TypDokumentu=?", typDokumentu));
 
+            // Pierwsze użycie: seria "prefiks/rok" liczona od 1
+            if (generator.Serie.Count == 0)
+                new GeneratorSeriiNumeracji_Seria(session) { Nazwa = sequencePrefix + "/" + DateTime.Now.Year, Wartosc = 1, Generator = generator };
+
             // Wyzerowanie licznika jeżeli kolejny rok
             if (generator.Serie != null)
             {
-                // Throws if the series list is empty, because LastOrDefault then yields null.
                 var ostatniaSeria = generator.Serie.LastOrDefault();
                 var prefixSeriiOstatniej = ostatniaSeria.Nazwa.Split('/').Last();
                 // The year is the text after the last '/', so "FV/2024" gives 2024. Text that is
@@ -65,6 +67,7 @@ namespace Allemex.Dodatki
             // for the next call.
             int wartosc =  aktywnaSeria.Wartosc;
             aktywnaSeria.Wartosc += 1;
+            aktywnaSeria.Save();
             return wartosc;
         }
 

@@ -49,13 +49,10 @@ namespace Allemex.Dodatki
         public static Stream GetStreamFromString(string str)
         {
             MemoryStream myStream = new MemoryStream();
-            // The writer is not disposed because disposing it would also close the returned
-            // stream; it encodes the text as UTF-8.
-            StreamWriter mySW = new StreamWriter(myStream);
-            mySW.Write(str);
-            // StreamWriter buffers its output, so without Flush the stream could still be empty
-            // when returned.
-            mySW.Flush();
+            // The text is the Base64 form made by ConvertStreamToString, so the stream gets its
+            // decoded bytes, the saved layout itself.
+            byte[] myBytes = Convert.FromBase64String(str);
+            myStream.Write(myBytes, 0, myBytes.Length);
             // Rewind so the reader loads the layout from the first byte rather than from the end.
             myStream.Position = 0;
             return myStream;

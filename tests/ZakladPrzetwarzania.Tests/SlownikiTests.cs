@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using Allemex.Dodatki;
+using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using Xunit;
 
@@ -23,14 +25,24 @@ namespace ZakladPrzetwarzania.Tests
         [Fact]
         public void GeneratorSeriiNumeracji_NumerujeWSeriiRokuINowymRokuOdJednego()
         {
-            Baza.Nowa();
+            String baza = Baza.Nowa();
+            IDataLayer warstwa = XpoDefault.DataLayer;
             Generator(1, "FV/" + DateTime.Now.Year, 5);
             Generator(2, "KP/" + (DateTime.Now.Year - 1), 40);
+            new GeneratorSeriiNumeracji(Aplikacja.Sesja) { TypDokumentu = 3 }.Save();
 
             Assert.Equal(5, GeneratorSeriiNumeracji.GetNextValue("FV", 1));
             Assert.Equal(6, GeneratorSeriiNumeracji.GetNextValue("FV", 1));
             Assert.Equal(1, GeneratorSeriiNumeracji.GetNextValue("KP", 2));
             Assert.Equal(2, GeneratorSeriiNumeracji.GetNextValue("KP", 2));
+            Assert.Equal(1, GeneratorSeriiNumeracji.GetNextValue("PZ", 3));
+
+            Baza.Nowa();
+            Assert.Equal(7, GeneratorSeriiNumeracji.GetNextValue(warstwa, "FV", 1));
+            Aplikacja.OtworzBaze(baza);
+            Assert.Equal(8, GeneratorSeriiNumeracji.GetNextValue("FV", 1));
+            Assert.Equal(3, GeneratorSeriiNumeracji.GetNextValue("KP", 2));
+            Assert.Equal(2, GeneratorSeriiNumeracji.GetNextValue("PZ", 3));
         }
 
         [Fact]
@@ -44,6 +56,8 @@ namespace ZakladPrzetwarzania.Tests
                 wyglad.Save();
             }
             Assert.Equal(2, Wyglad_Tabeli_Przestawnej.GenerujListe(Aplikacja.Sesja, "Lista").Count);
+            MemoryStream uklad = (MemoryStream)Wyglad_Tabeli_Przestawnej.GetStreamFromString(Wyglad_Tabeli_Przestawnej.ConvertStreamToString(new MemoryStream(new byte[] { 60, 0, 250 })));
+            Assert.Equal(new byte[] { 60, 0, 250 }, uklad.ToArray());
 
             foreach (Boolean domyslny in new[] { false, true })
             {
