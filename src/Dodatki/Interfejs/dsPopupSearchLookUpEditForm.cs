@@ -8,9 +8,9 @@ namespace Allemex.Dodatki.Interfejs
 
         protected override void FindClick(string text, bool isButtonClick)
         {
-            // Searches of fewer than three characters are ignored, both while typing and when the
-            // button is clicked.
-            if (text.Length < 3) return;
+            // Searches of one or two characters are ignored, both while typing and when the
+            // button is clicked; an empty text shows the whole list again.
+            if (text.Length > 0 && text.Length < 3) return;
             base.FindClick(text,isButtonClick);
         }
     }
