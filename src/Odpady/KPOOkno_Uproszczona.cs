@@ -359,11 +359,12 @@ namespace Allemex.Odpady
                 DataRow = TableString,
                 CzyEwidencjaTowarowa = Ewidencja == RodzajEwidencji.Towarowa
             };
-            om.ShowDialog();
+            // A cancelled validation leaves the card open, unnumbered and unchanged.
+            if (om.ShowDialog() != DialogResult.OK)
+                return;
 
-            // The number is taken only after the validation dialog closes, whatever the dialog
-            // returned. The true argument is also passed when numbering a new document in
-            // TypDokumentu_SelectedIndexChanged.
+            // The number is taken only after the validation dialog is accepted. The true argument
+            // is also passed when numbering a new document in TypDokumentu_SelectedIndexChanged.
             model.PoleIdKEO = IdKEO;
             model.PoleIdSeriiKEO = IdSeriiKEO;
             model.PoleNumer = Odpady.Interfejs.NumeracjaDokumentuKPO.AktualnyPrzyrostNumeracji(model.PoleSeriaNumeracji, true);

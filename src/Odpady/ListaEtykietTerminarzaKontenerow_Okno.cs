@@ -30,8 +30,8 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Builds the list only on the first call. Each such call saves five default labels to the
-        /// database, so calling it on a fresh form again would add them again.
+        /// Builds the list only on the first call. Five default labels are saved only while the
+        /// database has no labels, so opening the window again adds none.
         /// </summary>
         public void Otworz()
         {
@@ -39,6 +39,8 @@ namespace Allemex.Odpady
             {
                 lista_obiektow = new DevExpress.Xpo.XPCollection(typeof(Odpady.Interfejs.Kontener_EtykietaTerminarzaBrak));
                 Lista.DataSource = lista_obiektow;
+                if (lista_obiektow.Count > 0)
+                    return;
 
                 Odpady.Interfejs.Kontener_EtykietaTerminarzaBrak m = new Odpady.Interfejs.Kontener_EtykietaTerminarzaBrak(AkumulatorEtykiety.Etykiety_Kontenery);
                 m.Nazwa = "Dodatkowa";
@@ -84,10 +86,10 @@ namespace Allemex.Odpady
                             PrzekazanyKontener = this
                         };
                         DevExpress.XtraEditors.XtraForm a = dm;
-                        a.ShowDialog();
+                        // The label is saved and added only when the dialog is accepted.
+                        if (a.ShowDialog() != DialogResult.OK)
+                            break;
 
-                        // The label is saved and added after the dialog closes, whatever the user
-                        // chose, so a cancelled dialog still stores a label.
                         m.Save();
                         lista_obiektow.Add(m);
                         break;

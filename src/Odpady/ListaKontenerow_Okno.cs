@@ -160,9 +160,10 @@ namespace Allemex.Odpady
                 PrzekazanyKontener = this
             };
             DevExpress.XtraEditors.XtraForm a = dm;
-            a.ShowDialog();
+            // Saved and listed only when the dialog is accepted.
+            if (a.ShowDialog() != DialogResult.OK)
+                return;
 
-            // Saved even when the dialog was cancelled, which stores an empty container.
             m.Save();
             Dane.Add(m);
         }

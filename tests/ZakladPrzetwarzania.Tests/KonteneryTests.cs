@@ -61,6 +61,8 @@ namespace ZakladPrzetwarzania.Tests
 
         private static readonly Action<Form> Tak = f => f.DialogResult = DialogResult.Yes;
 
+        private static readonly Action<Form> Anuluj = f => f.DialogResult = DialogResult.Cancel;
+
         private static T Okno<T>(String menu) where T : Form
         {
             OknaOgolne host = new OknaOgolne(null, NazwaOkna.ZwrocOkno(menu), new List<Object>(), false);
@@ -119,8 +121,9 @@ namespace ZakladPrzetwarzania.Tests
             ListaKontenerow_Okno okno = Okno<ListaKontenerow_Okno>("MenuCRM_Kontenery");
             GridView widok = Baza.Pole<GridView>(okno, "WidokListy");
 
-            using (Odpowiedzi odp = new Odpowiedzi(Wypelnij("Nazwa", "A", "NumerEwidencyjny", "K1", "Pojemnosc", "7"), Wypelnij("Nazwa", "B"), Wypelnij("Nazwa", "B2"), Tak))
+            using (Odpowiedzi odp = new Odpowiedzi(Anuluj, Wypelnij("Nazwa", "A", "NumerEwidencyjny", "K1", "Pojemnosc", "7"), Wypelnij("Nazwa", "B"), Wypelnij("Nazwa", "B2"), Tak))
             {
+                Kliknij(okno, "PrzyciskDodaj");
                 Kliknij(okno, "PrzyciskDodaj");
                 Kliknij(okno, "PrzyciskDodaj");
                 widok.FocusedRowHandle = 1;
@@ -278,8 +281,9 @@ namespace ZakladPrzetwarzania.Tests
                 Baza.Pole<ColorEdit>(f, "Kolor").Color = Color.Red;
                 Baza.Pole<SimpleButton>(f, "PrzyciskOK").PerformClick();
             };
-            using (Odpowiedzi odp = new Odpowiedzi(pilne, f => { Baza.Pole<ColorEdit>(f, "Kolor").Color = Color.Blue; Baza.Pole<SimpleButton>(f, "PrzyciskOK").PerformClick(); }, Tak))
+            using (Odpowiedzi odp = new Odpowiedzi(Anuluj, pilne, f => { Baza.Pole<ColorEdit>(f, "Kolor").Color = Color.Blue; Baza.Pole<SimpleButton>(f, "PrzyciskOK").PerformClick(); }, Tak))
             {
+                Kliknij(okno, "PrzyciskDodajEtykiete");
                 Kliknij(okno, "PrzyciskDodajEtykiete");
                 widok.FocusedRowHandle = 5;
                 Kliknij(okno, "PrzyciskModyfikujEtykiete");
@@ -289,6 +293,7 @@ namespace ZakladPrzetwarzania.Tests
             }
 
             Aplikacja.OtworzBaze(baza);
+            Okno<ListaEtykietTerminarzaKontenerow_Okno>("MenuCRM_TerminarzOdbioruKontenerow_Okno");
             var etykiety = new XPCollection<Kontener_EtykietaTerminarzaBrak>(Aplikacja.Sesja).ToList();
             Assert.Equal(5, etykiety.Count);
             Assert.DoesNotContain(etykiety, e => e.Nazwa == "Dodatkowa");
