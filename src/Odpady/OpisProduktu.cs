@@ -33,11 +33,9 @@ namespace Allemex.Odpady
         /// <returns></returns>
         public static OpisProduktu Znajdz(string Opis, List<OpisProduktu> opisy)
         {
-            // Matches an exact value, a leading "X;", or a trailing ";X;". For "A1;B2;" both "A1"
-            // and "B2" match. The first match in list order wins.
-            OpisProduktu o = opisy.Where(p => p.IndeksyPozycji == Opis ||
-           p.IndeksyPozycji.EndsWith(";" + Opis + "" +
-           ";") || p.IndeksyPozycji.StartsWith(Opis + ";")).FirstOrDefault();
+            // Matches any of the ';'-separated indices. For "A1;B2;C3" each of "A1", "B2" and "C3"
+            // matches. The first match in list order wins.
+            OpisProduktu o = opisy.Where(p => p.IndeksyPozycji.Split(';').Contains(Opis)).FirstOrDefault();
             // Callers never get null; an unmatched index yields an empty description with null
             // fields.
             if (o == null)

@@ -29,8 +29,7 @@ namespace Allemex.Odpady
             public decimal IloscZebrana { get; set; }
             /// <summary>
             /// Computed on every read from the kilogram amount plus the group and type numbers, so
-            /// the tonne value is never stored. The column bound to it is declared with UnboundType
-            /// Decimal.
+            /// the tonne value is never stored. The Mg column is bound to it.
             /// </summary>
             public decimal IloscZebranaMg => Dane.Odpady.KonwersjaWagi(IloscZebrana, NumerGrupy, NumerRodzaju);
             public string Zleceniodawca { get; set; }
@@ -370,7 +369,7 @@ namespace Allemex.Odpady
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.Caption = "Ilość [Mg]";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.FieldName = "IloscZebranaMg";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.Name = "ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg";
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.Visible = true;
 
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Zleceniodawca.Caption = "Zleceniodawca";

@@ -31,7 +31,7 @@ namespace Allemex.Odpady
             public decimal IloscZebrana { get; set; }
             /// <summary>
             /// Recomputed from the kilogram amount, group and type on each read. The Mg column is
-            /// declared as an unbound decimal.
+            /// bound to it.
             /// </summary>
             public decimal IloscZebranaMg => Dane.Odpady.KonwersjaWagi(IloscZebrana, NumerGrupy, NumerRodzaju);
             public string Zleceniodawca { get; set; }
@@ -364,7 +364,7 @@ namespace Allemex.Odpady
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_IloscMg.Caption = "Ilość [Mg]";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_IloscMg.FieldName = "IloscZebranaMg";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_IloscMg.Name = "ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_IloscMg";
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_IloscMg.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_IloscMg.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_IloscMg.Visible = true;
 
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_Okno_Zleceniodawca.Caption = "Zleceniodawca";

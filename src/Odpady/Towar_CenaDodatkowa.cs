@@ -46,7 +46,7 @@ namespace Allemex.Odpady
         public Towar Towar;
 
         public Towar_CenaDodatkowa() { }
-        public Towar_CenaDodatkowa(Session session) { }
+        public Towar_CenaDodatkowa(Session session) : base(session) { }
         public override void AfterConstruction() { }
     }
 }

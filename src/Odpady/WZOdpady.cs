@@ -586,7 +586,7 @@ namespace Allemex.Odpady
             {
                 // Every matching row is added to the total, so duplicate rows for the same goods,
                 // code and price all count. An empty result gives 0.
-                wzorcowanie_calkowita_zaladowanych += con.CInt(dt_zaladowana.Fields[0].Value);
+                wzorcowanie_calkowita_zaladowanych += con.CDecimal(dt_zaladowana.Fields[0].Value);
                 dt_zaladowana.MoveNext();
             }
 

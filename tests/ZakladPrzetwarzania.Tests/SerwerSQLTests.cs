@@ -151,11 +151,11 @@ namespace ZakladPrzetwarzania.Tests
             CSqliteConnection sql = new CSqliteConnection();
             Adodb.SharedClass polaczenie = new Adodb.SharedClass();
             sql.PrzypiszPolaczenie(ref polaczenie);
-            sql.SQL("INSERT INTO towary_wzorcowane_zaladowane VALUES ('Lodówka', '16 02 11*', '12.50', 2), ('Lodówka', '16 02 11*', '12.50', 3)");
+            sql.SQL("INSERT INTO towary_wzorcowane_zaladowane VALUES ('Lodówka', '16 02 11*', '12.50', 2.5), ('Lodówka', '16 02 11*', '12.50', 3)");
             sql.SQL("INSERT INTO wz_odpady_poz VALUES (1, 'Lodówka', '16 02 11*', '12.50'); INSERT INTO dok_xml VALUES (1, 80.5, 1, 4), (1, 7, 0, 4)");
 
             WZOdpady wz = new WZOdpady();
-            Assert.Equal(5m, wz.SprawdzZaladowana("Lodówka", "16 02 11*", 12.50m));
+            Assert.Equal(5.5m, wz.SprawdzZaladowana("Lodówka", "16 02 11*", 12.50m));
             Assert.Equal(80.5m, wz.SprawdzMase("Lodówka", "16 02 11*", 12.50m));
         }
     }
