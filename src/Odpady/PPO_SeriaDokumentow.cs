@@ -135,7 +135,7 @@ namespace Allemex.Odpady
         public static void UtworzDomyslne()
         {
             // Uses a UnitOfWork on the default data layer, not DB.DataLayer as Wybierz does.
-            UnitOfWork _session = new UnitOfWork();
+            using UnitOfWork _session = new UnitOfWork();
             if (_session.Query<PPO_SeriaDokumentow>().Count() < 1)
             {
                 PPO_SeriaDokumentow seria = new PPO_SeriaDokumentow(_session);
@@ -153,7 +153,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void GenerujNumer(xPPO xDokument)
         {
-            UnitOfWork session = new UnitOfWork();
+            using UnitOfWork session = new UnitOfWork();
             // Matches the row by the document's Seria object; when the document has no series or
             // no row matches, seria_bufor is null and the next line throws.
             PPO_SeriaDokumentow seria_bufor = session.Query<PPO_SeriaDokumentow>().Where(p => p == xDokument.Seria).FirstOrDefault();
@@ -226,7 +226,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void Wybierz(ComboBoxEdit Lista, int Seria)
         {
-            UnitOfWork Sesja = new UnitOfWork(DB.DataLayer);
+            using UnitOfWork Sesja = new UnitOfWork(DB.DataLayer);
             PPO_SeriaDokumentow _Seria = Sesja.Query<PPO_SeriaDokumentow>().Where(p => p.Id == Seria).FirstOrDefault();
             if (_Seria == null)
                 return;

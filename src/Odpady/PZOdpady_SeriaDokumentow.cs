@@ -124,7 +124,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void GenerujNumer(xPZOdpady xDokument)
         {
-            UnitOfWork session = new UnitOfWork(klasBazaDanych.Sesja.DataLayer);
+            using UnitOfWork session = new UnitOfWork(klasBazaDanych.Sesja.DataLayer);
             // A document without a matching series gives null here, and the next line throws.
             PZOdpady_SeriaDokumentow seria_bufor = session.Query<PZOdpady_SeriaDokumentow>().Where(p => p == xDokument.Seria).FirstOrDefault();
             string numer = Funkcje.klasFunkcjeTekstowe.UstawNumer(seria_bufor.Seria, seria_bufor.KolejnyNumer, xDokument.DataWydania);
@@ -144,7 +144,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void UtworzDomyslne()
         {
-            UnitOfWork session = new UnitOfWork();
+            using UnitOfWork session = new UnitOfWork();
             if (session.Query<PZOdpady_SeriaDokumentow>().Count() < 1)
             {
                 PZOdpady_SeriaDokumentow seria = new PZOdpady_SeriaDokumentow(session);
@@ -206,7 +206,7 @@ namespace Allemex.Odpady
 
         public static void Wybierz(ComboBoxEdit Lista, int seria)
         {
-            UnitOfWork session = new UnitOfWork(klasBazaDanych.Sesja.DataLayer);
+            using UnitOfWork session = new UnitOfWork(klasBazaDanych.Sesja.DataLayer);
             PZOdpady_SeriaDokumentow seriasze = session.Query<PZOdpady_SeriaDokumentow>().Where(p => p.Id == seria).FirstOrDefault();
             if (seriasze == null)
                 return;

@@ -54,7 +54,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void UtworzDomyslne()
         {
-            UnitOfWork session = new UnitOfWork();
+            using UnitOfWork session = new UnitOfWork();
             if (session.Query<PZS_SeriaDokumentow>().Count() < 1)
             {
                 PZS_SeriaDokumentow seria = new PZS_SeriaDokumentow(session);

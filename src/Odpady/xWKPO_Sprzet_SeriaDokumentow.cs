@@ -103,7 +103,7 @@ namespace Allemex.Odpady
 
         public static void Wybierz(ComboBoxEdit Lista, int Seria)
         {
-            UnitOfWork Sesja = new UnitOfWork(Allemex.ObslugaDanych.DB.DataLayer);
+            using UnitOfWork Sesja = new UnitOfWork(Allemex.ObslugaDanych.DB.DataLayer);
             xWKPO_Sprzet_SeriaDokumentow _Seria = Sesja.Query<xWKPO_Sprzet_SeriaDokumentow>().Where(p => p.Id == Seria).FirstOrDefault();
             if (_Seria == null)
                 return;
@@ -116,7 +116,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void UtworzDomyslne()
         {
-            UnitOfWork session = new UnitOfWork();
+            using UnitOfWork session = new UnitOfWork();
             if (session.Query<xWKPO_Sprzet_SeriaDokumentow>().Count() < 1)
             {
                 xWKPO_Sprzet_SeriaDokumentow x_seriadokumentow = null;
@@ -137,7 +137,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void GenerujNumer(xWKPO_Sprzet xDokument)
         {
-            UnitOfWork session = new UnitOfWork(klasBazaDanych.Sesja.DataLayer);
+            using UnitOfWork session = new UnitOfWork(klasBazaDanych.Sesja.DataLayer);
             xWKPO_Sprzet_SeriaDokumentow seria_bufor = session.Query<xWKPO_Sprzet_SeriaDokumentow>().Where(p => p == xDokument.Seria).FirstOrDefault();
             string numer = Funkcje.klasFunkcjeTekstowe.UstawNumer(seria_bufor.Seria, seria_bufor.KolejnyNumer, xDokument.DataAnulowania);
             xDokument.Numer = numer;
