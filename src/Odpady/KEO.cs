@@ -107,8 +107,8 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Returns the hza of the newest matching card for this code and year, or 0 when none
-        /// exists. With no transaction given, the shared BazaSqlSerwer.Transakcja and its
+        /// Returns the id of the card with the highest number for this code and year, or 0 when
+        /// none exists. With no transaction given, the shared BazaSqlSerwer.Transakcja and its
         /// connection are used instead.
         /// </summary>
         public static int ZnajdzId(string kod_odpadu, int rok, SqlTransaction transakcja)
@@ -122,7 +122,7 @@ namespace Allemex.Odpady
                 zapytanie.Transaction = transaction;
 
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
-                zapytanie.CommandText = "SELECT TOP 1 hza FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL ORDER BY hza DESC";
+                zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL ORDER BY hza DESC";
                 // The number pattern wraps the series setting read from card settings and "/year"
                 // in wildcards, so a card numbered e.g. "X/2023/..." matches for year 2023
                 // wherever that text sits in hza.
@@ -143,7 +143,7 @@ namespace Allemex.Odpady
                 SqlTransaction transaction = transakcja;
                 zapytanie.Transaction = transaction;
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
-                zapytanie.CommandText = "SELECT TOP 1 hza FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL ORDER BY hza DESC";
+                zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL ORDER BY hza DESC";
                 // Same pattern as above, but the series setting is read through the passed
                 // transaction so the lookup sees uncommitted data in it.
                 zapytanie.Parameters.AddWithValue("@nr", "%" + Convert.ToString(transakcja.SqlKartaSetting("06", "001", "000")) + "/" + rok.ToString() + "%");
@@ -175,7 +175,7 @@ namespace Allemex.Odpady
                 zapytanie.Transaction = transaction;
 
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
-                zapytanie.CommandText = "SELECT TOP 1 hza FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND id_budowy = @id_budowy ORDER BY hza DESC";
+                zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND id_budowy = @id_budowy ORDER BY hza DESC";
                 zapytanie.Parameters.AddWithValue("@nr", "%" + Convert.ToString(MenadzerBazDanych.OdczytajSKarte("06", "001", "000")) + "/" + rok.ToString() + "%");
                 zapytanie.Parameters.AddWithValue("@rok", rok.ToString("0000"));
                 zapytanie.Parameters.AddWithValue("@kod", kod_odpadu);
@@ -190,7 +190,7 @@ namespace Allemex.Odpady
                 SqlTransaction transaction = transakcja;
                 zapytanie.Transaction = transaction;
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
-                zapytanie.CommandText = "SELECT TOP 1 hza FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND id_budowy = @id_budowy ORDER BY hza DESC";
+                zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND id_budowy = @id_budowy ORDER BY hza DESC";
                 zapytanie.Parameters.AddWithValue("@nr", "%" + Convert.ToString(transakcja.SqlKartaSetting("06", "001", "000")) + "/" + rok.ToString() + "%");
                 zapytanie.Parameters.AddWithValue("@rok", rok.ToString("0000"));
                 zapytanie.Parameters.AddWithValue("@kod", kod_odpadu);
@@ -203,14 +203,17 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Only the code, date, site id and transaction are forwarded; the series, branch, location
-        /// and site code arguments are not used here.
+        /// Creates the card with the given series and branch and stores the site id in id_budowy,
+        /// where Budowa_ZnajdzId looks for it; the location and site code arguments are not used.
         /// </summary>
         public static int Budowa_Utworz(string Kod_Odpadu, DateTime DataWystawienia, int IdBudowy, int IdSerii, int IdOddzialu, string Miasto, string Gmina, string Wojewodztwo, string Powiat, string KodPocztowy, string KodBudowy, SqlTransaction transakcja)
         {
-            // The site id is passed in the position of the IdOddzialu overload, so it reaches
-            // Utworz as a branch id.
-            return Utworz(Kod_Odpadu, DataWystawienia, IdBudowy, transakcja);
+            int id = Utworz(Kod_Odpadu, DataWystawienia, IdSerii, IdOddzialu, transakcja);
+            SqlCommand zapytanie = Zapytanie(transakcja, "UPDATE ccnagkeo SET id_budowy = @id_budowy WHERE id_dokumentu = @id");
+            zapytanie.Parameters.AddWithValue("@id_budowy", IdBudowy);
+            zapytanie.Parameters.AddWithValue("@id", id);
+            zapytanie.ExecuteNonQuery();
+            return id;
         }
 
         /// <summary>
@@ -229,7 +232,7 @@ namespace Allemex.Odpady
                 zapytanie.Transaction = transaction;
 
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
-                zapytanie.CommandText = "SELECT TOP 1 hza FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND hzl = @oddzial ORDER BY hza DESC";
+                zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND hzl = @oddzial ORDER BY hza DESC";
                 zapytanie.Parameters.AddWithValue("@nr", "%" + Convert.ToString(MenadzerBazDanych.OdczytajSKarte("06", "001", "000")) + "/" + rok.ToString() + "%");
                 zapytanie.Parameters.AddWithValue("@rok", rok.ToString("0000"));
                 zapytanie.Parameters.AddWithValue("@kod", kod_odpadu);
@@ -244,7 +247,7 @@ namespace Allemex.Odpady
                 SqlTransaction transaction = transakcja;
                 zapytanie.Transaction = transaction;
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
-                zapytanie.CommandText = "SELECT TOP 1 hza FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND hzl = @oddzial ORDER BY hza DESC";
+                zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND hzl = @oddzial ORDER BY hza DESC";
                 zapytanie.Parameters.AddWithValue("@nr", "%" + Convert.ToString(transakcja.SqlKartaSetting("06", "001", "000")) + "/" + rok.ToString() + "%");
                 zapytanie.Parameters.AddWithValue("@rok", rok.ToString("0000"));
                 zapytanie.Parameters.AddWithValue("@kod", kod_odpadu);

@@ -56,6 +56,10 @@ namespace ZakladPrzetwarzania.Tests
                 KEO karta = new KEO();
                 Assert.True(karta.Otworz(id, null));
                 Assert.Equal("17 01 01", karta.KodOdpadu);
+                Assert.Equal(id, KEO.ZnajdzId("170101", new DateTime(2026, 5, 1)));
+                Assert.Equal(id, KEO.ZnajdzId("170101", 2026, karta.IdOddzialu));
+                int budowa = KEO.Budowa_Utworz("170101", new DateTime(2026, 3, 1), 7, 0, karta.IdOddzialu, "", "", "", "", "", "", null);
+                Assert.Equal(budowa, KEO.Budowa_ZnajdzId("170101", 2026, 7, null));
                 karta.DodajPozycje(new KEOPozycja { Numer = "DWO", Data = "03.2026", Masa = 1.25m });
                 karta.DodajPozycje(new KEOPozycja { Numer = "BO", Data = "01.2026", Masa = 2.5m, TypWpisu = TypPozycjiKarty.TP_BILANS_OTWARCIA });
                 Assert.Equal(3.75m, karta.SprawdzMase());
