@@ -64,8 +64,8 @@ namespace Allemex.Odpady
 
         public override string ToString() 
         {
-            // Throws when Oddzial is null.
-            return "[KEO " + Oddzial.Kod + " z dn. " + DataWystawienia.ToShortDateString() + "]";
+            // A card without a branch shows an empty branch code.
+            return "[KEO " + Oddzial?.Kod + " z dn. " + DataWystawienia.ToShortDateString() + "]";
         }
 
         [Association("xKEO-xKEO_Bilans"), Aggregated]
@@ -499,13 +499,12 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// Builds cards from the table adapter rows in the given session, first emptying the
-        /// collection. The new cards are never added to it, so the collection that comes back stays
-        /// empty. Each card gets twelve monthly entries, from 1 to 12.
+        /// collection, and returns them in it. Each card gets twelve monthly entries, from 1 to 12.
         /// </summary>
         public static XPCollection<xKEO> GenerujListe(Session sesja) 
         {
             XPCollection<xKEO> Liczniki = new XPCollection<xKEO>(sesja);
-            foreach (var Licznik in Liczniki)
+            foreach (var Licznik in Liczniki.ToList())
             {
                 Liczniki.Remove(Licznik);
             }
@@ -587,6 +586,8 @@ namespace Allemex.Odpady
 
                     PozycjaKEO.Wynoszacy = new DefinicjaKontrahenta(sesja);
                 }
+
+                Liczniki.Add(KEO);
             }
 
             return Liczniki;
@@ -764,9 +765,8 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Searches the whole database by date and number, not only this card, and ignores the
-        /// entry type. An entry from another card with the same number and date would be returned.
-        /// A new entry's type stays at its default.
+        /// Searches this card's entries by date and number, and ignores the entry type. A new
+        /// entry's type stays at its default.
         /// </summary>
         private xKEO_Pozycja ZnajdzPozycjePW(string Numer, DateTime Data)       // PW - Pozycja Wytwarzanie
         {
@@ -774,6 +774,7 @@ namespace Allemex.Odpady
 
             XPCollection<xKEO_Pozycja> ListaPozycji = new XPCollection<xKEO_Pozycja>(DM.Kontekst,
                 CriteriaOperator.And(
+                    CriteriaOperator.Parse("IdKarty=?", this.Id),
                     CriteriaOperator.Parse("Data=?", Data),
                     CriteriaOperator.Parse("Numer=?", Numer)
                 ));
@@ -797,7 +798,7 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Same search, by month instead of date. The month does not tie it to this card's year.
+        /// Same search, by month instead of date.
         /// </summary>
         private xKEO_Pozycja ZnajdzPozycjePW(string Numer, int Miesiac)       // PW - Pozycja Wytwarzanie
         {
@@ -805,6 +806,7 @@ namespace Allemex.Odpady
 
             XPCollection<xKEO_Pozycja> ListaPozycji = new XPCollection<xKEO_Pozycja>(DM.Kontekst,
                 CriteriaOperator.And(
+                    CriteriaOperator.Parse("IdKarty=?", this.Id),
                     CriteriaOperator.Parse("Miesiac = ?", Miesiac),
                     CriteriaOperator.Parse("Numer=?", Numer)
                 ));
@@ -837,6 +839,7 @@ namespace Allemex.Odpady
 
             XPCollection<xKEO_Pozycja> ListaPozycji = new XPCollection<xKEO_Pozycja>(DM.Kontekst,
                 CriteriaOperator.And(
+                    CriteriaOperator.Parse("IdKarty=?", this.Id),
                     CriteriaOperator.Parse("Miesiac = ?", Miesiac),
                     CriteriaOperator.Parse("Numer=?", Numer)
                 ));
@@ -1026,9 +1029,9 @@ namespace Allemex.Odpady
         {
             // Moves the date to the last day of its month, so every entry dated in that month is
             // counted. For example, 14 March 2021 becomes 31 March 2021 (1 March, plus one month,
-            // minus one day). The comparisons below use <=, and a time part on an entry dated that
-            // last day would put it outside the limit.
-            Data = new DateTime(Data.Year, Data.Month, 1).AddMonths(1).AddDays(-1);
+            // minus one tick), so with the <= comparisons below an entry dated that last day at any
+            // time of day is counted.
+            Data = new DateTime(Data.Year, Data.Month, 1).AddMonths(1).AddTicks(-1);
 
             XPQuery<xKEO_Pozycja> Pozycje = new XPQuery<xKEO_Pozycja>(Sesja);
 

@@ -7,6 +7,7 @@ using Allemex.Kontrahenci;
 using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace ZakladPrzetwarzania.Tests
@@ -114,7 +115,7 @@ namespace ZakladPrzetwarzania.Tests
         [Fact]
         public void KartaKEO_UtworzZnajdzIListaKart()
         {
-            xKEO karta = Dane(out _);
+            xKEO karta = Dane(out String baza);
             Session s = Aplikacja.Sesja;
 
             Assert.Equal(0.5m, karta.ZawartoscPCB);
@@ -134,6 +135,15 @@ namespace ZakladPrzetwarzania.Tests
             Assert.True(karta.Czy_KPOData(new DateTime(2024, 3, 31)));
             Assert.False(karta.Czy_KPOData(new DateTime(2024, 4, 1)));
             Assert.True(karta.Czy_KPOData(new DateTime(2024, 1, 1), new DateTime(2024, 1, 10)));
+
+            using (var polaczenie = new SqliteConnection(baza))
+            {
+                polaczenie.Open();
+                new SqliteCommand("CREATE TABLE TabelaKEO (KEO_RokKalendarzowy INTEGER, KEO_KodOdpadu TEXT, KEO_RodzajOdpadu TEXT, KEO_Komentarz TEXT); INSERT INTO TabelaKEO VALUES (2024, '16 02 14', 'Zużyte urządzenia', NULL)", polaczenie).ExecuteNonQuery();
+            }
+            xKEO zTabeli = xKEO.GenerujListe(s).Single();
+            Assert.Equal(new[] { "2024", "16 02 14" }, new[] { zTabeli.RokKalendarzowy, zTabeli.KodOdpadu });
+            Assert.StartsWith("[KEO  z dn. ", zTabeli.ToString());
         }
 
         [Fact]
