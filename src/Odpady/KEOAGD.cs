@@ -401,12 +401,11 @@ namespace Allemex.Odpady
 					}
 				}
 
-				// When only positions with Kolejnosc outside 1..4 are left, the method returns
-				// before reordering anything, so the whole sort is dropped, not just those
-				// positions.
+				// When only positions with Kolejnosc outside 1..4 are left, the sorted ones are
+				// moved to the front and those positions stay after them.
 				if (pozycja == null)
 				{
-					return;
+					break;
 				}
 
 				temp.Add(pozycja);

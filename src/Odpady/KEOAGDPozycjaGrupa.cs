@@ -69,7 +69,7 @@ namespace Allemex.Odpady
             try
             {
                 //elementy wspólne dla modyfikacji i dodawania
-                SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
+                using SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
 
@@ -121,18 +121,17 @@ namespace Allemex.Odpady
                     cmd.CommandText = zapytanie;
                 }
  
-                // SqlClient binds by name; a null string value makes the statement fail.
+                // SqlClient binds by name; a null string value makes the statement fail, so an unset
+                // description goes as NULL.
                 cmd.Parameters.AddWithValue("@dokument_id", this.dokument_id);
                 cmd.Parameters.AddWithValue("@numer_grupy_sprzetu", this.numer_grupy_sprzetu);
                 cmd.Parameters.AddWithValue("@nazwa_grupy_sprzetu", this.nazwa_grupy_sprzetu);
                 cmd.Parameters.AddWithValue("@numer_rodzaju_sprzetu", this.numer_rodzaju_sprzetu);
                 cmd.Parameters.AddWithValue("@nazwa_rodzaju_sprzetu", this.nazwa_rodzaju_sprzetu);
                 cmd.Parameters.AddWithValue("@masa_przyjetych", this.MasaPrzyjetychKg);
-                cmd.Parameters.AddWithValue("@opis", this.opis);
+                cmd.Parameters.AddWithValue("@opis", (object)this.opis ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@masa_przekazanych", this.MasaPrzekazanychKg);
-                // Always saved as false. The PozycjaBilansu property has no effect on the stored
-                // row.
-                cmd.Parameters.AddWithValue("@pozycja_bilansu", false);
+                cmd.Parameters.AddWithValue("@pozycja_bilansu", this.pozycja_bilansu);
                 // Same condition as the update branch, so @id is bound only when the text has a
                 // WHERE clause.
                 if (!this.nowa && this.zmodyfikowana)

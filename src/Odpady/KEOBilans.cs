@@ -47,7 +47,7 @@ namespace Allemex.Odpady
             try
             {
                 //elementy wspólne dla modyfikacji i dodawania
-                SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
+                using SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
 

@@ -164,7 +164,7 @@ namespace Allemex.Odpady
                 this.Otworz();
 
                 //elementy wspólne dla modyfikacji i dodawania
-                SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
+                using SqlConnection conn = new SqlConnection(this.BazaDanych.ConnectionString);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
 
@@ -245,7 +245,8 @@ namespace Allemex.Odpady
                 }
 
                 // SqlClient binds by name, so the order of these additions does not matter. A null
-                // string value is sent as a missing parameter and makes the statement fail.
+                // string value is sent as a missing parameter and makes the statement fail, so the
+                // optional card number and author go as NULL when unset.
                 cmd.Parameters.AddWithValue("@dokument_id", this.dokument_id);
                 cmd.Parameters.AddWithValue("@id_kpo", this.id_kpo);
                 cmd.Parameters.AddWithValue("@pds", this.pds);
@@ -262,8 +263,8 @@ namespace Allemex.Odpady
                 cmd.Parameters.AddWithValue("@masa_sprzetu_do_ponownego_uzycia", this.masa_sprzetu_do_ponownego_uzycia);
                 cmd.Parameters.AddWithValue("@masa_czesci_do_ponownego_uzycia", this.masa_czesci_do_ponownego_uzycia);
                 cmd.Parameters.AddWithValue("@masa_przekazywanych", this.masa_przekazywanych);
-                cmd.Parameters.AddWithValue("@numer_kpo_dla_przekazywanych", this.numer_kpo_dla_przekazywanych);
-                cmd.Parameters.AddWithValue("@osoba_sporzadzajaca", this.osoba_sporzadzajaca);
+                cmd.Parameters.AddWithValue("@numer_kpo_dla_przekazywanych", (object)this.numer_kpo_dla_przekazywanych ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@osoba_sporzadzajaca", (object)this.osoba_sporzadzajaca ?? DBNull.Value);
 
                 cmd.ExecuteNonQuery();
 
