@@ -52,18 +52,22 @@ namespace ZakladPrzetwarzania.Tests
         public void Zbierajacy_SumyZMagazynowIPrzekazanWTabeliIPodgladzie()
         {
             Zasiej();
+            xRodzajSprzetuIZuzytegoWSprzetu ekrany = new xRodzajSprzetuIZuzytegoWSprzetu(Aplikacja.Sesja) { Numer = "2", Nazwa = "Ekrany" };
+            ekrany.Save();
+            new Magazyn(Aplikacja.Sesja) { NazwaMagazynu = "M3", RodzajOdpadu = new xRodzajSprzetuIZuzytegoWSprzetu(Aplikacja.Sesja) { Numer = "2.1", Nazwa = "Monitory", Nazwa_Grupa = ekrany }, StanTowaru = 1m }.Save();
             List<string> podglady = new List<string>();
             using (ZamykajPodglady(podglady))
             using (Sprawozdanie_Zbierajacy_ZSEiE_Okno okno = new Sprawozdanie_Zbierajacy_ZSEiE_Okno())
             {
                 okno.Show();
-                var wiersz = Baza.Pole<SprawozdaniaZSEiE_2018_ViewModel>(okno, "vModel").DaneSprzetu_Zbieranie.Single();
+                var wiersz = Baza.Pole<SprawozdaniaZSEiE_2018_ViewModel>(okno, "vModel").DaneSprzetu_Zbieranie.First();
                 Assert.Equal("1 - Urządzenia chłodnicze", wiersz.Grupa);
                 Assert.Equal(new[] { 3.75m, 3.75m, 0.5m }, new[] { wiersz.MasaZebranychDomowe, wiersz.MasaZebranychInne, wiersz.MasaPrzekazanych });
 
                 okno.GetType().GetMethod("MenuDrukuj_Podglad_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(okno, new object[] { okno, null });
             }
             Assert.Contains("| 1 - Urządzenia chłodnicze |  | 3.75 | 3.75 | 0.5 |", podglady.Single());
+            Assert.Contains("| 2 - Ekrany |  | 1 | 1 | 0 |", podglady.Single());
         }
 
         [Fact]
@@ -108,11 +112,15 @@ namespace ZakladPrzetwarzania.Tests
                 Assert.Equal(7.0035m, vModel.ZP_tabela_03_04.Single(w => w.R1_Lp == 1).Wartosc);
 
                 okno.GetType().GetMethod("MenuDrukuj_PodgladWydruku_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(okno, new object[] { okno, null });
+                Application.OpenForms["PrintPreview"].Close();
+                okno.GetType().GetMethod("MenuDrukuj_PodgladWydruku_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(okno, new object[] { okno, null });
+                Assert.Equal(8, vModel.ds_RejestracjePrzekazun_View.w_tabela_1_zzsee.Rows.Count);
             }
             Form podglad = Application.OpenForms["PrintPreview"];
             Assert.Contains("kwartał 1/2024", podglad.Text);
             Assert.Contains("| 1 | 2.000 | R |", podglad.Controls[0].Text);
             Assert.Contains("| 1 | 7.004 |", podglad.Controls[0].Text);
+            Assert.DoesNotContain("| -13 |", podglad.Controls[0].Text);
             podglad.Close();
         }
 

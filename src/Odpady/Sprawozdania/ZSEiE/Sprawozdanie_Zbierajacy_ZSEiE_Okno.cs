@@ -192,7 +192,7 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
             // Fills at most IloscWierszyNaKartce numbered row slots, named 1NrKategorii,
             // 2NrKategorii and so on. If the template has fewer numbered cells than this, First
             // throws.
-            for(int DrukNaStronie = 1;DrukNaStronie <= IloscWierszyNaKartce && Przerwa <= MaxIloscWierszy;DrukNaStronie++) {
+            for(int DrukNaStronie = 1;DrukNaStronie <= IloscWierszyNaKartce && AktualnaPozycja <= MaxIloscWierszy;DrukNaStronie++) {
                 switch(int.Parse(this.PobierzDaneSystemowe("Odpady.SprawozdanieVersja"))) {
                     case 1:
                         // Version 1 looks for the nested subreport named SkladowaWierszowa. Other
@@ -226,12 +226,13 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
 
                 // Moves Przerwa past every row where the data source and the grid view hold the
                 // same object, i.e. rows whose order has not changed by sorting or filtering.
-                // Przerwa ends on the first row where the two differ.
+                // Przerwa ends on the first row where the two differ; with none, the next row is
+                // printed in the next slot.
                 while(Przerwa <= MaxIloscWierszy && Object.Equals(((DevExpress.Data.CurrencyDataController)WidokListy.DataController).ListSource[Przerwa], WidokListy.GetRow(Przerwa))) {
                     Przerwa++;
                 }
 
-                if(Przerwa > MaxIloscWierszy) { break; };
+                if(Przerwa > MaxIloscWierszy) { continue; };
 
                 switch(int.Parse(this.PobierzDaneSystemowe("Odpady.SprawozdanieVersja"))) {
                     case 1:
@@ -249,9 +250,11 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
                         Kontrolka.Parent.Controls.Add(Kontrolkan);
 
                         Kontrolkan = SBn.AllControls<DevExpress.XtraReports.UI.XRTableCell>().First(x => x.Name == "MasaZebranychDomowych");
+                        Kontrolkan.Text = vModel.DaneSprzetu_Zbieranie[Przerwa].MasaZebranychDomowe.ToString();
                         Kontrolka.Parent.Controls.Add(Kontrolkan);
 
                         Kontrolkan = SBn.AllControls<DevExpress.XtraReports.UI.XRTableCell>().First(x => x.Name == "MasaZebranychInnych");
+                        Kontrolkan.Text = vModel.DaneSprzetu_Zbieranie[Przerwa].MasaZebranychInne.ToString();
                         Kontrolka.Parent.Controls.Add(Kontrolkan);
 
                         Kontrolkan = SBn.AllControls<DevExpress.XtraReports.UI.XRTableCell>().First(x => x.Name == "MasaPrzekazanych");
@@ -276,9 +279,11 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
                         Kontrolka.Parent.Controls.Add(Kontrolkan);
 
                         Kontrolkan = SBn.AllControls<DevExpress.XtraReports.UI.XRTableCell>().First(x => x.Name == "MasaZebranychDomowych");
+                        Kontrolkan.Text = vModel.DaneSprzetu_Zbieranie[Przerwa].MasaZebranychDomowe.ToString();
                         Kontrolka.Parent.Controls.Add(Kontrolkan);
 
                         Kontrolkan = SBn.AllControls<DevExpress.XtraReports.UI.XRTableCell>().First(x => x.Name == "MasaZebranychInnych");
+                        Kontrolkan.Text = vModel.DaneSprzetu_Zbieranie[Przerwa].MasaZebranychInne.ToString();
                         Kontrolka.Parent.Controls.Add(Kontrolkan);
 
                         Kontrolkan = SBn.AllControls<DevExpress.XtraReports.UI.XRTableCell>().First(x => x.Name == "MasaPrzekazanych");

@@ -206,8 +206,8 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
         {
             dataset_RejestracjePrzekazun_View.w_tabela_1_zzseeRow row;
 
-            // Rows are appended to w_tabela_1_zzsee without clearing it first. Each call adds
-            // eight more rows.
+            // The eight rows replace those of an earlier preview or print.
+            vModel.ds_RejestracjePrzekazun_View.w_tabela_1_zzsee.Clear();
             row = vModel.ds_RejestracjePrzekazun_View.w_tabela_1_zzsee.Neww_tabela_1_zzseeRow();
             // Each of the eight rows carries its page label and the next slice of each address
             // field. Row order is page order.
@@ -647,22 +647,24 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             for (var i = 0; i < vModel.ZP_tabela_03_04.Count; i++)
                 sprawozdanie.DodajTabela(vModel.ZP_tabela_03_04.Rows_[i].R1_Lp, vModel.ZP_tabela_03_04.Rows_[i].Wartosc);
 
-            //Tabela 5
+            //Tabela 5: wyniki Lp 1-14, tabela 6: wyniki Lp 15-17
             for (var i = 0; i < vModel.ZP_tabela_05_06.Count; i++)
-                if (vModel.ZP_tabela_05_06.Rows_[i].LitaryMachina == false)
+                if (vModel.ZP_tabela_05_06.Rows_[i].LitaryMachina == true && vModel.ZP_tabela_05_06.Rows_[i].R1_Lp <= 14)
                     sprawozdanie.DodajTabela(vModel.ZP_tabela_05_06.Rows_[i].R1_Lp, vModel.ZP_tabela_05_06.Rows_[i].MasaOdpadow);
 
             //Tabela 6
             for (var i = 0; i < vModel.ZP_tabela_05_06.Count; i++)
-                if (vModel.ZP_tabela_05_06.Rows_[i].LitaryMachina == true)
+                if (vModel.ZP_tabela_05_06.Rows_[i].LitaryMachina == true && vModel.ZP_tabela_05_06.Rows_[i].R1_Lp > 14)
                     sprawozdanie.DodajTabela(vModel.ZP_tabela_05_06.Rows_[i].R1_Lp - 14, vModel.ZP_tabela_05_06.Rows_[i].MasaOdpadow);
 
-            //Tabela 7
+            //Tabela 7: Lp 1-14, tabela 8: Lp 15-17
             for (var i = 0; i < vModel.ZP_tabela_07_08_R1.Count; i++)
+                if (vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp <= 14)
                 sprawozdanie.DodajTabela(vModel.ZP_tabela_07_08_R1.Rows_[i].ZrodloPochodzenia, vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp, vModel.ZP_tabela_07_08_R1.Rows_[i].Ilosc);
 
             //Tabela 8
             for (var i = 0; i < vModel.ZP_tabela_07_08_R1.Count; i++)
+                if (vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp > 14)
                 sprawozdanie.DodajTabela(vModel.ZP_tabela_07_08_R1.Rows_[i].ZrodloPochodzenia, vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp - 14, vModel.ZP_tabela_07_08_R1.Rows_[i].Ilosc);
         }
 
