@@ -149,6 +149,7 @@ namespace Allemex.Odpady
                 // below are opened without a check, and a missing one ends in the catch.
                 if (!System.IO.File.Exists(SzablonPlikuWejsciowego.Replace('\\', System.IO.Path.DirectorySeparatorChar)))
                 {
+                    this.Cursor = Cursors.Default;
                     evWnd = Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OtworzOknoPomocy("BRAK PLIKÓW DANYCH", "Sprawozdawczość Roczna - BUDOWY - brak plików z danymi sprawozdawczymi !\r\n", null);
                     evWnd.ShowDialog(this);
                     return;
@@ -173,8 +174,8 @@ namespace Allemex.Odpady
                     string[] wartosci;
                     string[] miejscowosci;
                     
-                    // The site tree is loaded for today's date only, whatever year is selected.
-                    Xpo1.ZaladujBudowyZDataTree(DateTime.Today, DateTime.Today); 
+                    // The site tree is loaded for the selected year.
+                    Xpo1.ZaladujBudowyZDataTree(new DateTime(Rok, 1, 1), new DateTime(Rok, 12, 31)); 
                     for (int i = 0; i < Xpo1.TabelaZBudowami.TabViewTable.Count; i++)
                     {
                         wartosci = Xpo1.DajElementyWierszaZBudowami(i);
@@ -225,7 +226,7 @@ namespace Allemex.Odpady
                             }
                             // The file name joins the number and the suffix, for example 123 and
                             // "A" give "123A.txt".
-                            str = System.IO.File.OpenText((@"SprawozdaniePWO\DANE\" + NumerMiescowosci + kodWPliku + ".txt").Replace('\\', System.IO.Path.DirectorySeparatorChar));
+                            using (str = System.IO.File.OpenText((@"SprawozdaniePWO\DANE\" + NumerMiescowosci + kodWPliku + ".txt").Replace('\\', System.IO.Path.DirectorySeparatorChar)))
                             while (!str.EndOfStream)
                             {
                                 lin = str.ReadLine();
@@ -311,6 +312,7 @@ namespace Allemex.Odpady
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OtworzOknoPomocy("BRAK PLIKÓW DANYCH", "Sprawozdawczość Roczna - BUDOWY - brak plików z danymi sprawozdawczymi !\r\n", null).ShowDialog(this);
                 return;
             }
@@ -339,10 +341,14 @@ namespace Allemex.Odpady
 
                 using (var xls = new DevExpress.Spreadsheet.Workbook())
                 {
-                    // The year and the creation date fill whole rows given by the template
-                    // constants, not single cells.
-                    xls.Worksheets[0].Rows[SzablonSprawozdaniaBudowy.RokSprawozdawczyRow].Value = (int)this.Rok.Value;
-                    xls.Worksheets[0].Rows[SzablonSprawozdaniaBudowy.DataSporzadzeniaSprawozdaniaRow].Value = this.DataUtworzenia.DateTime;
+                    // A chosen file that exists is the template: it is filled in with its layout
+                    // kept. The year and the creation date go to the first data column.
+                    if (System.IO.File.Exists(Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName))
+                        xls.LoadDocument(Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName);
+                    xls.Worksheets[0].Cells[SzablonSprawozdaniaBudowy.RokSprawozdawczyRow, SzablonSprawozdaniaBudowy.BudowyCol].Value = (int)this.Rok.Value;
+                    xls.Worksheets[0].Cells[SzablonSprawozdaniaBudowy.DataSporzadzeniaSprawozdaniaRow, SzablonSprawozdaniaBudowy.BudowyCol].Value = this.DataUtworzenia.DateTime;
+                    // More than ten sites push the waste rows down past them
+                    int wierszOdpadow = 25 + Math.Max(0, Budowy.Count - 10);
 
                     // The row is 15 + i even when rows are skipped. An unticked site leaves an
                     // empty row, so site positions match the list order.
@@ -363,16 +369,16 @@ namespace Allemex.Odpady
 
                     for (int i = 0; i < Wytworzone.Count; i++)
                     {
-                        xls.Worksheets[0].Cells[25 + i, SzablonSprawozdaniaBudowy.LpCol].Value = Wytworzone[i].LP.ToString();
-                        xls.Worksheets[0].Cells[25 + i, SzablonSprawozdaniaBudowy.KodOdpaduCol].Value = Wytworzone[i].KodOdpadu;
-                        xls.Worksheets[0].Cells[25 + i, SzablonSprawozdaniaBudowy.NazwaOdpaduCol].Value = Wytworzone[i].RodzajOdpadu;
-                        xls.Worksheets[0].Cells[25 + i, SzablonSprawozdaniaBudowy.MasaOdpaduCol].Value = Wytworzone[i].Masa;
+                        xls.Worksheets[0].Cells[wierszOdpadow + i, SzablonSprawozdaniaBudowy.LpCol].Value = Wytworzone[i].LP.ToString();
+                        xls.Worksheets[0].Cells[wierszOdpadow + i, SzablonSprawozdaniaBudowy.KodOdpaduCol].Value = Wytworzone[i].KodOdpadu;
+                        xls.Worksheets[0].Cells[wierszOdpadow + i, SzablonSprawozdaniaBudowy.NazwaOdpaduCol].Value = Wytworzone[i].RodzajOdpadu;
+                        xls.Worksheets[0].Cells[wierszOdpadow + i, SzablonSprawozdaniaBudowy.MasaOdpaduCol].Value = Wytworzone[i].Masa;
                     }
 
                     // The total goes right after the last waste row. For example, with 3 entries
                     // the items fill rows 25 to 27 and "RAZEM:" goes on row 28.
-                    xls.Worksheets[0].Cells[25 + Wytworzone.Count, SzablonSprawozdaniaBudowy.NazwaOdpaduCol].Value = "RAZEM:";
-                    int totalRow = 25 + Wytworzone.Count;
+                    xls.Worksheets[0].Cells[wierszOdpadow + Wytworzone.Count, SzablonSprawozdaniaBudowy.NazwaOdpaduCol].Value = "RAZEM:";
+                    int totalRow = wierszOdpadow + Wytworzone.Count;
                     // The sum is rounded to 3 decimal places only in the total. Single masses are
                     // written unrounded.
                     xls.Worksheets[0].Cells[totalRow, SzablonSprawozdaniaBudowy.MasaOdpaduCol].Value = decimal.Round(Wytworzone.Sum(p => p.Masa), 3);

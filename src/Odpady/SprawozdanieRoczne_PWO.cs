@@ -263,7 +263,7 @@ namespace Allemex.Odpady
             }
             catch (Exception ex)
             {
-                Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OtworzOknoPomocy("BRAK PLIKÓW DANYCH", "Sprawozdawczość Roczna - PWO - brak plików z danymi sprawozdawczymi !\r\n", null).ShowDialog(this);
+                Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OtworzOknoPomocy("BRAK PLIKÓW DANYCH", "Sprawozdawczość Roczna - PWO - brak plików z danymi sprawozdawczymi !\r\n" + ex.Message, null).ShowDialog(this);
                 return;
             }
         }
@@ -285,8 +285,13 @@ namespace Allemex.Odpady
             try
             {
                 DevExpress.Spreadsheet.Workbook Skoroszyt = new DevExpress.Spreadsheet.Workbook();
-                Skoroszyt.Worksheets[0].Rows[SzablonSprawozdaniaWojewodztwo.RokSprawozdawczyRow].Value = (int)this.Rok.Value;
-                Skoroszyt.Worksheets[0].Rows[SzablonSprawozdaniaWojewodztwo.DataSporzadzeniaSprawozdaniaRow].Value = this.DataUtworzenia.DateTime;
+                // A chosen file that exists is the template: it is filled in with its layout kept
+                if (System.IO.File.Exists(Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName))
+                    Skoroszyt.LoadDocument(Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName);
+                Skoroszyt.Worksheets[0].Cells[SzablonSprawozdaniaWojewodztwo.RokSprawozdawczyRow, SzablonSprawozdaniaWojewodztwo.YourColumn].Value = (int)this.Rok.Value;
+                Skoroszyt.Worksheets[0].Cells[SzablonSprawozdaniaWojewodztwo.DataSporzadzeniaSprawozdaniaRow, SzablonSprawozdaniaWojewodztwo.YourColumn].Value = this.DataUtworzenia.DateTime;
+                // More than ten localities push the waste rows down past them
+                int wierszOdpadow = 25 + Math.Max(0, Wojewodztwa.Count - 10);
 
                 // The row is 15 + i even for unticked localities, which leaves an empty row in
                 // their place.
@@ -302,15 +307,15 @@ namespace Allemex.Odpady
 
                 for (int i = 0; i < Wytworzone.Count; i++)
                 {
-                    Skoroszyt.Worksheets[0].Cells[25 + i, SzablonSprawozdaniaWojewodztwo.KodOdpaduCol].Value = Wytworzone[i].KodOdpadu;
-                    Skoroszyt.Worksheets[0].Cells[25 + i, SzablonSprawozdaniaWojewodztwo.NazwaOdpaduCol].Value = Wytworzone[i].RodzajOdpadu;
-                    Skoroszyt.Worksheets[0].Cells[25 + i, SzablonSprawozdaniaWojewodztwo.MasaOdpaduCol].Value = Wytworzone[i].Masa;
+                    Skoroszyt.Worksheets[0].Cells[wierszOdpadow + i, SzablonSprawozdaniaWojewodztwo.KodOdpaduCol].Value = Wytworzone[i].KodOdpadu;
+                    Skoroszyt.Worksheets[0].Cells[wierszOdpadow + i, SzablonSprawozdaniaWojewodztwo.NazwaOdpaduCol].Value = Wytworzone[i].RodzajOdpadu;
+                    Skoroszyt.Worksheets[0].Cells[wierszOdpadow + i, SzablonSprawozdaniaWojewodztwo.MasaOdpaduCol].Value = Wytworzone[i].Masa;
                 }
 
                 // For example, with 4 codes the items fill rows 25 to 28 and the total goes on row
                 // 29. It is rounded to 3 decimal places.
-                Skoroszyt.Worksheets[0].Cells[25 + Wytworzone.Count, SzablonSprawozdaniaWojewodztwo.NazwaOdpaduCol].Value = "RAZEM:";
-                int totalRow = 25 + Wytworzone.Count;
+                Skoroszyt.Worksheets[0].Cells[wierszOdpadow + Wytworzone.Count, SzablonSprawozdaniaWojewodztwo.NazwaOdpaduCol].Value = "RAZEM:";
+                int totalRow = wierszOdpadow + Wytworzone.Count;
                 Skoroszyt.Worksheets[0].Cells[totalRow, SzablonSprawozdaniaWojewodztwo.MasaOdpaduCol].Value = decimal.Round(Wytworzone.Sum(p => p.Masa), 3);
 
                 Skoroszyt.SaveDocument(Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName);

@@ -33,6 +33,16 @@ namespace ZakladPrzetwarzania.Tests
             return zegar;
         }
 
+        /// <summary>Szablon sprawozdania w folderze szablonów: opis roku w pierwszej kolumnie</summary>
+        private static void Szablon(string plik)
+        {
+            using (XLWorkbook szablon = new XLWorkbook())
+            {
+                szablon.AddWorksheet("Sheet1").Cell(3, 1).Value = "Rok sprawozdawczy";
+                szablon.SaveAs(plik);
+            }
+        }
+
         [Fact]
         public void Budowy_MasyZPlikowDanychDoArkusza()
         {
@@ -40,7 +50,7 @@ namespace ZakladPrzetwarzania.Tests
             string folder = Path.Combine(Application.StartupPath, "SprawozdaniePWO", "Szablony", "Roczne");
             Directory.CreateDirectory(folder);
             string plik = Path.Combine(folder, "Sprawozdanie_Eksport_BUD_2022.xlsx");
-            File.Delete(plik);
+            Szablon(plik);
             List<string> komunikaty = new List<string>();
             using (ZamykajOkna(komunikaty))
             using (SprawozdanieRoczne_Budowy okno = new SprawozdanieRoczne_Budowy())
@@ -53,7 +63,8 @@ namespace ZakladPrzetwarzania.Tests
             using (XLWorkbook skoroszyt = new XLWorkbook(plik))
             {
                 IXLWorksheet arkusz = skoroszyt.Worksheet(1);
-                Assert.Equal(2022, arkusz.Cell(3, 1).GetValue<int>());
+                Assert.Equal("Rok sprawozdawczy", arkusz.Cell(3, 1).GetString());
+                Assert.Equal(2022, arkusz.Cell(3, 2).GetValue<int>());
                 Assert.Equal("Bochnia", arkusz.Cell(18, 3).GetString());
                 Assert.Equal("17 01 01", arkusz.Cell(26, 2).GetString());
                 Assert.Equal(165m, arkusz.Cell(26, 4).GetValue<decimal>());
@@ -80,7 +91,7 @@ namespace ZakladPrzetwarzania.Tests
 
             string plik = Path.Combine(Application.StartupPath, "SprawozdaniePWO", "Szablony", "Roczne", "Sprawozdanie_Eksport_PWO_2022.xlsx");
             Directory.CreateDirectory(Path.GetDirectoryName(plik));
-            File.Delete(plik);
+            Szablon(plik);
             List<string> komunikaty = new List<string>();
             using (ZamykajOkna(komunikaty))
             using (SprawozdanieRoczne_PWO okno = new SprawozdanieRoczne_PWO())
@@ -94,6 +105,7 @@ namespace ZakladPrzetwarzania.Tests
             using (XLWorkbook skoroszyt = new XLWorkbook(plik))
             {
                 IXLWorksheet arkusz = skoroszyt.Worksheet(1);
+                Assert.Equal("Rok sprawozdawczy", arkusz.Cell(3, 1).GetString());
                 Assert.Equal("Opole", arkusz.Cell(16, 2).GetString());
                 Assert.Equal(new[] { "16 01 00", "Pojazdy wycofane z eksploatacji", "2.5" }, new[] { 2, 3, 4 }.Select(k => arkusz.Cell(26, k).GetString()));
                 Assert.Equal(new[] { "16 02 14", "Zużyte urządzenia", "1.25" }, new[] { 2, 3, 4 }.Select(k => arkusz.Cell(27, k).GetString()));

@@ -7,7 +7,7 @@ namespace DevExpress.Spreadsheet
 {
     public class Workbook : IDisposable
     {
-        private readonly XLWorkbook skoroszyt = new XLWorkbook();
+        private XLWorkbook skoroszyt = new XLWorkbook();
 
         public Workbook()
         {
@@ -16,6 +16,13 @@ namespace DevExpress.Spreadsheet
         }
 
         public WorksheetCollection Worksheets { get; private set; }
+
+        public void LoadDocument(string plik)
+        {
+            skoroszyt.Dispose();
+            skoroszyt = new XLWorkbook(plik);
+            Worksheets = new WorksheetCollection(skoroszyt);
+        }
 
         public void SaveDocument(string plik)
         {
