@@ -1140,7 +1140,8 @@ namespace Allemex.Allegro
                 }
             }
 
-            Blad = String.Join("\r\n", KtoreSkorzystaly);
+            // Blad stays null when no transaction was noted
+            Blad = KtoreSkorzystaly.All(k => k == null) ? null : String.Join("\r\n", KtoreSkorzystaly);
             return ListaDanych;
         }
 
