@@ -173,7 +173,7 @@ namespace ZakladPrzetwarzania
                 // again.
                 SQL.ExecuteNonQuery();
 
-                Dane = SQL.ExecuteReader();
+                using (Dane = SQL.ExecuteReader())
 
                 // Each database is first checked or created with JestBaza and then updated with
                 // AKTUALIZUJ, using its own settings file "<name>.dsu". An exception stops the
@@ -381,7 +381,8 @@ namespace ZakladPrzetwarzania
                             if (przefiltrowane == 0)
                             {
                                 Alert_Powiadomienia.AlertElement element = new Alert_Powiadomienia.AlertElement(NajblizszeSzkolenia[i].Temat, NajblizszeSzkolenia[i].Tresc, global::ZakladPrzetwarzania.Properties.Resources.Informacja12, null, null, NajblizszeSzkolenia[i], true);
-                                Powiadomienia.Show(this, element);
+                                // The alert is shown on the window's own thread
+                                BeginInvoke(new Action(() => Powiadomienia.Show(this, element)));
 
                                 przefiltrowane++;
                             }
@@ -427,8 +428,8 @@ namespace ZakladPrzetwarzania
         /// <param name="e"></param>
         private void OdswiezanieTokenow_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            // This worker has no exit condition and updates barStaticItem1 roughly once per
-            // CzekajX(1) interval for the life of the form.
+            // This worker has no exit condition and updates barStaticItem1, on the window's own
+            // thread, roughly once per CzekajX(1) interval for the life of the form.
             while (true)
             {
                 PData.CzekajX(1);
@@ -451,27 +452,27 @@ namespace ZakladPrzetwarzania
                         // number followed by the token, for example " [Tryb] - 1 [Token] - abc".
                         if (Ustawienia.Domyslne.TrinityRodzajKomunikatu == 0)
                         {
-                            barStaticItem1.Caption = S(" [Tryb] - " + Ustawienia.Domyslne.TrinityRodzajKomunikatu + " [Token] - " + token.token);
+                            BeginInvoke(new Action(() => barStaticItem1.Caption = S(" [Tryb] - " + Ustawienia.Domyslne.TrinityRodzajKomunikatu + " [Token] - " + token.token)));
                         }
                         else if (Ustawienia.Domyslne.TrinityRodzajKomunikatu == 1)
                         {
-                            barStaticItem1.Caption = S(" [Tryb] - " + Ustawienia.Domyslne.TrinityRodzajKomunikatu + " [Token] - " + token.token);
+                            BeginInvoke(new Action(() => barStaticItem1.Caption = S(" [Tryb] - " + Ustawienia.Domyslne.TrinityRodzajKomunikatu + " [Token] - " + token.token)));
                         }
                         else
                         {
-                            barStaticItem1.Caption = S(" [Tryb] - " + Ustawienia.Domyslne.TrinityRodzajKomunikatu + " [Token] - " + token.token);
+                            BeginInvoke(new Action(() => barStaticItem1.Caption = S(" [Tryb] - " + Ustawienia.Domyslne.TrinityRodzajKomunikatu + " [Token] - " + token.token)));
                         }
                     }
                     catch (Exception ex)
                     {
                         Allemex.Dodatki.Logi.DodajWpis("Odświerzanie tokena: " + ex.ToString(), Allemex.Dodatki.Logi.EPriorytet.informacja);
-                        barStaticItem1.Caption = "Err";
+                        BeginInvoke(new Action(() => barStaticItem1.Caption = "Err"));
                     }
                 }
                 else
                 {
                     // "[R]" marks that token refreshing is switched off in the parameters.
-                    barStaticItem1.Caption = "[R]";
+                    BeginInvoke(new Action(() => barStaticItem1.Caption = "[R]"));
                 }
             }
         }
