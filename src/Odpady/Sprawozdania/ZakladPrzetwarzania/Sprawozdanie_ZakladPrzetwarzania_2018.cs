@@ -660,12 +660,12 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             //Tabela 7: Lp 1-14, tabela 8: Lp 15-17
             for (var i = 0; i < vModel.ZP_tabela_07_08_R1.Count; i++)
                 if (vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp <= 14)
-                sprawozdanie.DodajTabela(vModel.ZP_tabela_07_08_R1.Rows_[i].ZrodloPochodzenia, vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp, vModel.ZP_tabela_07_08_R1.Rows_[i].Ilosc);
+                    sprawozdanie.DodajTabela(vModel.ZP_tabela_07_08_R1.Rows_[i].ZrodloPochodzenia, vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp, vModel.ZP_tabela_07_08_R1.Rows_[i].Ilosc);
 
             //Tabela 8
             for (var i = 0; i < vModel.ZP_tabela_07_08_R1.Count; i++)
                 if (vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp > 14)
-                sprawozdanie.DodajTabela(vModel.ZP_tabela_07_08_R1.Rows_[i].ZrodloPochodzenia, vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp - 14, vModel.ZP_tabela_07_08_R1.Rows_[i].Ilosc);
+                    sprawozdanie.DodajTabela(vModel.ZP_tabela_07_08_R1.Rows_[i].ZrodloPochodzenia, vModel.ZP_tabela_07_08_R1.Rows_[i].R1_Lp - 14, vModel.ZP_tabela_07_08_R1.Rows_[i].Ilosc);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
