@@ -63,7 +63,7 @@ namespace Allemex.Odpady
 		public int dzialalnosc_un;
 		
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private DateTime hzd = DateTime.Now;
+        private DateTime data_wystawienia = DateTime.Now;
 		private string komentarz;
 
 		public static int ZnajdzId(string kod_odpadu, int rok, SqlTransaction transakcja)
@@ -265,8 +265,8 @@ namespace Allemex.Odpady
 
 		public DateTime DataWystawienia
 		{
-			get { return this.hzd; }
-			set { this.hzd = value; }
+			get { return this.data_wystawienia; }
+			set { this.data_wystawienia = value; }
 		}
 
 		public string Komentarz

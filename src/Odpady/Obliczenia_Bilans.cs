@@ -16,7 +16,7 @@ namespace Allemex.Odpady
 		private int ostatni_id_grupy = 0;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private SqlConnection hze = null;
+		private SqlConnection baza_danych = null;
 
 		private int id;
 		private int dokument_id;
@@ -33,11 +33,11 @@ namespace Allemex.Odpady
 		{
 			get
 			{
-				return hze;
+				return baza_danych;
 			}
 			set
 			{
-				hze = value;
+				baza_danych = value;
 			}
 		}
 
@@ -122,14 +122,14 @@ namespace Allemex.Odpady
 		{
 			// Saving needs a connection; with none it returns false. BeginTransaction requires
 			// that connection to be open.
-			if (hze == null)
+			if (baza_danych == null)
 				return false;
 
-			SqlTransaction transakcja = hze.BeginTransaction();
+			SqlTransaction transakcja = baza_danych.BeginTransaction();
 
 			SqlCommand zapytanie = new SqlCommand(id == 0
 				? "INSERT INTO KEOAGDBilans (dokument_id, data, masa) VALUES (@dokument_id, @data, @masa); SELECT SCOPE_IDENTITY()"
-				: "UPDATE KEOAGDBilans SET dokument_id = @dokument_id, data = @data, masa = @masa WHERE id = @id; SELECT @id", hze, transakcja);
+				: "UPDATE KEOAGDBilans SET dokument_id = @dokument_id, data = @data, masa = @masa WHERE id = @id; SELECT @id", baza_danych, transakcja);
 			zapytanie.Parameters.AddWithValue("@dokument_id", dokument_id);
 			zapytanie.Parameters.AddWithValue("@data", (object)data ?? DBNull.Value);
 			zapytanie.Parameters.AddWithValue("@masa", masa);
@@ -139,7 +139,7 @@ namespace Allemex.Odpady
 			foreach (KEOAGDBilansPozycja grupa in lista_usunietych_grup)
 				if (grupa != null)
 				{
-					zapytanie = new SqlCommand("DELETE FROM KEOAGDBilansPozycja WHERE id = @id", hze, transakcja);
+					zapytanie = new SqlCommand("DELETE FROM KEOAGDBilansPozycja WHERE id = @id", baza_danych, transakcja);
 					zapytanie.Parameters.AddWithValue("@id", grupa.Id);
 					zapytanie.ExecuteNonQuery();
 				}
@@ -151,7 +151,7 @@ namespace Allemex.Odpady
 			bool wynik = true;
 			foreach (KEOAGDBilansPozycja grupa in lista_grup)
 			{
-				grupa.BazaDanych = hze;
+				grupa.BazaDanych = baza_danych;
 				grupa.BilansId = id;
 				grupa.DokumentId = dokument_id;
 				wynik &= grupa.Zapisz();
@@ -175,7 +175,7 @@ namespace Allemex.Odpady
 			System.Collections.ArrayList grupy = new System.Collections.ArrayList();
 
 			// Masa i data bilansu o danym Id oraz jego grupy
-			using (SqlConnection polaczenie = new SqlConnection(hze.ConnectionString))
+			using (SqlConnection polaczenie = new SqlConnection(baza_danych.ConnectionString))
 			{
 				polaczenie.Open();
 				SqlCommand zapytanie = new SqlCommand("SELECT dokument_id, data, masa FROM KEOAGDBilans WHERE id = @id", polaczenie);
@@ -192,7 +192,7 @@ namespace Allemex.Odpady
 				zapytanie.Parameters.AddWithValue("@id", id);
 				using (SqlDataReader dane = zapytanie.ExecuteReader())
 					while (dane.Read())
-						grupy.Add(new KEOAGDBilansPozycja { BazaDanych = hze, Id = dane.GetInt32(0) });
+						grupy.Add(new KEOAGDBilansPozycja { BazaDanych = baza_danych, Id = dane.GetInt32(0) });
 			}
 			foreach (KEOAGDBilansPozycja grupa in grupy)
 				grupa.Otworz();
