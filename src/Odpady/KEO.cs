@@ -118,8 +118,7 @@ namespace Allemex.Odpady
             if (transakcja == null)
             {
                 zapytanie = BazaSqlSerwer.Transakcja.Connection.CreateCommand();
-                SqlTransaction transaction = BazaSqlSerwer.Transakcja;
-                zapytanie.Transaction = transaction;
+                zapytanie.Transaction = BazaSqlSerwer.Transakcja;
 
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
                 zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL ORDER BY hza DESC";
@@ -140,8 +139,7 @@ namespace Allemex.Odpady
             else
             {
                 zapytanie = transakcja.Connection.CreateCommand();
-                SqlTransaction transaction = transakcja;
-                zapytanie.Transaction = transaction;
+                zapytanie.Transaction = transakcja;
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
                 zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL ORDER BY hza DESC";
                 // Same pattern as above, but the series setting is read through the passed
@@ -171,8 +169,7 @@ namespace Allemex.Odpady
             if (transakcja == null)
             {
                 zapytanie = BazaSqlSerwer.Transakcja.Connection.CreateCommand();
-                SqlTransaction transaction = BazaSqlSerwer.Transakcja;
-                zapytanie.Transaction = transaction;
+                zapytanie.Transaction = BazaSqlSerwer.Transakcja;
 
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
                 zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND id_budowy = @id_budowy ORDER BY hza DESC";
@@ -187,8 +184,7 @@ namespace Allemex.Odpady
             else
             {
                 zapytanie = transakcja.Connection.CreateCommand();
-                SqlTransaction transaction = transakcja;
-                zapytanie.Transaction = transaction;
+                zapytanie.Transaction = transakcja;
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
                 zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND id_budowy = @id_budowy ORDER BY hza DESC";
                 zapytanie.Parameters.AddWithValue("@nr", "%" + Convert.ToString(transakcja.SqlKartaSetting("06", "001", "000")) + "/" + rok.ToString() + "%");
@@ -228,8 +224,7 @@ namespace Allemex.Odpady
             if (transakcja == null)
             {
                 zapytanie = BazaSqlSerwer.Transakcja.Connection.CreateCommand();
-                SqlTransaction transaction = BazaSqlSerwer.Transakcja;
-                zapytanie.Transaction = transaction;
+                zapytanie.Transaction = BazaSqlSerwer.Transakcja;
 
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
                 zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND hzl = @oddzial ORDER BY hza DESC";
@@ -244,8 +239,7 @@ namespace Allemex.Odpady
             else
             {
                 zapytanie = transakcja.Connection.CreateCommand();
-                SqlTransaction transaction = transakcja;
-                zapytanie.Transaction = transaction;
+                zapytanie.Transaction = transakcja;
                 /* "bef_id IS NULL" ponieważ dokumenty budowlane nie trafiaja do ewidencji ilościowej */
                 zapytanie.CommandText = "SELECT TOP 1 id_dokumentu FROM ccnagkeo WHERE hza LIKE @nr AND hzf LIKE @rok AND hzr LIKE @kod AND bef_id IS NULL AND hzl = @oddzial ORDER BY hza DESC";
                 zapytanie.Parameters.AddWithValue("@nr", "%" + Convert.ToString(transakcja.SqlKartaSetting("06", "001", "000")) + "/" + rok.ToString() + "%");
@@ -313,8 +307,7 @@ namespace Allemex.Odpady
         {
             string numer = "";
             SqlCommand zapytanie = BazaSqlSerwer.Transakcja.Connection.CreateCommand();
-            SqlTransaction transaction = BazaSqlSerwer.Transakcja;
-            zapytanie.Transaction = transaction;
+            zapytanie.Transaction = BazaSqlSerwer.Transakcja;
 
             // The id is compared as text with LIKE, with no wildcards added, so it acts as an
             // exact string match.
@@ -583,7 +576,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void SprawdzStruktureSQL()
         {
-            int i = SprawdzStruktureSQL(BazaSqlSerwer.Transakcja);
+            SprawdzStruktureSQL(BazaSqlSerwer.Transakcja);
         }
 
         public decimal DostepnaMasa
