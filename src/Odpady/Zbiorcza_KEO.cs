@@ -85,9 +85,9 @@ namespace Allemex.Odpady
 				{
 					// Each code is added once, so cards sharing a code do not repeat it in the
 					// list.
-					int ind = cmb_KodOdpadu.Properties.Items.IndexOf(((KEO_Pozycja_ViewModel) quick.xKEO.Pozycje[j]).Kod);
+					int ind = cmb_KodOdpadu.Properties.Items.IndexOf(quick.xKEO.Pozycje[j].Kod);
 					if(ind < 0)
-						cmb_KodOdpadu.Properties.Items.Add(((KEO_Pozycja_ViewModel) quick.xKEO.Pozycje[j]).Kod);
+						cmb_KodOdpadu.Properties.Items.Add(quick.xKEO.Pozycje[j].Kod);
 				}
 			}
 		}
@@ -146,7 +146,7 @@ namespace Allemex.Odpady
 					{
 						// The combined code catalogue valid on the item's date replaces the
 						// year-specific ones, which are cleared.
-						xKodyOdpadowZakazowComboprint OKZ_C = XPQuery_KodyOdpadowZakazow.FindOKZCombo(Inicjuj.UOW, (DateTime) kpv.Data);
+						xKodyOdpadowZakazowComboprint OKZ_C = XPQuery_KodyOdpadowZakazow.FindOKZCombo(Inicjuj.UOW, kpv.Data);
 						kpv.OKZ_2014_MS = null;
 						kpv.OKZ_2015 = null;
 						kpv.OKZ_Combo = OKZ_C;
@@ -159,13 +159,13 @@ namespace Allemex.Odpady
 			int strona = 0;
 			for(int i = 0; i < Dane.Count; i++)
 			{
-				tKEO = new TempKEO(cmb_KodOdpadu.Text, this.Kontrahent, Dane[i] as xKEO, Wytworzone.Checked, true);
+				tKEO = new TempKEO(cmb_KodOdpadu.Text, this.Kontrahent, Dane[i], Wytworzone.Checked, true);
 
 				// A card counts only when its first item falls in the same exclusive date range as
 				// the query.
 				if(tKEO.Pozycje.Count > 0 &&
-					DateTime.Compare(((TempKEO_Pozycja) tKEO.Pozycje[0]).Data.Date.AddMinutes(1), Convert.ToDateTime(DataOd.EditValue).Date) > 0 && 
-					(DateTime.Compare(((TempKEO_Pozycja) tKEO.Pozycje[0]).Data.Date.AddMinutes(1), Convert.ToDateTime(DataDo.EditValue).Date) < 0))
+					DateTime.Compare(tKEO.Pozycje[0].Data.Date.AddMinutes(1), Convert.ToDateTime(DataOd.EditValue).Date) > 0 && 
+					(DateTime.Compare(tKEO.Pozycje[0].Data.Date.AddMinutes(1), Convert.ToDateTime(DataDo.EditValue).Date) < 0))
 				{
 					if(tKEO.Pozycje.Count == 0)
 						continue;
@@ -179,7 +179,7 @@ namespace Allemex.Odpady
 					for(int j = 0; j < tKEO.Pozycje.Count; j++)
 					{
 						tKEO.Pozycje[j].Strona = strona;
-						TempKEOPozycja.Add((TempKEO_Pozycja) tKEO.Pozycje[j]);
+						TempKEOPozycja.Add(tKEO.Pozycje[j]);
 
 					}
 					strona++;
