@@ -11,8 +11,8 @@ namespace Allemex.Odpady
     {
         public int Compare(Object pierwszy, Object drugi)
         {
-            int t1 = Convert.ToInt32(((KEOPozycja)pierwszy).Id);
-            int t2 = Convert.ToInt32(((KEOPozycja)drugi).Id);
+            int t1 = ((KEOPozycja)pierwszy).Id;
+            int t2 = ((KEOPozycja)drugi).Id;
             // Subtraction can overflow for Ids far apart in sign, giving the wrong order.
             return t1 - t2;
         }
