@@ -62,12 +62,12 @@ namespace Allemex.Odpady
 			XPQuery<xKEO> qry = new XPQuery<xKEO>(Imiona.UOW);
 			// When "Wytworzone" is unchecked the contractor is matched as owner of the pickup
 			// site, otherwise as the card's own contractor.
-			var lp1 = qry.Where(x => Wytworzone.EditValue.Equals(false) ? x.ObiektOdbioru.Podmiot == kontrahent : x.KontrahentObiekt == kontrahent);
+			var kartyKontrahenta = qry.Where(x => Wytworzone.EditValue.Equals(false) ? x.ObiektOdbioru.Podmiot == kontrahent : x.KontrahentObiekt == kontrahent);
 			// Both bounds are exclusive and compare dates only: with the range 1 to 10 March,
 			// cards from 2 to 9 March pass.
-			var lp2 = lp1.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataOd.EditValue).Date) > 0);
-			var lp3 = lp2.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataDo.EditValue).Date) < 0);
-			var lista = lp3.ToList();
+			var kartyOdDaty = kartyKontrahenta.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataOd.EditValue).Date) > 0);
+			var kartyWZakresieDat = kartyOdDaty.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataDo.EditValue).Date) < 0);
+			var lista = kartyWZakresieDat.ToList();
 			for(int i = 0; i < lista.Count; i++)
 			{
 				// Cards not found through Inicjuj.Magazyny are skipped, so the list holds only
@@ -117,15 +117,15 @@ namespace Allemex.Odpady
 		{
 			WaitDialog.ShowWaitForm("Trwa tworzenie zbiorczego KEO");
 			XPQuery<xKEO> qry = new XPQuery<xKEO>(Imiona.UOW);
-			var lp1 = qry.Where(x => Wytworzone.EditValue.Equals(false) ? x.ObiektOdbioru.Podmiot == cmb_Kontrahent.EditValue : x.KontrahentObiekt == cmb_Kontrahent.EditValue);
-			var lp2 = lp1.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataOd.EditValue).Date) > 0);
-			var lp3 = lp2.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataDo.EditValue).Date) < 0);
+			var kartyKontrahenta = qry.Where(x => Wytworzone.EditValue.Equals(false) ? x.ObiektOdbioru.Podmiot == cmb_Kontrahent.EditValue : x.KontrahentObiekt == cmb_Kontrahent.EditValue);
+			var kartyOdDaty = kartyKontrahenta.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataOd.EditValue).Date) > 0);
+			var kartyWZakresieDat = kartyOdDaty.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataDo.EditValue).Date) < 0);
 			// The chosen code is taken from the editor's text, so a code typed by hand is used as
 			// it is.
-			var lp4 = lp3.Where(x => x.Pozycje.Select(p => p.Kod).AsQueryable().Contains(cmb_KodOdpadu.Text));
+			var kartyZKodem = kartyWZakresieDat.Where(x => x.Pozycje.Select(p => p.Kod).AsQueryable().Contains(cmb_KodOdpadu.Text));
 
 			XPCollection<xKEO> Dane = new XPCollection<xKEO>(Imiona.UOW);
-			Dane.Criteria = new InOperator("Id", lp4.Select(x => x.Id));
+			Dane.Criteria = new InOperator("Id", kartyZKodem.Select(x => x.Id));
 			int cnt = Dane.Count;
 			for(int p = 0; p < cnt; p++)
 			{

@@ -1239,11 +1239,11 @@ namespace Allemex.Odpady
                 Wynik.KodOdpadu = KodOdpadu;
                 Wynik.Oddzial = Oddzial;
 
-                var Lista1 = new XPCollection<DefinicjaOdpadu>(sesja, CriteriaOperator.Parse("Kod = ?", KodOdpadu));
+                var DefinicjeOdpadu = new XPCollection<DefinicjaOdpadu>(sesja, CriteriaOperator.Parse("Kod = ?", KodOdpadu));
 
-                if (Lista1.Count > 0)
+                if (DefinicjeOdpadu.Count > 0)
                 {
-                    Wynik.ZawartoscPCB = Lista1[0].ZawartoscPCB;
+                    Wynik.ZawartoscPCB = DefinicjeOdpadu[0].ZawartoscPCB;
                 }
             }
             return Wynik;
@@ -1282,11 +1282,11 @@ namespace Allemex.Odpady
                 Wynik.Oddzial = Budowa.Oddzial;
                 Wynik.Budowa = Budowa;
 
-                var Lista1 = new XPCollection<DefinicjaOdpadu>(Sesja, CriteriaOperator.Parse("Kod = ?", KodOdpadu));
+                var DefinicjeOdpadu = new XPCollection<DefinicjaOdpadu>(Sesja, CriteriaOperator.Parse("Kod = ?", KodOdpadu));
 
-                if (Lista1.Count > 0)
+                if (DefinicjeOdpadu.Count > 0)
                 {
-                    Wynik.ZawartoscPCB = Lista1[0].ZawartoscPCB;
+                    Wynik.ZawartoscPCB = DefinicjeOdpadu[0].ZawartoscPCB;
                 }
             }
             return Wynik;
@@ -1321,11 +1321,11 @@ namespace Allemex.Odpady
                 Wynik.Oddzial = Oddzial;
                 Wynik.Budowa = Budowa;
 
-                var Lista1 = new XPCollection<DefinicjaOdpadu>(Sesja, CriteriaOperator.Parse("Kod = ?", KodOdpadu));
+                var DefinicjeOdpadu = new XPCollection<DefinicjaOdpadu>(Sesja, CriteriaOperator.Parse("Kod = ?", KodOdpadu));
 
-                if (Lista1.Count > 0)
+                if (DefinicjeOdpadu.Count > 0)
                 {
-                    Wynik.ZawartoscPCB = Lista1[0].ZawartoscPCB;
+                    Wynik.ZawartoscPCB = DefinicjeOdpadu[0].ZawartoscPCB;
                 }
             }
             return Wynik;
