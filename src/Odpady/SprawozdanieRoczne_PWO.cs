@@ -107,7 +107,6 @@ namespace Allemex.Odpady
         {
             try
             {
-                Wejscie_Wyjscie_Window evWnd = null;
                 this.Cursor = Cursors.WaitCursor;
 
                 Wojewodztwa = new List<Pozycja_Wojewodztwo>();
@@ -288,8 +287,8 @@ namespace Allemex.Odpady
                 // A chosen file that exists is the template: it is filled in with its layout kept
                 if (System.IO.File.Exists(Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName))
                     Skoroszyt.LoadDocument(Allemex.Odpady.PanelMain.HelperPrzestrzeniRoboczej.OpenImportFileDialog.FileName);
-                Skoroszyt.Worksheets[0].Cells[SzablonSprawozdaniaWojewodztwo.RokSprawozdawczyRow, SzablonSprawozdaniaWojewodztwo.YourColumn].Value = (int)this.Rok.Value;
-                Skoroszyt.Worksheets[0].Cells[SzablonSprawozdaniaWojewodztwo.DataSporzadzeniaSprawozdaniaRow, SzablonSprawozdaniaWojewodztwo.YourColumn].Value = this.DataUtworzenia.DateTime;
+                Skoroszyt.Worksheets[0].Cells[SzablonSprawozdaniaWojewodztwo.RokSprawozdawczyRow, SzablonSprawozdaniaWojewodztwo.WojewodztwaCol].Value = (int)this.Rok.Value;
+                Skoroszyt.Worksheets[0].Cells[SzablonSprawozdaniaWojewodztwo.DataSporzadzeniaSprawozdaniaRow, SzablonSprawozdaniaWojewodztwo.WojewodztwaCol].Value = this.DataUtworzenia.DateTime;
                 // More than ten localities push the waste rows down past them
                 int wierszOdpadow = 25 + Math.Max(0, Wojewodztwa.Count - 10);
 
@@ -302,7 +301,7 @@ namespace Allemex.Odpady
                         continue;
                     }
 
-                    Skoroszyt.Worksheets[0].Cells[15 + i, SzablonSprawozdaniaWojewodztwo.YourColumn].Value = Wojewodztwa[i].Nazwa; 
+                    Skoroszyt.Worksheets[0].Cells[15 + i, SzablonSprawozdaniaWojewodztwo.WojewodztwaCol].Value = Wojewodztwa[i].Nazwa; 
                 }
 
                 for (int i = 0; i < Wytworzone.Count; i++)

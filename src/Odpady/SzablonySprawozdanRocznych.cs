@@ -12,7 +12,7 @@ namespace Allemex.Odpady
     public static class SzablonSprawozdaniaWojewodztwo
     {
         public const int RokSprawozdawczyRow = 2, DataSporzadzeniaSprawozdaniaRow = 3;
-        public const int YourColumn = 1;
+        public const int WojewodztwaCol = 1;
         public const int KodOdpaduCol = 1, NazwaOdpaduCol = 2, MasaOdpaduCol = 3;
     }
 
