@@ -459,11 +459,11 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
                 // addition.
                 if (0 != vModel.ZPR_Pozycje.L("R1_Lp", i).Count)
                 {
-                    // Only rows with LitaryMachina false enter the KPO sum. Rows flagged true are
+                    // Only rows with Wyliczony false enter the KPO sum. Rows flagged true are
                     // the ones this method appends.
                     var suma_KPO = (from p in vModel.ZP_tabela_05_06
                                     where p.R1_Lp == i
-                                    where p.LitaryMachina == false
+                                    where p.Wyliczony == false
                                     select p.MasaOdpadow).Sum();
 
                     var suma_PDS = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
@@ -489,7 +489,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
                     }
                     // The new row is added to the same ZP_tabela_05_06 that the sums read.
                     // Generating twice would therefore feed earlier results back into the next
-                    // run's totals through rows with LitaryMachina false only if they were flagged
+                    // run's totals through rows with Wyliczony false only if they were flagged
                     // that way. As written, appended rows are flagged true and are excluded.
                     vModel.ZP_tabela_05_06.Newzp_tabela_05_06Row(i, kpo + pds, true);
                 }
@@ -504,7 +504,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
                 {
                     var suma_KPO = (from p in vModel.ZP_tabela_05_06
                                     where p.R1_Lp == i
-                                    where p.LitaryMachina == false
+                                    where p.Wyliczony == false
                                     select p.MasaOdpadow).Sum();
 
                     var suma_PDS = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
@@ -554,10 +554,10 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
                                 // to get the PDS object itself. The earlier call returns only its
                                 // flag text.
                                 xPDS pozycja_pds = (xPDS)Globalne.Pobierz("DokumentySprzetu", "ZSEE", "" + form.RecordId, 0);
-                                // Each waste row with LitaryMachina false for this index gets the
+                                // Each waste row with Wyliczony false for this index gets the
                                 // PDS quantities with the same KMB added in. A matching total of
                                 // 500 adds 0.5. Rows with no matching KMB receive 0.
-                                foreach (xKPO_Odpady kpo_pozycja in vModel.ZP_tabela_05_06.L("R1_Lp", i).L("LitaryMachina", false))
+                                foreach (xKPO_Odpady kpo_pozycja in vModel.ZP_tabela_05_06.L("R1_Lp", i).L("Wyliczony", false))
                                     kpo_pozycja.MasaOdpadow += 0.001m * pozycja_pds.xobj.L("KMB", kpo_pozycja.KMB).Sum("Ilosc");
 
                                 // The equipment rows of table 7/8 get the same KMB-matched
@@ -588,7 +588,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
                             {
                                 xPDS pozycja_pds = (xPDS)Globalne.Pobierz("DokumentySprzetu", "ZSEE", "" + form.RecordId, 0);
 
-                                foreach (xKPO_Odpady kpo_pozycja in vModel.ZP_tabela_05_06.L("R1_Lp", i).L("LitaryMachina", false))
+                                foreach (xKPO_Odpady kpo_pozycja in vModel.ZP_tabela_05_06.L("R1_Lp", i).L("Wyliczony", false))
                                     kpo_pozycja.MasaOdpadow += 0.001m * pozycja_pds.xobj.L("KMB", kpo_pozycja.KMB).Sum("Ilosc");
 
                                 foreach (xKPO_Odpady kpo_pozycja in vModel.ZP_tabela_07_08_R1.L("R1_Lp", i))
@@ -649,12 +649,12 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
 
             //Tabela 5: wyniki Lp 1-14, tabela 6: wyniki Lp 15-17
             for (var i = 0; i < vModel.ZP_tabela_05_06.Count; i++)
-                if (vModel.ZP_tabela_05_06.Rows_[i].LitaryMachina == true && vModel.ZP_tabela_05_06.Rows_[i].R1_Lp <= 14)
+                if (vModel.ZP_tabela_05_06.Rows_[i].Wyliczony == true && vModel.ZP_tabela_05_06.Rows_[i].R1_Lp <= 14)
                     sprawozdanie.DodajTabela(vModel.ZP_tabela_05_06.Rows_[i].R1_Lp, vModel.ZP_tabela_05_06.Rows_[i].MasaOdpadow);
 
             //Tabela 6
             for (var i = 0; i < vModel.ZP_tabela_05_06.Count; i++)
-                if (vModel.ZP_tabela_05_06.Rows_[i].LitaryMachina == true && vModel.ZP_tabela_05_06.Rows_[i].R1_Lp > 14)
+                if (vModel.ZP_tabela_05_06.Rows_[i].Wyliczony == true && vModel.ZP_tabela_05_06.Rows_[i].R1_Lp > 14)
                     sprawozdanie.DodajTabela(vModel.ZP_tabela_05_06.Rows_[i].R1_Lp - 14, vModel.ZP_tabela_05_06.Rows_[i].MasaOdpadow);
 
             //Tabela 7: Lp 1-14, tabela 8: Lp 15-17
@@ -1120,7 +1120,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.gridView9.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 0 },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 1 },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "LitaryMachina", Caption = "Wyliczony", Visible = true, VisibleIndex = 2 }});
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wyliczony", Caption = "Wyliczony", Visible = true, VisibleIndex = 2 }});
             this.gridView9.Name = "gridView9";
             // 
             // xtraTabPage6
@@ -1141,7 +1141,7 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             this.gridView10.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "R1_Lp", Caption = "Lp", Visible = true, VisibleIndex = 0 },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "Masa [Mg]", Visible = true, VisibleIndex = 1 },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "LitaryMachina", Caption = "Wyliczony", Visible = true, VisibleIndex = 2 }});
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wyliczony", Caption = "Wyliczony", Visible = true, VisibleIndex = 2 }});
             this.gridView10.Name = "gridView10";
             // 
             // xtraTabPage7

@@ -27,13 +27,13 @@ namespace Allemex.Odpady.Wydruki.ZSEiE
             public decimal Wartosc { get; set; }
         }
 
-        /// <summary>Tabela 5/6: masa przyjętego sprzętu w grupie; LitaryMachina: wiersz wyliczony przez sprawozdanie</summary>
+        /// <summary>Tabela 5/6: masa przyjętego sprzętu w grupie; Wyliczony: wiersz wyliczony przez sprawozdanie</summary>
         [NonPersistent]
         public class ZP_Tabela_5_6 : xKPO_Odpady
         {
             public ZP_Tabela_5_6(Session Sesja) : base(Sesja) { }
             public int R1_Lp { get; set; }
-            public bool LitaryMachina { get; set; }
+            public bool Wyliczony { get; set; }
         }
 
         /// <summary>Tabela 7/8: masa przyjętego sprzętu w grupie według źródła pochodzenia</summary>
@@ -64,9 +64,9 @@ namespace Allemex.Odpady.Wydruki.ZSEiE
 
         public class Tabela_5_6 : Tabela<ZP_Tabela_5_6>
         {
-            public void Newzp_tabela_05_06Row(int Lp, decimal Masa, bool LitaryMachina)
+            public void Newzp_tabela_05_06Row(int Lp, decimal Masa, bool Wyliczony)
             {
-                Add(new ZP_Tabela_5_6(DM.Kontekst) { R1_Lp = Lp, MasaOdpadow = Masa, LitaryMachina = LitaryMachina });
+                Add(new ZP_Tabela_5_6(DM.Kontekst) { R1_Lp = Lp, MasaOdpadow = Masa, Wyliczony = Wyliczony });
             }
         }
 
