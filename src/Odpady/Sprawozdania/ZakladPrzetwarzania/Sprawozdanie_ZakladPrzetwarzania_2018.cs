@@ -378,12 +378,8 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             // Such a row then gets a value of 0.
             for (var i = 1; i <= 14; i++)
             {
-                var suma1 = (from p in vModel.ZP_tabela_05_06 where p.R1_Lp == i select p.MasaOdpadow).Sum();
-
-                var suma2 = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
-
-                decimal kpo = suma1;
-                decimal pds = suma2;
+                decimal kpo = (from p in vModel.ZP_tabela_05_06 where p.R1_Lp == i select p.MasaOdpadow).Sum();
+                decimal pds = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
 
                 using (
                     Session s = Globalne.GlownaBaza.NowaSesja())
@@ -422,12 +418,8 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             {
                 if (0 != vModel.ZP_tabela_05_06.L("R1_Lp", i).Count)
                 {
-                    var suma1 = (from p in vModel.ZP_tabela_05_06 where p.R1_Lp == i select p.MasaOdpadow).Sum();
-
-                    var suma2 = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
-
-                    decimal kpo = suma1;
-                    decimal pds = suma2;
+                    decimal kpo = (from p in vModel.ZP_tabela_05_06 where p.R1_Lp == i select p.MasaOdpadow).Sum();
+                    decimal pds = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
 
                     using (
                         Session s = Globalne.GlownaBaza.NowaSesja())
@@ -461,15 +453,11 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
                 {
                     // Only rows with Wyliczony false enter the KPO sum. Rows flagged true are
                     // the ones this method appends.
-                    var suma_KPO = (from p in vModel.ZP_tabela_05_06
-                                    where p.R1_Lp == i
-                                    where p.Wyliczony == false
-                                    select p.MasaOdpadow).Sum();
-
-                    var suma_PDS = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
-
-                    decimal kpo = suma_KPO;
-                    decimal pds = suma_PDS;
+                    decimal kpo = (from p in vModel.ZP_tabela_05_06
+                                   where p.R1_Lp == i
+                                   where p.Wyliczony == false
+                                   select p.MasaOdpadow).Sum();
+                    decimal pds = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
 
                     using (
                         Session s = Globalne.GlownaBaza.NowaSesja())
@@ -502,15 +490,11 @@ namespace Allemex.Odpady.Sprawozdania.ZakladPrzetwarzania
             {
                 if (0 != vModel.ZPR_Pozycje.L("R1_Lp", i).Count)
                 {
-                    var suma_KPO = (from p in vModel.ZP_tabela_05_06
-                                    where p.R1_Lp == i
-                                    where p.Wyliczony == false
-                                    select p.MasaOdpadow).Sum();
-
-                    var suma_PDS = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
-
-                    decimal kpo = suma_KPO;
-                    decimal pds = suma_PDS;
+                    decimal kpo = (from p in vModel.ZP_tabela_05_06
+                                   where p.R1_Lp == i
+                                   where p.Wyliczony == false
+                                   select p.MasaOdpadow).Sum();
+                    decimal pds = (from p in vModel.ZP_tabela_07_08_R1 where p.R1_Lp == i select p.Ilosc).Sum();
 
                     using (
                         Session s = Globalne.GlownaBaza.NowaSesja())
