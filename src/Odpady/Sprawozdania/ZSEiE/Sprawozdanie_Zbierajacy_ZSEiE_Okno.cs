@@ -96,14 +96,10 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
         /// </summary>
         private void GenerujStrona1()
         {
-            Wydruki.Podmiot_ViewModel Strona_1 = new Wydruki.Podmiot_ViewModel();
-            // The object created on the line above is replaced here, so only the result of
-            // ZDane_Podmiot is kept.
-            Strona_1 = Wydruki.ZSEiE.ZSEiE2018_SzablonBazy.ZDane_Podmiot(new Wydruki.Podmiot_ViewModel());
+            Wydruki.Podmiot_ViewModel Strona_1 = Wydruki.ZSEiE.ZSEiE2018_SzablonBazy.ZDane_Podmiot(new Wydruki.Podmiot_ViewModel());
             Strona_1.SzablonBazowy_ViewModel = Wydruki.ZSEiE.ZSEiE2018_SzablonBazy.ZDane_DlaStrony_1(vModel, System.DateTime.Now);
 
             vModel.Odbiorca_1.Add(Strona_1);
-            Strona_1 = new Wydruki.Podmiot_ViewModel();
             Strona_1 = Wydruki.ZSEiE.ZSEiE2018_SzablonBazy.ZDane_Podmiot(new Wydruki.Podmiot_ViewModel());
             Strona_1.SzablonBazowy_ViewModel = Wydruki.ZSEiE.ZSEiE2018_SzablonBazy.ZDane_DlaStrony_1(vModel, System.DateTime.Now);
 
@@ -156,7 +152,7 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            DevExpress.XtraReports.UI.XtraReport PlikDoPowielenia=new DevExpress.XtraReports.UI.XtraReport();
+            DevExpress.XtraReports.UI.XtraReport PlikDoPowielenia;
             switch(int.Parse(this.PobierzDaneSystemowe("Odpady.SprawozdanieVersja"))) {
                 case 3:
                     PlikDoPowielenia=Wydruki.ZSEiE.ZSEiE2018_SzablonBazy_V3.NaWszystkieStrony_Zbierajacy_XtraReport(vModel);
@@ -198,7 +194,7 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
                         // Version 1 looks for the nested subreport named SkladowaWierszowa. Other
                         // versions take the first control of the first control of band 0. Both
                         // paths write to the second sub-band of the detail band.
-                        SB = ((DevExpress.XtraReports.UI.XRSubreport)(((DevExpress.XtraReports.UI.XRSubreport)(PlikDoPowielenia.Bands[0].Controls[0])).ReportSource.AllControls<DevExpress.XtraReports.UI.XRControl>().First(x => x is DevExpress.XtraReports.UI.XRSubreport kkg && kkg.Name == "SkladowaWierszowa"))).ReportSource.Bands[BandKind.Detail].SubBands[1];
+                        SB = ((DevExpress.XtraReports.UI.XRSubreport)(((DevExpress.XtraReports.UI.XRSubreport)(PlikDoPowielenia.Bands[0].Controls[0])).ReportSource.AllControls<DevExpress.XtraReports.UI.XRControl>().First(x => x is DevExpress.XtraReports.UI.XRSubreport podraport && podraport.Name == "SkladowaWierszowa"))).ReportSource.Bands[BandKind.Detail].SubBands[1];
                         break;
                     default:
                         SB = ((DevExpress.XtraReports.UI.XRSubreport)(PlikDoPowielenia.Bands[0].Controls[0].Controls[0])).ReportSource.Bands[BandKind.Detail].SubBands[1];
@@ -236,7 +232,7 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
 
                 switch(int.Parse(this.PobierzDaneSystemowe("Odpady.SprawozdanieVersja"))) {
                     case 1:
-                        SBn = ((DevExpress.XtraReports.UI.XRSubreport)(((DevExpress.XtraReports.UI.XRSubreport)(PlikDoPowielenia.Bands[0].Controls[0])).ReportSource.AllControls<DevExpress.XtraReports.UI.XRControl>().First(x => x is DevExpress.XtraReports.UI.XRSubreport kkg && kkg.Name == "SkladowaWierszowa"))).ReportSource.Bands[BandKind.Detail].SubBands[1];
+                        SBn = ((DevExpress.XtraReports.UI.XRSubreport)(((DevExpress.XtraReports.UI.XRSubreport)(PlikDoPowielenia.Bands[0].Controls[0])).ReportSource.AllControls<DevExpress.XtraReports.UI.XRControl>().First(x => x is DevExpress.XtraReports.UI.XRSubreport podraport && podraport.Name == "SkladowaWierszowa"))).ReportSource.Bands[BandKind.Detail].SubBands[1];
 
                         Kontrolkan = SBn.AllControls<DevExpress.XtraReports.UI.XRTableCell>().First(x => x.Name == "NrKategorii");
                         Kontrolkan.Text = vModel.DaneSprzetu_Zbieranie[Przerwa].Grupa;
@@ -262,7 +258,7 @@ namespace Allemex.Odpady.Sprawozdania.ZSEiE
                         Kontrolka.Parent.Controls.Add(Kontrolkan);
 
 
-                        HB = ((DevExpress.XtraReports.UI.XRSubreport)(((DevExpress.XtraReports.UI.XRSubreport)(PlikDoPowielenia.Bands[0].Controls[0])).ReportSource.AllControls<DevExpress.XtraReports.UI.XRControl>().First(x => x is DevExpress.XtraReports.UI.XRSubreport kkg && kkg.Name == "SkladowaWierszowa"))).ReportSource.Bands[BandKind.Detail];
+                        HB = ((DevExpress.XtraReports.UI.XRSubreport)(((DevExpress.XtraReports.UI.XRSubreport)(PlikDoPowielenia.Bands[0].Controls[0])).ReportSource.AllControls<DevExpress.XtraReports.UI.XRControl>().First(x => x is DevExpress.XtraReports.UI.XRSubreport podraport && podraport.Name == "SkladowaWierszowa"))).ReportSource.Bands[BandKind.Detail];
                         HB.Controls.Remove(HB.Controls[0]);
                         break;
                     default:
