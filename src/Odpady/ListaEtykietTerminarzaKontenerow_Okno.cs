@@ -85,9 +85,8 @@ namespace Allemex.Odpady
                             xModel = m,
                             PrzekazanyKontener = this
                         };
-                        DevExpress.XtraEditors.XtraForm a = dm;
                         // The label is saved and added only when the dialog is accepted.
-                        if (a.ShowDialog() != DialogResult.OK)
+                        if (dm.ShowDialog() != DialogResult.OK)
                             break;
 
                         m.Save();
@@ -109,8 +108,7 @@ namespace Allemex.Odpady
                                 xModel = m,
                                 PrzekazanyKontener = this
                             };
-                            DevExpress.XtraEditors.XtraForm a = dm;
-                            a.ShowDialog();
+                            dm.ShowDialog();
 
                             m.Save();
                         }

@@ -159,9 +159,8 @@ namespace Allemex.Odpady
                 xModel = m,
                 PrzekazanyKontener = this
             };
-            DevExpress.XtraEditors.XtraForm a = dm;
             // Saved and listed only when the dialog is accepted.
-            if (a.ShowDialog() != DialogResult.OK)
+            if (dm.ShowDialog() != DialogResult.OK)
                 return;
 
             m.Save();
@@ -180,8 +179,7 @@ namespace Allemex.Odpady
                     xModel = m,
                     PrzekazanyKontener = this
                 };
-                DevExpress.XtraEditors.XtraForm a = dm;
-                a.ShowDialog();
+                dm.ShowDialog();
 
                 m.Save();
             }
@@ -321,8 +319,8 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Allemex.Kontrahenci.DefinicjaOddzialu Odd = (Allemex.Kontrahenci.DefinicjaOddzialu)lok.WybranyWiersz;
-                    if (Odd == null)
+                    Allemex.Kontrahenci.DefinicjaOddzialu oddzial = (Allemex.Kontrahenci.DefinicjaOddzialu)lok.WybranyWiersz;
+                    if (oddzial == null)
                     {
                         return;
                     }
@@ -340,14 +338,14 @@ namespace Allemex.Odpady
                             Zmiana = true;
                         }
 
-                        DataRow[] XX = Program.Baza.Get_TS_Table(Tabela.KPO, Akumulatory.Operacje).repositories.DaneKontenery.DataTable.Select("Oid=" + WidokListy.GetRowCellValue(i, WidokListy.Columns[Schematy.Odpady_MagazynyBootyMetalu.KluczGlowny]));
-                        HPerformance.Optymalizacja(XX);
-                        foreach (DataRow DB in XX)
+                        DataRow[] wiersze = Program.Baza.Get_TS_Table(Tabela.KPO, Akumulatory.Operacje).repositories.DaneKontenery.DataTable.Select("Oid=" + WidokListy.GetRowCellValue(i, WidokListy.Columns[Schematy.Odpady_MagazynyBootyMetalu.KluczGlowny]));
+                        HPerformance.Optymalizacja(wiersze);
+                        foreach (DataRow wiersz in wiersze)
                         {
-                            DB.Field<int>("_Zr_NowaWartoscPola_IdOddzialu");
+                            wiersz.Field<int>("_Zr_NowaWartoscPola_IdOddzialu");
                             // The branch code is stored as a number, so a non-numeric Kod makes
                             // Convert throw.
-                            DB[Schematy.Odpady_MagazynyBootyMetalu.IdOddzialu] = Convert.ToInt32(Odd.Kod);
+                            wiersz[Schematy.Odpady_MagazynyBootyMetalu.IdOddzialu] = Convert.ToInt32(oddzial.Kod);
                         }
                     }
 
@@ -372,8 +370,8 @@ namespace Allemex.Odpady
                     };
                     lok.ShowDialog();
 
-                    Allemex.Kontrahenci.xKontrahent Odd = (Allemex.Kontrahenci.xKontrahent)lok.WybranyWiersz;
-                    if (Odd == null)
+                    Allemex.Kontrahenci.xKontrahent kontrahent = (Allemex.Kontrahenci.xKontrahent)lok.WybranyWiersz;
+                    if (kontrahent == null)
                     {
                         return;
                     }
@@ -389,12 +387,12 @@ namespace Allemex.Odpady
                             Zmiana = true;
                         }
 
-                        DataRow[] XX = Program.Baza.Get_TS_Table(Tabela.KPO, Akumulatory.Operacje).repositories.DaneKontenery.DataTable.Select("Oid=" + WidokListy.GetRowCellValue(i, WidokListy.Columns[Schematy.Odpady_MagazynyBootyMetalu.KluczGlowny]));
-                        HPerformance.Optymalizacja(XX);
-                        foreach (DataRow DB in XX)
+                        DataRow[] wiersze = Program.Baza.Get_TS_Table(Tabela.KPO, Akumulatory.Operacje).repositories.DaneKontenery.DataTable.Select("Oid=" + WidokListy.GetRowCellValue(i, WidokListy.Columns[Schematy.Odpady_MagazynyBootyMetalu.KluczGlowny]));
+                        HPerformance.Optymalizacja(wiersze);
+                        foreach (DataRow wiersz in wiersze)
                         {
-                            DB.Field<int>("_Zr_NowaWartoscPola_IdKontrahenta");
-                            DB[Schematy.Odpady_MagazynyBootyMetalu.IdKontrahenta] = Convert.ToInt32(Odd.Kod);
+                            wiersz.Field<int>("_Zr_NowaWartoscPola_IdKontrahenta");
+                            wiersz[Schematy.Odpady_MagazynyBootyMetalu.IdKontrahenta] = Convert.ToInt32(kontrahent.Kod);
                         }
                     }
 
