@@ -185,7 +185,7 @@ namespace Allemex.Odpady
                 }
                 else
                 {
-                    TimeSpan ts = TimeSpan.FromMinutes(Convert.ToDouble(Czas));
+                    TimeSpan ts = TimeSpan.FromMinutes(Czas);
                     // The date part is taken from the original value, so the shifted time always
                     // stays on the same calendar day.
                     model.PoleCzasuUtworzenia = HConvert.ToDateTime(model.PoleCzasuUtworzenia.Value.ToString("yyyy-MM-dd") + " " + ts.ToString(@"hh\:mm\:ss"));

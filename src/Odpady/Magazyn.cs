@@ -259,7 +259,7 @@ namespace Allemex.Odpady
             // of them.
             var zapytanie = Sesja.Query<Magazyn>().Where(p => (p.Nieaktywny == false));
 
-            return new XPCollection<Magazyn>((DevExpress.Xpo.Session)Sesja, zapytanie);
+            return new XPCollection<Magazyn>(Sesja, zapytanie);
         }
 
         public static List<Dodatki.Magazyn_ViewModel> GenerujListe()

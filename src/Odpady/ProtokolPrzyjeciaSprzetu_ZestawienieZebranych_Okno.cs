@@ -190,7 +190,7 @@ namespace Allemex.Odpady
 
             if (Cbx_Wlaczony)
             {
-                Rok.EditValue = (int)DateTime.Today.Year;
+                Rok.EditValue = DateTime.Today.Year;
             }
 
 
