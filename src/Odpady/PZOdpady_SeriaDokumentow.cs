@@ -207,10 +207,10 @@ namespace Allemex.Odpady
         public static void Wybierz(ComboBoxEdit Lista, int seria)
         {
             using UnitOfWork session = new UnitOfWork(klasBazaDanych.Sesja.DataLayer);
-            PZOdpady_SeriaDokumentow seriasze = session.Query<PZOdpady_SeriaDokumentow>().Where(p => p.Id == seria).FirstOrDefault();
-            if (seriasze == null)
+            PZOdpady_SeriaDokumentow znaleziona = session.Query<PZOdpady_SeriaDokumentow>().Where(p => p.Id == seria).FirstOrDefault();
+            if (znaleziona == null)
                 return;
-            Wybierz(Lista, seriasze);
+            Wybierz(Lista, znaleziona);
         }
 
         /// <summary>
