@@ -512,14 +512,14 @@ namespace Allemex.Odpady
             // text leaves Precyzyjna set to true.
             if (KodOdpadu_Szukaj.Text.Length >= 6)
             {
-                int IdKEO_Wynik = HczszLOOKUP.KEO_PobierzIdKEO_Standard(Program.Baza.Get_TS_Table(Odpady.Interfejs.Tabela.KPO, AkumulatorKPO.KPO, Program.BazaOdpady_KPO).repositories.DaneKodEwidencyjny.DataTable, KodOdpadu_Szukaj.Text, "Skrócona1", out Precyzyjna);
+                int IdKEO_Wynik = HLookup.KEO_PobierzIdKEO_Standard(Program.Baza.Get_TS_Table(Odpady.Interfejs.Tabela.KPO, AkumulatorKPO.KPO, Program.BazaOdpady_KPO).repositories.DaneKodEwidencyjny.DataTable, KodOdpadu_Szukaj.Text, "Skrócona1", out Precyzyjna);
                 if (IdKEO_Wynik > 0)
                 {
                     xModel.PoleIdKEO = IdKEO_Wynik;
                 }
             }
 
-            ListaKodowEwidencyjnychMineN om = new ListaKodowEwidencyjnychMineN(AkumulatorKPO.KPO, HKonfiguracja.Obsluga_Domyslna_ListaKodowEwidencyjnych_Seria, this.Text, KodOdpadu_Szukaj.Text)
+            ListaKodowEwidencyjnych om = new ListaKodowEwidencyjnych(AkumulatorKPO.KPO, HKonfiguracja.Obsluga_Domyslna_ListaKodowEwidencyjnych_Seria, this.Text, KodOdpadu_Szukaj.Text)
             {
                 Tryb = TrybPracy.Wybor,
                 PrzekazanyKontener = this

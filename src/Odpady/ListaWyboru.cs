@@ -142,9 +142,9 @@ namespace Allemex.Odpady
     /// Wybór kodu ewidencyjnego z katalogu (serii; 0 to wszystkie): jego nazwa skrócona trafia jako kod odpadu do
     /// karty okna, które otworzyło listę
     /// </summary>
-    public class ListaKodowEwidencyjnychMineN : ListaWyboru
+    public class ListaKodowEwidencyjnych : ListaWyboru
     {
-        public ListaKodowEwidencyjnychMineN(AkumulatorKPO modul, int Seria, String Tytul, String Fraza)
+        public ListaKodowEwidencyjnych(AkumulatorKPO modul, int Seria, String Tytul, String Fraza)
             : base(Tytul + " - kody ewidencyjne", Kody(Seria), Schematy.KPO_Odpady_KodEwidencyjny.KodKreskowy, "Kod kreskowy", Schematy.KPO_Odpady_KodEwidencyjny.NazwaSkrocona, "Nazwa skrócona", Schematy.KPO_Odpady_KodEwidencyjny.NazwaPelna, "Nazwa pełna")
         {
         }

@@ -139,7 +139,7 @@ namespace Allemex.Odpady.Interfejs
         }
     }
 
-    public static class HczszLOOKUP
+    public static class HLookup
     {
         /// <summary>
         /// Id kodu ewidencyjnego o danym kodzie kreskowym (precyzyjnie), inaczej pierwszego, którego nazwa skrócona
