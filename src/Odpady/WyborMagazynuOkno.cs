@@ -1,4 +1,3 @@
-using DevExpress.XtraGrid.Columns;
 using System;
 using System.Linq;
 
