@@ -589,7 +589,7 @@ namespace Allemex.Odpady
 
         public string Typ_Opis
         {
-            get { return (this.Typ == 0) ? "PRZYJŚCIE" : (this.Typ == 1) ? "PRZEKAZANIE" : "PRZYJŚCIE " + Environment.NewLine + "HANDLOW"; }
+            get { return (this.Typ == TYP_PRZYJECIE) ? "PRZYJŚCIE" : (this.Typ == TYP_PRZEKAZANIE) ? "PRZEKAZANIE" : "PRZYJŚCIE " + Environment.NewLine + "HANDLOW"; }
         }
 
         private string numer_fvat;
