@@ -425,8 +425,7 @@ namespace Allemex.Odpady
             };
             lok.ShowDialog();
 
-            Object Wynik = lok.WybranyWiersz;
-            if (Wynik != null)
+            if (lok.WybranyWiersz != null)
             {
                 xModel.PoleOddzial = lok.xModel;
             }

@@ -171,8 +171,7 @@ namespace Allemex.Odpady
             var zapytanie = Sesja.Query<Magazyn>().Where(p => p.NazwaMagazynu == Nazwa);
             if (zapytanie.Count() > 0)
             {
-                var obiekt = zapytanie.First();
-                wynik = obiekt.Id;
+                wynik = zapytanie.First().Id;
             }
 
             return wynik;

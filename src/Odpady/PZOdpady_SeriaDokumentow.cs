@@ -113,8 +113,7 @@ namespace Allemex.Odpady
         {
             get
             {
-                Odpady.Dokumenty.klasTypDokumentu bufor = new Odpady.Dokumenty.klasTypDokumentu();
-                return bufor.PolaNumeracji_Opis(this.TypNumeracji);
+                return new Odpady.Dokumenty.klasTypDokumentu().PolaNumeracji_Opis(this.TypNumeracji);
             }
         }
 

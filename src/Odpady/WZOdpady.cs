@@ -448,8 +448,7 @@ namespace Allemex.Odpady
             {
                 // This uses the stored totals, so call Przelicz first after changing positions.
                 // Example: net value 100 and cost 80 give a profit of 20.
-                decimal zysk_netto = WartoscNetto - KosztMagazynowy;
-                return zysk_netto;
+                return WartoscNetto - KosztMagazynowy;
             }
         }
 
@@ -460,8 +459,7 @@ namespace Allemex.Odpady
                 // The margin is a percentage of net value, e.g. cost 80 and net value 100 give
                 // (0.8 - 1) * -100 = 20. A zero WartoscNetto throws DivideByZeroException, and a
                 // cost above the value gives a negative margin.
-                decimal marza = ((KosztMagazynowy / WartoscNetto) -1) * -100;
-                return marza;
+                return ((KosztMagazynowy / WartoscNetto) -1) * -100;
             }
         }
 
@@ -618,8 +616,7 @@ namespace Allemex.Odpady
             // matching positions is still selected only once by IN. An empty result gives 0.
             while (!dt_waga.EOF)
             {
-                decimal waga_rzeczywista = con.CDecimal(dt_waga.Fields["waga_netto"].Value);
-                waga_rzeczywista_towaru += waga_rzeczywista;
+                waga_rzeczywista_towaru += con.CDecimal(dt_waga.Fields["waga_netto"].Value);
                 dt_waga.MoveNext();
             }
             return waga_rzeczywista_towaru;

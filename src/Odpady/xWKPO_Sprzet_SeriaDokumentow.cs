@@ -59,8 +59,7 @@ namespace Allemex.Odpady
 
         public static XPCollection<xWKPO_Sprzet_SeriaDokumentow> GenerujListe(Session Sesja)
         {
-            XPCollection<xWKPO_Sprzet_SeriaDokumentow> lista = new XPCollection<xWKPO_Sprzet_SeriaDokumentow>(Sesja);
-            return lista;
+            return new XPCollection<xWKPO_Sprzet_SeriaDokumentow>(Sesja);
         }
         public override string ToString()
         {
