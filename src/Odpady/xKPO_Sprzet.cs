@@ -463,22 +463,22 @@ namespace Allemex.Odpady
 				// Group numbers starting with the first two codes count as mixed household waste,
 				// and those with the next six as unmixed; the group number wins over
 				// ZrodloPochodzenia.
-				string[] odpady_mieszak = { "20 01 08", "20 01 10" };
+				string[] odpady_mieszane = { "20 01 08", "20 01 10" };
 				// The trailing dot makes StartsWith match only that code followed by a dot, not a
 				// longer code sharing the same digits.
-				string[] odpady_niemieszak = { "20 01 33.", "20 01 34.", "20 01 36.", "20 01 40.", "20 01 35.", "20 01 23." };
+				string[] odpady_niemieszane = { "20 01 33.", "20 01 34.", "20 01 36.", "20 01 40.", "20 01 35.", "20 01 23." };
 				if(fNumerGrupy != null)
 				{
 					// The loop bounds must equal the array lengths; adding a code without changing
 					// the bound leaves it unchecked.
 					for(int x = 0; x < 2; x++)
 					{
-						if(fNumerGrupy.StartsWith(odpady_mieszak[x]))
+						if(fNumerGrupy.StartsWith(odpady_mieszane[x]))
 							return VariousFunction.Odpady_Z_GOSPODARSTW_DOMOWYCH.Nazwa;
 					}
 					for(int x = 0; x < 6; x++)
 					{
-						if(fNumerGrupy.StartsWith(odpady_niemieszak[x]))
+						if(fNumerGrupy.StartsWith(odpady_niemieszane[x]))
 							return VariousFunction.Odpady_Z_GOSPODARSTW_DOMOWYCH_NIEMIESZA.Nazwa;
 					}
 				}
