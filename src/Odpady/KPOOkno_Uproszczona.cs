@@ -417,17 +417,17 @@ namespace Allemex.Odpady
 
         private void Link_WybierzOddzial_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            ListaOddzialow lok = new ListaOddzialow(AkumulatorOddzial.Oddzial_KPO)
+            ListaOddzialow okno = new ListaOddzialow(AkumulatorOddzial.Oddzial_KPO)
             {
                 Tryb = TrybPracy.Wybor,
                 xModel = (Allemex.Kontrahenci.DefinicjaOddzialu)xModel.PoleOddzial,
                 PrzekazanyKontener = this
             };
-            lok.ShowDialog();
+            okno.ShowDialog();
 
-            if (lok.WybranyWiersz != null)
+            if (okno.WybranyWiersz != null)
             {
-                xModel.PoleOddzial = lok.xModel;
+                xModel.PoleOddzial = okno.xModel;
             }
         }
 
@@ -611,13 +611,13 @@ namespace Allemex.Odpady
 
         private void Link_WybierzKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            ListaKontrahentowTrybWyboru ok = new ListaKontrahentowTrybWyboru(AkumulatorKPO.KPO)
+            ListaKontrahentowTrybWyboru okno = new ListaKontrahentowTrybWyboru(AkumulatorKPO.KPO)
             {
                 Tryb = TrybPracy.Wybor,
                 xModel = Odpady.Interfejs.Kontrahent.ZnajdzKontrahenta(Sesja, cmbKontrahent.EditValue == null ? 0 : Convert.ToInt32(cmbKontrahent.EditValue)),
                 PrzekazanyKontener = this
             };
-            ok.ShowDialog();
+            okno.ShowDialog();
             // Runs after the selection dialog so the document type is refreshed against the
             // counterparty that may now be set.
             Descriptions.KPO.Odpady_KPO.Rodzaj_Post_Fk_Info(TypDokumentu, this);
@@ -710,13 +710,13 @@ namespace Allemex.Odpady
 
         private void Link_WybierzTransportujacego_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            ListaKontrahentowTrybWyboru ok = new ListaKontrahentowTrybWyboru(AkumulatorKPO.KPO)
+            ListaKontrahentowTrybWyboru okno = new ListaKontrahentowTrybWyboru(AkumulatorKPO.KPO)
             {
                 Tryb = TrybPracy.Wybor,
                 xModel = Odpady.Interfejs.Kontrahent.ZnajdzKontrahenta(Sesja, cmbTransportujacy.EditValue == null ? 0 : Convert.ToInt32(cmbTransportujacy.EditValue)),
                 PrzekazanyKontener = this
             };
-            ok.ShowDialog();
+            okno.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

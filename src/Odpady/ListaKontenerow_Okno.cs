@@ -85,12 +85,12 @@ namespace Allemex.Odpady
 
                 // Prints the report for the focused container only, not the whole list.
                 Kontener k = (Kontener)Dane.Lookup(WidokListy.GetFocusedRowCellValue("Oid"));
-                KOtworz ok = new KOtworz(KOtworz.SposobDzialaniaProgramu.Kontenery)
+                KOtworz raport = new KOtworz(KOtworz.SposobDzialaniaProgramu.Kontenery)
                 {
                     WersjaRaportu = 2,
                     xModelRaport02 = k
                 };
-                ok.ShowPreviewDialog(this, null, true);
+                raport.ShowPreviewDialog(this, null, true);
 
                 Wydruk_Lista.PageSettings.Landscape = false;
             }
@@ -110,11 +110,11 @@ namespace Allemex.Odpady
             }
             else if (e.Item.Caption == "Informacje - koszty rejestrowania kontenerow vs cyklicznych")
             {
-                TransakcjeKontenerowe ok = new TransakcjeKontenerowe()
+                TransakcjeKontenerowe okno = new TransakcjeKontenerowe()
                 {
                     PrzekazanyKontener = this
                 };
-                ok.ShowDialog();
+                okno.ShowDialog();
             }
         }
 
@@ -312,14 +312,14 @@ namespace Allemex.Odpady
             {
                 if (Render.Confirmation("Czy na pewno chcesz przypisać wszystkim wskazanym odbiorcom/zapytaniu wybrany oddział?"))
                 {
-                    ListaOddzialow lok = new ListaOddzialow(AkumulatorOddzial.Oddzial_Operacje)
+                    ListaOddzialow okno = new ListaOddzialow(AkumulatorOddzial.Oddzial_Operacje)
                     {
                         Tryb = TrybPracy.Wybor,
                         PrzekazanyKontener = this
                     };
-                    lok.ShowDialog();
+                    okno.ShowDialog();
 
-                    Allemex.Kontrahenci.DefinicjaOddzialu oddzial = (Allemex.Kontrahenci.DefinicjaOddzialu)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.DefinicjaOddzialu oddzial = (Allemex.Kontrahenci.DefinicjaOddzialu)okno.WybranyWiersz;
                     if (oddzial == null)
                     {
                         return;
@@ -363,14 +363,14 @@ namespace Allemex.Odpady
             {
                 if (Render.Confirmation("Czy na pewno chcesz przypisać wszystkim wskazanym kontenerom wybranego kontrahentem?"))
                 {
-                    ListaKontrahentowTrybWyboru lok = new ListaKontrahentowTrybWyboru(AkumulatorKPO.KPO)
+                    ListaKontrahentowTrybWyboru okno = new ListaKontrahentowTrybWyboru(AkumulatorKPO.KPO)
                     {
                         Tryb = TrybPracy.Wybor,
                         PrzekazanyKontener = this
                     };
-                    lok.ShowDialog();
+                    okno.ShowDialog();
 
-                    Allemex.Kontrahenci.xKontrahent kontrahent = (Allemex.Kontrahenci.xKontrahent)lok.WybranyWiersz;
+                    Allemex.Kontrahenci.xKontrahent kontrahent = (Allemex.Kontrahenci.xKontrahent)okno.WybranyWiersz;
                     if (kontrahent == null)
                     {
                         return;
