@@ -100,7 +100,7 @@ namespace Allemex.Dodatki
         /// <summary>
         /// Nazwa
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Nazwa
         {
             get { return fNazwa; }
@@ -110,7 +110,7 @@ namespace Allemex.Dodatki
         /// <summary>
         /// Wygląd
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Wyglad
         {
             get { return fWyglad; }
@@ -123,7 +123,7 @@ namespace Allemex.Dodatki
         /// <summary>
         /// NazwaOkna
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string NazwaOkna
         {
             get { return fNazwaOkna; }
