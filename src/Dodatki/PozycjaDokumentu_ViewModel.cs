@@ -25,10 +25,9 @@ namespace Allemex.Dodatki
         public decimal Pozostalo { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         /// <summary>
         /// Computed on every read from CenaNetto and Pozostalo, never stored, so it follows changes
-        /// to either without a setter; e.g. price 2.50 and 4 left gives 10.00. Convert.ToDecimal on
-        /// a decimal returns the same value.
+        /// to either without a setter; e.g. price 2.50 and 4 left gives 10.00.
         /// </summary>
-        public decimal WartoscStanu { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.CenaNetto * Convert.ToDecimal(this.Pozostalo); } }
+        public decimal WartoscStanu { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.CenaNetto * this.Pozostalo; } }
         public String UUID { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public decimal DeklarowanaZawartosc_Cu { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
