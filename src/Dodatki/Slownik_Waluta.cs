@@ -267,8 +267,8 @@ namespace Allemex.Dodatki
                       wynik = client.DownloadString(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP + "/api/exchangerates/rates/a/eur/last/?format=xml");
                       var xmlReader = System.Xml.XmlReader.Create(new StringReader(wynik), new System.Xml.XmlReaderSettings() { IgnoreWhitespace = true });
                       var xDoc = XDocument.Load(xmlReader);
-                      var p2 = from p in xDoc.Descendants("Rates") select p.Element("Rate").Element("Mid");
-                      PLN_EUR = Convert.ToDecimal(p2.First().Value, System.Globalization.CultureInfo.InvariantCulture);
+                      var kursySrednie = from p in xDoc.Descendants("Rates") select p.Element("Rate").Element("Mid");
+                      PLN_EUR = Convert.ToDecimal(kursySrednie.First().Value, System.Globalization.CultureInfo.InvariantCulture);
                     }
                     catch
                     {
@@ -283,8 +283,8 @@ namespace Allemex.Dodatki
                         wynik = client.DownloadString(Aplikacja.UstawieniaUzytkownika.SlownikWaluta_Adres_Api_NBP + "/api/exchangerates/rates/a/usd/last/?format=xml");
                         var xmlReader = System.Xml.XmlReader.Create(new StringReader(wynik), new System.Xml.XmlReaderSettings() { IgnoreWhitespace = true });
                         var xDoc = XDocument.Load(xmlReader);
-                        var p2 = from p in xDoc.Descendants("Rates") select p.Element("Rate").Element("Mid");
-                        PLN_USD = Convert.ToDecimal(p2.First().Value, System.Globalization.CultureInfo.InvariantCulture);
+                        var kursySrednie = from p in xDoc.Descendants("Rates") select p.Element("Rate").Element("Mid");
+                        PLN_USD = Convert.ToDecimal(kursySrednie.First().Value, System.Globalization.CultureInfo.InvariantCulture);
                     }
                     catch
                     {   PLN_USD = 1;   }
@@ -327,7 +327,7 @@ namespace Allemex.Dodatki
                 //Utworz pozycje na dzien
                 Pozycja = new Slownik_Waluta_Pozycja(Aplikacja.Sesja);
                 Pozycja.DataKursu = Aplikacja.DataSystemowa;
-                Pozycja.Kurs = PLN_EUR; ;
+                Pozycja.Kurs = PLN_EUR;
                 // Setting Dokument adds the entry to EUR.Pozycje through the association, so the
                 // Any check above finds it on the next call.
                 Pozycja.Dokument = EUR;
@@ -353,7 +353,7 @@ namespace Allemex.Dodatki
                 //Utworz pozycje na dzien
                 Pozycja = new Slownik_Waluta_Pozycja(Aplikacja.Sesja);
                 Pozycja.DataKursu = Aplikacja.DataSystemowa;
-                Pozycja.Kurs = PLN_USD; ;
+                Pozycja.Kurs = PLN_USD;
                 Pozycja.Dokument = USD;
                 Pozycja.Save();
 
