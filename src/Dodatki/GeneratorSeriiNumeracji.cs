@@ -49,10 +49,10 @@ namespace Allemex.Dodatki
             if (generator.Serie != null)
             {
                 var ostatniaSeria = generator.Serie.LastOrDefault();
-                var prefixSeriiOstatniej = ostatniaSeria.Nazwa.Split('/').Last();
+                var rokSeriiOstatniej = ostatniaSeria.Nazwa.Split('/').Last();
                 // The year is the text after the last '/', so "FV/2024" gives 2024. Text that is
                 // not a number throws FormatException.
-                int rok = Convert.ToInt32(prefixSeriiOstatniej);
+                int rok = Convert.ToInt32(rokSeriiOstatniej);
                 if (rok != DateTime.Now.Year) // Następny rok
                 {
                     // This is set only when the last series belongs to a different year from
