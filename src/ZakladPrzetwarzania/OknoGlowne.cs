@@ -105,7 +105,6 @@ namespace ZakladPrzetwarzania
         private void ElementMenu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             String nazwa = e.Item.Name;
-            Type typ = e.Item.GetType();
 
             Type zwrot_typu;
             // Names with no defined window give a message box; names already open as MDI children
@@ -183,7 +182,7 @@ namespace ZakladPrzetwarzania
                     nazwa_bazy = Dane["Nazwa"].ToString();
 
                     Allemex.Dodatki.pl.allemex.bazadanych.Metody.JestBaza(
-                        nazwa_bazy.ToString(),
+                        nazwa_bazy,
                         Allemex.Komunikacja.Parametry.NazwaKatalogBazyDanych,
                         Allemex.Komunikacja.Parametry.NazwaKatalogUstawienia + @"\" + nazwa_bazy + ".dsu",
                         Allemex.Komunikacja.Parametry.NazwaPlikUstawieniaSlownikowe,
@@ -195,7 +194,7 @@ namespace ZakladPrzetwarzania
                         Allemex.Komunikacja.Parametry.NowyFormatDokumentuMiesiace);
 
                     Allemex.Dodatki.pl.allemex.bazadanych.Metody.AKTUALIZUJ(
-                        nazwa_bazy.ToString(),
+                        nazwa_bazy,
                         Allemex.Komunikacja.Parametry.NazwaKatalogBazyDanych,
                         Allemex.Komunikacja.Parametry.NazwaKatalogUstawienia + @"\" + nazwa_bazy + ".dsu",
                         Allemex.Komunikacja.Parametry.NazwaPlikUstawieniaSlownikowe,
@@ -222,7 +221,7 @@ namespace ZakladPrzetwarzania
         {
             // The top-level nodes use column 0 for the title, column 1 for the description and
             // column 2 for a boolean flag; some nodes set only the title.
-            DevExpress.XtraTreeList.Nodes.TreeListNode wezel = Raporty_Drzewo.AppendNode(new object[] { "Aktualizowanie bazy danych" }, -1);
+            Raporty_Drzewo.AppendNode(new object[] { "Aktualizowanie bazy danych" }, -1);
 
             DevExpress.XtraTreeList.Nodes.TreeListNode wezel_rso = Raporty_Drzewo.AppendNode(new object[] { "RSO" }, -1);
             wezel_rso.SetValue(1, "Raporty i sprawozdania dotyczące RSO");
@@ -251,9 +250,7 @@ namespace ZakladPrzetwarzania
             wezel_protokoly.SetValue(1, "Dodatek odpowiedzialny za protokoly sprzętu (sprzęt IT)");
             wezel_protokoly.SetValue(2, false);
 
-            // wezel is reused here, so the first "Aktualizowanie bazy danych" node is no longer
-            // held in a variable.
-            wezel = Raporty_Drzewo.AppendNode(new object[] { "Księga rejestracji" }, -1);
+            Raporty_Drzewo.AppendNode(new object[] { "Księga rejestracji" }, -1);
         }
         #endregion
         #region Alertery
