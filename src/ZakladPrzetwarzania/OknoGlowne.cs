@@ -206,11 +206,11 @@ namespace ZakladPrzetwarzania
                         Allemex.Komunikacja.Parametry.NowyFormatDokumentuMiesiace);
                 }
             }
-            catch (Exception b)
+            catch (Exception ex)
             {
                 // The full exception text is shown to the user and logged as critical.
-                MessageBox.Show(b.ToString(), "Komunikat");
-                Allemex.Dodatki.Logi.DodajWpis("Błąd aktualizowania bazy danych: " + b.ToString(), Allemex.Dodatki.Logi.EPriorytet.krytyczny, "OknoGlowne okno_AktualizacjaBazDanych_btnAktualizuj_Click\r\nWyjatek: ");
+                MessageBox.Show(ex.ToString(), "Komunikat");
+                Allemex.Dodatki.Logi.DodajWpis("Błąd aktualizowania bazy danych: " + ex.ToString(), Allemex.Dodatki.Logi.EPriorytet.krytyczny, "OknoGlowne okno_AktualizacjaBazDanych_btnAktualizuj_Click\r\nWyjatek: ");
             }
 
         }
@@ -343,8 +343,8 @@ namespace ZakladPrzetwarzania
         /// <param name="e"></param>
         private void OdbieranieWiadomosci_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            DateTime TeraziejszyDzien = DateTime.Now;
-            DateTime DzienSzkolen = DateTime.Now;
+            DateTime Teraz = DateTime.Now;
+            DateTime NastepnePobranie = DateTime.Now;
 
             // DoWork never sets e.Cancel, so this loop runs until the process ends; the worker is
             // not stopped by CancelAsync.
@@ -355,14 +355,14 @@ namespace ZakladPrzetwarzania
                 // minutes.
                 PData.CzekajX(1);
 
-                TeraziejszyDzien = DateTime.Now;
+                Teraz = DateTime.Now;
 
-                if (TeraziejszyDzien >= DzienSzkolen)
+                if (Teraz >= NastepnePobranie)
                 {
                     // The next fetch time is advanced from the previous schedule, not from now. If
-                    // the loop falls behind, several fetches run back to back until DzienSzkolen
+                    // the loop falls behind, several fetches run back to back until NastepnePobranie
                     // passes the current time.
-                    DzienSzkolen = DzienSzkolen.AddMinutes(5);
+                    NastepnePobranie = NastepnePobranie.AddMinutes(5);
 
                     try
                     {
@@ -439,11 +439,11 @@ namespace ZakladPrzetwarzania
                     {
                         // Logowanie is called on every pass while LogujezPlikuXML is set, not on a
                         // longer schedule.
-                        String plikXML = tri.Logowanie();
+                        String odpowiedz = tri.Logowanie();
 
                         // The login reply is parsed as JSON into TrinityToken; a malformed reply
                         // throws and is caught below, showing "Err".
-                        Net.Przelicznikow.Trinity_Serializacja.TrinityToken token = JsonConvert.DeserializeObject<Net.Przelicznikow.Trinity_Serializacja.TrinityToken>(plikXML);
+                        Net.Przelicznikow.Trinity_Serializacja.TrinityToken token = JsonConvert.DeserializeObject<Net.Przelicznikow.Trinity_Serializacja.TrinityToken>(odpowiedz);
 
                         // All three branches build the same caption; the status bar shows the mode
                         // number followed by the token, for example " [Tryb] - 1 [Token] - abc".
