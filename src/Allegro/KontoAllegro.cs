@@ -242,7 +242,7 @@ namespace Allemex.Allegro
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static bool dst;
+        private static bool szyfrujHasla;
         /// <summary>
         /// The flag is static, so one value applies to every account in the process.
         /// </summary>
@@ -250,11 +250,11 @@ namespace Allemex.Allegro
         {
             get
             {
-                return dst;
+                return szyfrujHasla;
             }
             set
             {
-                dst = value;
+                szyfrujHasla = value;
             }
         }
 
@@ -374,7 +374,7 @@ namespace Allemex.Allegro
                 // be used. Any non-zero code is treated as a failed login. sesja keeps the
                 // extracted value even when this check fails, so a caller cannot tell this case
                 // apart from success by looking at sesja.
-                var magicznyErrorCode = Klient.doCheckNewAuctionExt(sesja, new FieldsValue
+                var KodBledu = Klient.doCheckNewAuctionExt(sesja, new FieldsValue
                 {
                     fidValueSpecified = true,
                     fidValue = 1,
@@ -387,9 +387,9 @@ namespace Allemex.Allegro
                     fvstringValue = "To jest alegro"
                 });
 
-                if (magicznyErrorCode != 0)
+                if (KodBledu != 0)
                 {
-                    XtraMessageBox.Show($"Nie udało się zalogować: {Klient.checkUserAccountError(magicznyErrorCode)}\r\nKod błędu: {magicznyErrorCode}",
+                    XtraMessageBox.Show($"Nie udało się zalogować: {Klient.checkUserAccountError(KodBledu)}\r\nKod błędu: {KodBledu}",
                              "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
@@ -1292,9 +1292,9 @@ namespace Allemex.Allegro
                 }
                 else
                 {
-                    String Alegros = Klient.getWarningMessageForCheckError(BlednyCheck);
+                    String Ostrzezenie = Klient.getWarningMessageForCheckError(BlednyCheck);
 
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Aukcja nie została zaktualizowana: " + Klient.checkUserAccountError(BlednyCheck) + "\r\nKod:" + BlednyCheck.ToString() + "\r\n" + Alegros, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Aukcja nie została zaktualizowana: " + Klient.checkUserAccountError(BlednyCheck) + "\r\nKod:" + BlednyCheck.ToString() + "\r\n" + Ostrzezenie, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 return false;
             }
