@@ -1157,7 +1157,7 @@ namespace Allemex.Allegro
             {
                 // Odwołanie do webservisu
                 DoPobraniaDanychKont[] Tablica = new DoPobraniaDanychKont[1];
-                Tablica[0] = new DoPobraniaDanychKont() { itemId = long.Parse(NumerAukcji.ToString()) };
+                Tablica[0] = new DoPobraniaDanychKont() { itemId = NumerAukcji };
 
                 var Wynik_Przesylka = Klient.doGetPostBuyData(SessionHandle, Tablica);
                 if (Wynik_Operacji.Blad_Wystapil == false)
@@ -1200,7 +1200,7 @@ namespace Allemex.Allegro
                 {
                     FV_TryModyfikuj.fidValue = 1;
                     FV_TryModyfikuj.fidValueSpecified = true;
-                    FV_TryModyfikuj.fvintValue = (Int32)DodajNoweAukcje.TrybModyfikacji;
+                    FV_TryModyfikuj.fvintValue = DodajNoweAukcje.TrybModyfikacji;
                     FV_TryModyfikuj.fvintValueSpecified = true;
 
                     Parametry.Add(FV_TryModyfikuj);
@@ -1800,7 +1800,7 @@ namespace Allemex.Allegro
         public static string WystawAukcje(serviceService Klient, string SessionHandle, List<FieldsValue> Parametry, WarunkiPoSprzedazy Warunki)
         {
             // Parametr umożliwiający edytowanie aukcji: 1 - nowa, 2 - edycja
-            Parametry.Add(new FieldsValue { fidValue = 1, fidValueSpecified = true, fvintValue = (Int32)DodajNoweAukcje.TrybModyfikacji, fvintValueSpecified = true });
+            Parametry.Add(new FieldsValue { fidValue = 1, fidValueSpecified = true, fvintValue = DodajNoweAukcje.TrybModyfikacji, fvintValueSpecified = true });
 
             // Convert.ToInt32 is applied to the stored terms, so they must hold whole numbers
             // within Int32 range.

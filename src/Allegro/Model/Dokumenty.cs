@@ -59,7 +59,7 @@ namespace Allemex.Allegro.Model
         public Edytor_RodzajSekcji RodzajSekcji
         {
             get { return fRodzajSekcji; }
-            set { SetPropertyValue<Edytor_RodzajSekcji>(nameof(RodzajSekcji), ref fRodzajSekcji, (Edytor_RodzajSekcji)value); }
+            set { SetPropertyValue<Edytor_RodzajSekcji>(nameof(RodzajSekcji), ref fRodzajSekcji, value); }
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Allemex.Allegro.Model
         public Edytor_IdentyfikatorZdjecia Identyfikator
         {
             get { return fIdentyfikator; }
-            set { SetPropertyValue<Edytor_IdentyfikatorZdjecia>(nameof(Identyfikator), ref fIdentyfikator, (Edytor_IdentyfikatorZdjecia)value); }
+            set { SetPropertyValue<Edytor_IdentyfikatorZdjecia>(nameof(Identyfikator), ref fIdentyfikator, value); }
         }
     }
 }
