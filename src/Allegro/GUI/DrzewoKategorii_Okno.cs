@@ -203,7 +203,7 @@ namespace Allemex.Allegro.GUI
         private void Przycisk_Allegro_Aktualizuj_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (xModel == null) return;
-            // Semicolon-separated key:value pairs; for CategoryId 123 the last pair is
+            // Semicolon-separated key:value pairs; for Identyfikator 123 the last pair is
             // "IdentyfikatorKategorii:123". Option update is off, category update is on.
             string xParametry = $"AktualizacjaOpcji:0;AktualizacjaKategorii:1;IdentyfikatorKategorii:{ xModel.Identyfikator }";
             ZmianaOferty xModul = new ZmianaOferty(xModel.Id, -1, Parametry.SlownikFormZParametrami(xParametry), "Serwis aukcyjny - Allegro - aktualizcja danych kategorii");
@@ -278,9 +278,9 @@ namespace Allemex.Allegro.GUI
                 .Select((x) => x.First().Nazwa)
                 .ToList();
 
-            string xLista2 = string.Join("\r\n", Lista);
-            Clipboard.SetText(xLista2);
-            XtraMessageBox.Show($"Skopiowano następujące sekwencje nazw do schowka:\r\n{ xLista2 }", 
+            string xNazwy = string.Join("\r\n", Lista);
+            Clipboard.SetText(xNazwy);
+            XtraMessageBox.Show($"Skopiowano następujące sekwencje nazw do schowka:\r\n{ xNazwy }", 
                 "Kopiowanie nazw kategorii", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
