@@ -290,13 +290,13 @@ namespace Allemex.Kontrahenci
     }
 
     /// <summary>
-    /// Keyboard shortcuts for the grid are matched on raw key values: 45 is Insert, 13 is Enter and
-    /// 46 is Delete.
+    /// Keyboard shortcuts for the grid are matched on the key value: Insert and Enter modify, Delete
+    /// removes.
     /// </summary>
     private void lista_KeyDown(object sender, KeyEventArgs e)
     {
       // Przyciski Insert oraz Enter
-      if (e.KeyValue == 45 || e.KeyValue == 13)
+      if (e.KeyValue == (int)Keys.Insert || e.KeyValue == (int)Keys.Enter)
       {            
         // Insert and Enter both lead to the modify handler. The original sender is passed on, but
         // the event args stay null, as they do from the other callers.
@@ -304,7 +304,7 @@ namespace Allemex.Kontrahenci
       }
 
       // Przycisk Delete
-      if (e.KeyValue == 46)
+      if (e.KeyValue == (int)Keys.Delete)
         PrzyciskUsun_ItemClick(sender, null);
     }
 
