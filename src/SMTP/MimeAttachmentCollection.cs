@@ -25,8 +25,7 @@ namespace Allemex.SMTP
             {
                 if (base.Items[i] != null)
                 {
-                    MimeAttachment attachment = base.Items[i];
-                    attachment.Dispose();
+                    base.Items[i].Dispose();
                 }
             }
             // Empties the list after every attachment has been released.
@@ -43,8 +42,7 @@ namespace Allemex.SMTP
             // A removed attachment is disposed here, so the caller must not use it after removal.
             if (base.Items[index] != null)
             {
-                MimeAttachment attachment = base.Items[index];
-                attachment.Dispose();
+                base.Items[index].Dispose();
             }
             base.RemoveItem(index);
         }
@@ -71,8 +69,7 @@ namespace Allemex.SMTP
             // instance must not be used afterwards.
             if (base.Items[index] != null)
             {
-                MimeAttachment attachment = base.Items[index];
-                attachment.Dispose();
+                base.Items[index].Dispose();
             }
             base.SetItem(index, item);
         }
