@@ -69,8 +69,8 @@ namespace Allemex.Kontrahenci
             {
                 try
                 {
-                    if (pole.Value is CheckBox Pole)
-                        pole.Key.SetValue(xModel, Pole.Checked);
+                    if (pole.Value is CheckBox Wybor)
+                        pole.Key.SetValue(xModel, Wybor.Checked);
                     else if (pole.Key.PropertyType == typeof(string))
                         pole.Key.SetValue(xModel, pole.Value.Text);
                     else
