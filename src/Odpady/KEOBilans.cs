@@ -60,8 +60,7 @@ namespace Allemex.Odpady
                     zapytanie += "(";
                     zapytanie += "dokument_id,";//1
                     zapytanie += "data,";//2
-                    // rodzaj_odpadu comes before kod_odpadu here and in the UPDATE, and the
-                    // positional parameters below follow that order.
+                    // rodzaj_odpadu comes before kod_odpadu here and in the UPDATE.
                     zapytanie += "rodzaj_odpadu,";//3
                     zapytanie += "kod_odpadu,";//4
                     zapytanie += "masa";//5
