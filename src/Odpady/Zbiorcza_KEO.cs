@@ -120,6 +120,10 @@ namespace Allemex.Odpady
 			var kartyKontrahenta = qry.Where(x => Wytworzone.EditValue.Equals(false) ? x.ObiektOdbioru.Podmiot == cmb_Kontrahent.EditValue : x.KontrahentObiekt == cmb_Kontrahent.EditValue);
 			var kartyOdDaty = kartyKontrahenta.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataOd.EditValue).Date) > 0);
 			var kartyWZakresieDat = kartyOdDaty.Where(x => DateTime.Compare(x.Data.Date.AddMinutes(1), Convert.ToDateTime(DataDo.EditValue).Date) < 0);
+			// Items are registered for every card in the range, as "Generuj kody" does, so the code
+			// is matched against each card's items even when that button was not pressed.
+			foreach(xKEO karta in kartyWZakresieDat.ToList())
+				new QuickKEO { xKEO = karta, Kontrahent = this.Kontrahent, Grupuj = true }.ZarejestrujPozycje();
 			// The chosen code is taken from the editor's text, so a code typed by hand is used as
 			// it is.
 			var kartyZKodem = kartyWZakresieDat.Where(x => x.Pozycje.Select(p => p.Kod).AsQueryable().Contains(cmb_KodOdpadu.Text));

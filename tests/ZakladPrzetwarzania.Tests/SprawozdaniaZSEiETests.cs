@@ -129,12 +129,12 @@ namespace ZakladPrzetwarzania.Tests
         {
             Baza.Nowa();
             Session sesja = Aplikacja.Sesja;
-            xKontrahent kontrahent = new xKontrahent(sesja) { Nazwa = "Eko-Recykling" };
-            kontrahent.Save();
-            ObiektOdbioru obiekt = new ObiektOdbioru(sesja) { Podmiot = kontrahent };
-            obiekt.Save();
-            foreach (string kod in new[] { "16 02 14", "17 04 05" })
+            foreach (var (nazwa, kod) in new[] { ("Eko-Recykling", "16 02 14"), ("Eko-Recykling", "17 04 05"), ("Zielony-Punkt", "17 04 05") })
             {
+                xKontrahent kontrahent = new XPQuery<xKontrahent>(sesja).SingleOrDefault(k => k.Nazwa == nazwa) ?? new xKontrahent(sesja) { Nazwa = nazwa };
+                kontrahent.Save();
+                ObiektOdbioru obiekt = new ObiektOdbioru(sesja) { Podmiot = kontrahent };
+                obiekt.Save();
                 xKEO karta = new xKEO(sesja) { KodOdpadu = kod, ObiektOdbioru = obiekt, DataWystawienia = new DateTime(2024, 3, 1) };
                 karta.Save();
                 new xKEO_Pozycja(sesja) { IdKarty = karta.Id, Numer = "PZ/1", Data = new DateTime(2024, 3, 4), Przyjecie_Masa = 1.5m }.Save();
@@ -144,19 +144,26 @@ namespace ZakladPrzetwarzania.Tests
             {
                 okno.Show();
                 var lista = Baza.Pole<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_KodOdpadu");
-                Baza.Pole<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmb_Kontrahent").EditValue = Baza.Pole<XPCollection>(okno, "Dane").Cast<xKontrahent>().Single();
+                var kontrahenci = Baza.Pole<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmb_Kontrahent");
+                kontrahenci.EditValue = Baza.Pole<XPCollection>(okno, "Dane").Cast<xKontrahent>().First();
                 Baza.Wywolaj(okno, "Przycisk_GenerujKody_Click");
                 Assert.Equal(new[] { "16 02 14", "17 04 05" }, lista.Properties.Items.Cast<string>().OrderBy(k => k));
                 lista.Text = "17 04 05";
                 // Domyślny okres kończy się dzień po dacie ostatniej karty; wpisy z 4 marca wymagają dłuższego
                 Baza.Pole<DevExpress.XtraEditors.DateEdit>(okno, "DataDo").EditValue = new DateTime(2024, 3, 31);
                 Baza.Wywolaj(okno, "Przycisk_OK_Click");
+                Form podglad = Application.OpenForms["PrintPreview"];
+                // Dwa wpisy z tego samego dnia zgrupowane w jeden wiersz karty
+                Assert.Contains("| 1 | 04.03.2024 | PZ/1, PZ/2 | 17 04 05 | Eko-Recykling | 1.750 | 0.000 |", podglad.Controls[0].Text);
+                Assert.DoesNotContain("16 02 14", podglad.Controls[0].Text);
+                podglad.Close();
+                // Kod zostaje w polu po zmianie kontrahenta; jego karty nie przeszły przez "Generuj kody"
+                kontrahenci.EditValue = Baza.Pole<XPCollection>(okno, "Dane").Cast<xKontrahent>().Last();
+                Baza.Wywolaj(okno, "Przycisk_OK_Click");
             }
-            Form podglad = Application.OpenForms["PrintPreview"];
-            // Dwa wpisy z tego samego dnia zgrupowane w jeden wiersz karty
-            Assert.Contains("| 1 | 04.03.2024 | PZ/1, PZ/2 | 17 04 05 | Eko-Recykling | 1.750 | 0.000 |", podglad.Controls[0].Text);
-            Assert.DoesNotContain("16 02 14", podglad.Controls[0].Text);
-            podglad.Close();
+            Form drugi = Application.OpenForms["PrintPreview"];
+            Assert.Contains("| 17 04 05 | Zielony-Punkt | 1.750 | 0.000 |", drugi.Controls[0].Text);
+            drugi.Close();
         }
     }
 }
