@@ -130,16 +130,6 @@ namespace Allemex.Odpady
 
 			XPCollection<xKEO> Dane = new XPCollection<xKEO>(Imiona.UOW);
 			Dane.Criteria = new InOperator("Id", kartyZKodem.Select(x => x.Id));
-			int cnt = Dane.Count;
-			for(int p = 0; p < cnt; p++)
-			{
-				var k = Dane[p];
-				QuickKEO q = new QuickKEO();
-				q.xKEO = k;
-				q.Kontrahent = k.ObiektOdbioru.Podmiot;
-				q.Grupuj = true;
-				q.ZarejestrujPozycje();
-			}
 
 			foreach(var k in Dane)
 			{
